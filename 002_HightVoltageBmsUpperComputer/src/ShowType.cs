@@ -1,0 +1,5 @@
+public enum ShowType
+{
+    Type1 = 1,
+    Type2 = 2
+}
