@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using HightVoltageBmsUpperComputer.File1;
+using HightVoltageBmsUpperComputer.Language;
 
 namespace HightVoltageBmsUpperComputer.Data
 {
@@ -20,10 +22,37 @@ namespace HightVoltageBmsUpperComputer.Data
 
 
         /// <summary>
+        /// 获取语言管理对象
+        /// </summary>
+        public static LanguageManager GetLanguageManager()
+        {
+            return theLanguageManager;
+        }
+
+        /// <summary>
+        /// 获取数据管理对象
+        /// </summary>
+        public static DataManager GetDataManager()
+        {
+            return theDataManager;
+        }
+
+        /// <summary>
+        /// 获取文件管理对象
+        /// </summary>
+        public static FileManager GetFileManager()
+        {
+            return theFileManager;
+        }
+
+        /// <summary>
         /// One Log instance is created once per process and shared by every caller of
         /// GetLogManager.
         /// </summary>
         private static Log theLogManager = new Log();
+        private static LanguageManager theLanguageManager = new LanguageManager();
+        private static DataManager theDataManager = new DataManager();
+        private static FileManager theFileManager = new FileManager();
     }
 
     /// <summary>

@@ -3,8 +3,6 @@ using HightVoltageBmsUpperComputer.Data;
 using HightVoltageBmsUpperComputer.File1;
 using HightVoltageBmsUpperComputer.Models;
 using HightVoltageBmsUpperComputer.Views;
-using log4net;
-using log4net.Core;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -384,8 +382,8 @@ namespace HightVoltageBmsUpperComputer
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            fv(_cts);
-            fv(_cts1);
+            CancelAndDispose(_cts);
+            CancelAndDispose(_cts1);
             if (this != null)
             {
                 // The drivers are stopped before TaskService.SystemExit, so the devices are

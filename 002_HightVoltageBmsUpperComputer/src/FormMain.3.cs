@@ -1,8 +1,5 @@
 using HightVoltageBmsUpperComputer.File1;
-using HightVoltageBmsUpperComputer.ListView0;
-using HightVoltageBmsUpperComputer.Module;
 using HightVoltageBmsUpperComputer.ui;
-using HightVoltageBmsUpperComputer.Util;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

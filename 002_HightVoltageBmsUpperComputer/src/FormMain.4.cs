@@ -1,5 +1,3 @@
-using HightVoltageBmsUpperComputer.Type1;
-using HightVoltageBmsUpperComputer.type2;
 using HightVoltageBmsUpperComputer.ui;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;

@@ -1,11 +1,7 @@
-using ConfigurationConfiguredByCs;
 using HightVoltageBmsUpperComputer.Data;
-using HightVoltageBmsUpperComputer.Exception;
-using HightVoltageBmsUpperComputer.File;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using HightVoltageBmsUpperComputer.Properties;
-using log4net;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing;
 using OfficeOpenXml.Drawing.Chart;

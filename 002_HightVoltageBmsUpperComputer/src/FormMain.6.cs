@@ -1,5 +1,4 @@
 using HightVoltageBmsUpperComputer.Biz;
-using HightVoltageBmsUpperComputer.Controller.PlotController;
 using HightVoltageBmsUpperComputer.Models;
 using HightVoltageBmsUpperComputer.ReWriteControlCAN;
 using HightVoltageBmsUpperComputer.ReWriteZLGCAN;
@@ -12,15 +11,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 
-using HightVoltageBmsUpperComputer.Controller.Devices;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Helpers;
 using System.Reflection;
 using OfficeOpenXml;
 using System.Collections.Concurrent; // 新增：并发容器命名空间
-using Paths = HightVoltageBmsUpperComputer.Common.Paths;
 
-using HightVoltageBmsUpperComputer.Common;
 
 
 namespace HightVoltageBmsUpperComputer

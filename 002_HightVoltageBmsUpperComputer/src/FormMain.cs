@@ -1,4 +1,3 @@
-using ControlCANCS;
 using HightVoltageBmsUpperComputer.Biz;
 using HightVoltageBmsUpperComputer.Data;
 using HightVoltageBmsUpperComputer.File1;
@@ -15,7 +14,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using XCanDevices;
 using HightVoltageBmsUpperComputer.ReWriteControlCAN;
 using HightVoltageBmsUpperComputer.Views;
 
@@ -132,6 +130,7 @@ namespace HightVoltageBmsUpperComputer
             this.Resize += FormMain_Resize;
             comboBoxBMSAddress.DropDown += BMSAddress_DropDown;
             comboBoxBMSAddress.SelectedIndexChanged += ComboBoxBMSAddress_SelectedIndexChanged;
+            GlobalData.BmsAdssChanged += OnBmsCountChanged;
             AutoScaleMode = AutoScaleMode.Dpi;
             // The protection counter starts at zero and is drawn in light coral, which sets it
             // apart from the alarm counter.

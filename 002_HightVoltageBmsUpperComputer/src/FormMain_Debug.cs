@@ -2,18 +2,12 @@ using System;
 using HightVoltageBmsUpperComputer.Models;
 using HightVoltageBmsUpperComputer.Biz;
 using HightVoltageBmsUpperComputer.Data;
-using HightVoltageBmsUpperComputer.Forms;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using UIEntity;
 using System.Linq;
-using HightVoltageBmsUpperComputer.Forms.Conf;
-using HightVoltageBmsUpperComputer.Forms.SetParams;
-using HightVoltageBmsUpperComputer.Forms.Query;
 using System.Configuration;
 using HightVoltageBmsUpperComputer.ReWriteControlCAN;
 using HightVoltageBmsUpperComputer.Helpers;
-using HightVoltageBmsUpperComputer.Forms.View.upgrade;
 
 namespace HightVoltageBmsUpperComputer
 {

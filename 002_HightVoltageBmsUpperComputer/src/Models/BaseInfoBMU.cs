@@ -1,5 +1,4 @@
 using HightVoltageBmsUpperComputer.File1;
-using HightVoltageBmsUpperComputer.Helper;
 
 namespace HightVoltageBmsUpperComputer.Models
 {

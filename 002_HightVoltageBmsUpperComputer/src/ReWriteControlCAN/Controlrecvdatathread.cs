@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using System.Runtime.InteropServices;
-using Device;
 
 namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 {
@@ -114,10 +113,10 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                         for (uint i = 0; i < num; i++)
                         {
-                            // The address is cast through UInt32, which only holds on a 32-bit
-                            // process; a 64-bit address would be truncated.
+                            // The address is taken as a 64-bit number, so it holds in a 32-bit
+                            // and a 64-bit process alike.
                             VCI_CAN_OBJ obj = (VCI_CAN_OBJ)Marshal.PtrToStructure(
-                                (IntPtr)((UInt32)recv_buff + i * Marshal.SizeOf(typeof(VCI_CAN_OBJ))), 
+                                (IntPtr)((Int64)recv_buff + i * Marshal.SizeOf(typeof(VCI_CAN_OBJ))), 
                                 typeof(VCI_CAN_OBJ));
                             
                             Control_Receive_Data[] packets = new Control_Receive_Data[1];

@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using HightVoltageBmsUpperComputer.Models;
+using HightVoltageBmsUpperComputer.ReWriteControlCAN;
 
 namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
 {

@@ -1,6 +1,4 @@
 using HightVoltageBmsUpperComputer.Models;
-using HightVoltageBmsUpperComputer.MyControl;
-using HightVoltageBmsUpperComputer.Services;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using HightVoltageBmsUpperComputer.Controls.Custom;
-using CommunicationMode = HightVoltageBmsUpperComputer.File1.ProtocolParser.CommunicationMode;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.File1;
 

@@ -1,7 +1,4 @@
-using HightVoltageBmsUpperComputer.Comm;
-using HightVoltageBmsUpperComputer.Common;
 using HightVoltageBmsUpperComputer.Language;
-using HightVoltageBmsUpperComputer.Model.Config;
 using HightVoltageBmsUpperComputer.Properties;
 using System.Drawing;
 using System.Runtime.InteropServices.ComTypes;

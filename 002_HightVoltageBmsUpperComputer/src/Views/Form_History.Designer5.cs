@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using HightVoltageBmsUpperComputer.Common;
 using HightVoltageBmsUpperComputer.Language;
-using HightVoltageBmsUpperComputer.Model;
 using System.Drawing;
 using HightVoltageBmsUpperComputer.Data;
 

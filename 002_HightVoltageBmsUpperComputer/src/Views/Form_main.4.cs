@@ -1,11 +1,9 @@
-using Data;
 using HightVoltageBmsUpperComputer.File1;
 using System.Collections.Concurrent;
 using System.Drawing;
 using System.Runtime.ExceptionServices;
 using System.Security.Policy;
 using System.Windows.Forms;
-using static Language.Class1;
 
 namespace HightVoltageBmsUpperComputer.Views
 {

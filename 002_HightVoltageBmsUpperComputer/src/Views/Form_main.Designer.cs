@@ -8,69 +8,8 @@ namespace HightVoltageBmsUpperComputer.Views
 {
     partial class Form_main
     {
-        private Size ChildformOriginalSize;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.GroupBox groupBox_Status;
 
-        private System.Windows.Forms.Label label_FuseVolt;
-        private System.Windows.Forms.Label label_InnerVolt;
-        private System.Windows.Forms.Label label_TotalDischarge;
-        private System.Windows.Forms.Label label_TotalCharge;
-        private System.Windows.Forms.Label label_ChargeCycle;
-        private System.Windows.Forms.Label label_DO2Status;
-        private System.Windows.Forms.Label label_DOStatus;
-        private System.Windows.Forms.Label label_DIStatus;
-        private System.Windows.Forms.Label label_SupplyVolt;
-        private System.Windows.Forms.Label label_ConnectorN_T1;
-        private System.Windows.Forms.Label label_ConnectorP_T1;
-        private System.Windows.Forms.Label label_Rrechg_Res_T;
-        private System.Windows.Forms.Label label_OuterVolt;
-        private System.Windows.Forms.Label label_HeatposVolt;
-        private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.Label labelTotalChgAh;
-        private System.Windows.Forms.Label labelCycletimes;
-        private System.Windows.Forms.Label labelDO2Status;
-        private System.Windows.Forms.Label labelDOStatus;
-        private System.Windows.Forms.Label labelDIStatus;
-        private System.Windows.Forms.Label labelSupplyVolt;
-        private System.Windows.Forms.Label labelConnector_South_Tmp;
-        private System.Windows.Forms.Label labelConnector_North_Tmp;
-        private System.Windows.Forms.Label labelRrechg_Res_T;
-        private System.Windows.Forms.Label labelInnerTemp;
-        private System.Windows.Forms.Label labelChgInStatus;
-        private System.Windows.Forms.Label labelMotorVolt;
-        private System.Windows.Forms.Label labelHeatPosVolt;
-        private System.Windows.Forms.Label labelFuseVolt;
-        private System.Windows.Forms.Label labelBatVolt;
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private System.Windows.Forms.Panel panel12;
-        private System.Windows.Forms.Panel panel13;
-        private System.Windows.Forms.Panel panel14;
-        private System.Windows.Forms.Panel panel15;
-        private System.Windows.Forms.Panel panel16;
-        private System.Windows.Forms.Label label_WIFIStatus;
-        private System.Windows.Forms.Label label_AhSOC;
-        private System.Windows.Forms.Label label_ChglnStatus;
-        private System.Windows.Forms.Label labelWifiStatus;
-        private System.Windows.Forms.Label labelAhSOC;
-        private System.Windows.Forms.Label labelTotalDischgAh;
-        private System.Windows.Forms.Panel panel5;
-        private System.Windows.Forms.Panel panel4;
-        private System.Windows.Forms.Panel panel10;
-        private System.Windows.Forms.Panel panel11;
-        private System.Windows.Forms.Panel panel8;
-        private System.Windows.Forms.Panel panel9;
-        private System.Windows.Forms.Panel panel6;
-        private System.Windows.Forms.Panel panel7;
-        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-        private Label label_BoardTemp;
-        private System.Windows.Forms.Panel panel17;
-        private System.Windows.Forms.Label labelRealSOC;
-        private System.Windows.Forms.Label label_RealSOC;
 
-        private int selectBMU = 1;
-        private List<Button> BMUButtons;
 
         private static void EnsureTwoLineIfOverLength(Label label, int threshold = 8)
         {

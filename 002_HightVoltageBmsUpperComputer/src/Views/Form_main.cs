@@ -1,13 +1,7 @@
-using HightVoltageBmsUpperComputer.BLL;
-using HightVoltageBmsUpperComputer.Communication;
-using HightVoltageBmsUpperComputer.Communication.Definition;
-using HightVoltageBmsUpperComputer.Data.Excel;
-using HightVoltageBmsUpperComputer.Data.LineChart;
 using HightVoltageBmsUpperComputer.File1;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using HightVoltageBmsUpperComputer.ui;
-using HightVoltageBmsUpperComputer.Utils;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
