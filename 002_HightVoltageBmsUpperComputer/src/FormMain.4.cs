@@ -1,6 +1,7 @@
 using HightVoltageBmsUpperComputer.ui;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using HightVoltageBmsUpperComputer.Data;
 
 namespace HightVoltageBmsUpperComputer
 {

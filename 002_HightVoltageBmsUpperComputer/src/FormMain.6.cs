@@ -16,6 +16,7 @@ using HightVoltageBmsUpperComputer.Helpers;
 using System.Reflection;
 using OfficeOpenXml;
 using System.Collections.Concurrent; // 新增：并发容器命名空间
+using HightVoltageBmsUpperComputer.Data;
 
 
 

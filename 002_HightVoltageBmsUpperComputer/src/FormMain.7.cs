@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using HightVoltageBmsUpperComputer.Data;
 
 
 namespace HightVoltageBmsUpperComputer

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
+using HightVoltageBmsUpperComputer.Data;
 
 namespace HightVoltageBmsUpperComputer.Views
 {

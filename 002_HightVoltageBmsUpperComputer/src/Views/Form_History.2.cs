@@ -2,6 +2,7 @@ using HightVoltageBmsUpperComputer.File1;
 using HightVoltageBmsUpperComputer.Language;
 using System;
 using System.Windows.Forms;
+using HightVoltageBmsUpperComputer.Data;
 
 namespace HightVoltageBmsUpperComputer.Views
 {

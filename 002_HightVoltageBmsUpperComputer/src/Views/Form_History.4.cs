@@ -13,6 +13,7 @@ using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using HightVoltageBmsUpperComputer.ReWriteControlCAN;
 using HightVoltageBmsUpperComputer.ui; // 引用内部自定义控件
+using HightVoltageBmsUpperComputer.Data;
 
 namespace HightVoltageBmsUpperComputer.Views
 {

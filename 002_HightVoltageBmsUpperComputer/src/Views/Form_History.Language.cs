@@ -1,4 +1,5 @@
 using HightVoltageBmsUpperComputer.Models;
+using HightVoltageBmsUpperComputer.Data;
 
 namespace HightVoltageBmsUpperComputer.Views
 {
