@@ -14,6 +14,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using HightVoltageBmsUpperComputer.Data;
 
 namespace HightVoltageBmsUpperComputer.Views
 {
