@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
@@ -59,6 +60,12 @@ namespace HightVoltageBmsUpperComputer.Helpers
             if (property.PropertyType == typeof(string))
             {
                 property.SetValue(target, value);
+                if (target is BaseInfoBMS info && cmd.StartsWith("RTC"))
+                {
+                    // 由 RTC 各部分组成设备日期与时间，如 2024-05-01 与 08:30:00
+                    info.Date = Join("-", info.RTCYear, info.RTCMonth, info.RTCDay);
+                    info.Time = Join(":", info.RTCHour, info.RTCMinute, info.RTCSecond);
+                }
             }
             else if (property.PropertyType == typeof(int))
             {
@@ -70,6 +77,18 @@ namespace HightVoltageBmsUpperComputer.Helpers
                 Variables variable = table?.Find(x => x.Name == cmd) ?? table1?.Find(x => x.Name == cmd);
                 property.SetValue(target, ToAlarProtType(value, unit, variable == null ? 0 : variable.Alarm));
             }
+        }
+
+        /// <summary>
+        /// 以分隔符连接各部分（不足两位的补 0）；缺一部分时返回 null
+        /// </summary>
+        private static string Join(string separator, params string[] parts)
+        {
+            foreach (string part in parts)
+            {
+                if (string.IsNullOrEmpty(part)) return null;
+            }
+            return string.Join(separator, Array.ConvertAll(parts, part => part.PadLeft(2, '0')));
         }
 
         /// <summary>
