@@ -37,7 +37,14 @@ namespace HightVoltageBmsUpperComputer.Tests
             var saved = new DataManager { CurrentLanguageID = "en-US" };
             var fileMgr = AppManager.GetFileManager();
             fileMgr.StartService();
-            Assert.True(ProgramStart.WaitFor(() => { fileMgr.CommitTask(new SaveBmsCfgTask { DataMgr = saved, FileFullName = file }); return File.ReadAllText(file).Contains("en-US"); }));
+            try
+            {
+                Assert.True(ProgramStart.WaitFor(() => { fileMgr.CommitTask(new SaveBmsCfgTask { DataMgr = saved, FileFullName = file }); return File.ReadAllText(file).Contains("en-US"); }));
+            }
+            finally
+            {
+                fileMgr.StopService();
+            }
 
             var read = new DataManager();
             FileHelper.LoadBMSConfigFile(read, file);
