@@ -1240,8 +1240,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                 Controlrecv_data_thread_ = new Controlrecvdatathread();
                 Controlrecv_data_thread_.setChannelHandle(m_device_type, m_device_index, m_channel_index);	//设置句柄，是为了在接收线程中读数据 
-                Controlrecv_data_thread_.setStart(m_bStart);//开启线程
+                // The handler is attached before the thread starts, so the first frames it reads are kept.
                 Controlrecv_data_thread_.RecvCANData += new Controlrecvdatathread.RecvCANDataEventHandler(AddData);
+                Controlrecv_data_thread_.setStart(m_bStart);//开启线程
             }
             m_bStart = true;
 

@@ -1294,8 +1294,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                 // channel handle.
                 recv_data_thread_ = new recvdatathread();
                 recv_data_thread_.setChannelHandle(channel_handle_);
-                recv_data_thread_.setStart(m_bStart);
+                // The handler is attached before the thread starts, so the first frames it reads are kept.
                 recv_data_thread_.RecvCANData += new recvdatathread.RecvCANDataEventHandler(AddData);
+                recv_data_thread_.setStart(m_bStart);
             }
             else
             {
