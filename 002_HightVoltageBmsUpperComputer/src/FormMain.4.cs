@@ -38,10 +38,10 @@ namespace HightVoltageBmsUpperComputer
             label_TYPE.Text = LanguageManager.GetText("TYPE");
             // label_TYPE1 reuses the "TYPE" key, so both labels always show the same word.
             label_TYPE1.Text = LanguageManager.GetText("TYPE");
-            // The connect buttons start with the "Open…" text, which suits a bus that is not yet
-            // open.
-            Bt_interCanBus.DisplayText = LanguageManager.GetText("OpeninterCanBus");
-            Bt_PCSCanBus.DisplayText = LanguageManager.GetText("OpenPCSCanBus");
+            // The connect buttons take the "Open…" or "Close…" text of their bus's state, so a
+            // language switch while a bus is open keeps the caption the next click acts on.
+            CanStatas("BMS");
+            CanStatas("PCS");
         }
     }
 }

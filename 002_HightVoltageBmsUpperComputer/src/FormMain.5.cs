@@ -180,7 +180,8 @@ namespace HightVoltageBmsUpperComputer
                     SysSubState = AppManager.GetLanguageManager().GetText("SysSubState"),
                     WorkMode = AppManager.GetLanguageManager().GetText("WorkMode"),
                     BatteryType = AppManager.GetLanguageManager().GetText("BatteryType"),
-                    Offline = AppManager.GetLanguageManager().GetText("Offline")
+                    Offline = AppManager.GetLanguageManager().GetText("Offline"),
+                    Online = AppManager.GetLanguageManager().GetText("Online")
                 };
                 // Only labels are replaced; the values shown in this window are left as they are.
                 objFrm_merges.SetUIText(ui);

@@ -4,7 +4,7 @@ namespace HightVoltageBmsUpperComputer.Properties
 {
     /// <summary>
     /// 强类型资源类：界面用到的图片
-    /// 所有图片都是空白（全透明）占位图，在代码中生成，不读取任何资源文件
+    /// 所有图片都是空白占位图（总线按钮图片为白色，其余全透明），在代码中生成，不读取任何资源文件
     /// </summary>
     internal static class Resources
     {
@@ -18,13 +18,27 @@ namespace HightVoltageBmsUpperComputer.Properties
             return new Bitmap(width, height);
         }
 
+        /// <summary>
+        /// ConnButton draws its image over the base button's own Text, as a real button picture
+        /// covers it, so its placeholders are opaque white rather than see-through.
+        /// </summary>
+        private static Bitmap White(int width, int height)
+        {
+            Bitmap image = Blank(width, height);
+            using (Graphics g = Graphics.FromImage(image))
+            {
+                g.Clear(Color.White);
+            }
+            return image;
+        }
+
         // 读/写按钮图片
         internal static Bitmap button => Blank(32, 32);
         internal static Bitmap button1 => Blank(32, 32);
 
-        // 总线按钮与历史页按钮图片（未连接 / 已连接）
-        internal static Bitmap Buttonerr => Blank(32, 32);
-        internal static Bitmap Buttonok => Blank(32, 32);
+        // 总线按钮图片（未连接 / 已连接）
+        internal static Bitmap Buttonerr => White(32, 32);
+        internal static Bitmap Buttonok => White(32, 32);
 
         // 翻页箭头：右箭头（代码中使用的名称），左箭头
         // No file sets the left arrow yet; its name follows the right arrow's, without the "(1)"
