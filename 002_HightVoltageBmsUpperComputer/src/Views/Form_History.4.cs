@@ -230,10 +230,9 @@ namespace HightVoltageBmsUpperComputer.Views
                                         case "000":
                                             string msg = GetRead(d, cmdlib.Name);                                            //执行指令
                                             Console.WriteLine(DateTime.Now.ToString() + mess + "结果：" + msg);                                            //执行结果
-                                            // AnalyseAlarmCode is reached only when the reply is
-                                            // neither "0" nor empty, so a zero count leaves the
-                                            // stored count field at its previous value, not "0".
-                                            if (d.Name == "BMS" && msg != "0" && msg != "")
+                                            // AnalyseAlarmCode is reached whenever the reply is
+                                            // not empty, so a zero count is stored as "0".
+                                            if (d.Name == "BMS" && msg != "")
                                             {
                                                 AnalyseAlarmCode(cmdlib.Name, ref msg); //匹配具体报警内容
                                                 string logmess = "报警变量：" + cmdlib.Name + "报警内容为：" + msg;

@@ -77,12 +77,12 @@ namespace HightVoltageBmsUpperComputer.Views
                             return;
                         }
 
-                        // A record starting at j is decoded only while count exceeds j + 19.
+                        // A record starting at j is decoded only once count reaches j + 19.
                         // Otherwise the code waits 100 ms and leaves the inner loop so the outer
                         // loop can fetch again. j is not reset, so decoding resumes at the same
                         // frame index. This relies on the fetched messages being keyed 0..count-1
                         // and on earlier keys keeping their frames between fetches.
-                        if ((j+19)>=count)
+                        if ((j+19)>count)
                         {
                             if (!_cancellationTokenSource.IsCancellationRequested)
                             {
@@ -805,10 +805,10 @@ namespace HightVoltageBmsUpperComputer.Views
                     }
                 }
                 // The last batch of fewer than 10 rows is flushed here after the outer loop ends
-                // normally or through the cancellation break.
+                // normally or through the cancellation break; j is already past the last record.
                 if (listViewItems.Count > 0)
                 {
-                    UpdateListViewAndProgress(listViewItems, j / 19); // 确保最后一批数据也被添加  
+                    UpdateListViewAndProgress(listViewItems, j / 19 - 1); // 确保最后一批数据也被添加  
                 }
 
             }

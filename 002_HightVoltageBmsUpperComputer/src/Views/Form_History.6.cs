@@ -157,10 +157,10 @@ namespace HightVoltageBmsUpperComputer.Views
                         if(_cancellationTokenSource.IsCancellationRequested)
                         { return; }
 
-                        // Only decodes a record when a message exists past the third one of the
-                        // triple. The last complete triple is left for a later pass, and the inner
-                        // loop exits so the outer loop can fetch again after a 10 ms pause.
-                        if (!(i1+3 < constbasenumber1) )
+                        // Only decodes a record once all three messages of the triple are there.
+                        // An incomplete triple is left for a later pass, and the inner loop exits
+                        // so the outer loop can fetch again after a 10 ms pause.
+                        if (!(i1+3 <= constbasenumber1) )
                         {
                             if (!_cancellationTokenSource.IsCancellationRequested)
                             Thread.Sleep(10);
@@ -280,11 +280,11 @@ namespace HightVoltageBmsUpperComputer.Views
                 }
 
                 // Flushes the last partial batch, which also happens when the loop stops at
-                // totalnumber.
+                // totalnumber; i1 is already past the last record.
                 if (itemsnew.Count > 0)
                 {
                     // 分批更新ListView          
-                    UpdateListViewAndProgressEvents(itemsnew, i1 / 3);        
+                    UpdateListViewAndProgressEvents(itemsnew, i1 / 3 - 1);        
                 }
             }
             catch (OperationCanceledException)
@@ -578,6 +578,8 @@ namespace HightVoltageBmsUpperComputer.Views
             {
                 message = languageManager.GetText("delete_the_historical_event_records");
             }
+            if (label_History.Text == languageManager.GetText("RealTimeRecording"))
+                message = languageManager.GetText("clear_the_real_time_records");
             try
             {
                 lock (lock_obj)
@@ -611,10 +613,6 @@ namespace HightVoltageBmsUpperComputer.Views
                         }
                         else if (label_History.Text == languageManager.GetText("RealTimeRecording"))
                         {
-                            // This text is assigned after the dialog has already been shown, so in
-                            // real-time mode the prompt shows the message picked from the combo
-                            // box instead.
-                            message = languageManager.GetText("clear_the_real_time_records");
                             if (result == DialogResult.Yes)
                             {
                                 if (LVRealtime.Items.Count > 0)
