@@ -187,6 +187,8 @@ namespace HightVoltageBmsUpperComputer.Tests
                 Drivers bms = GlobalData.DriverRoot.DriverList.Single(d => d.Name == "BMS");
                 Predicate<HardwareObj> bmsChannel = h => h.m_device_type_index == bms.Cantype && h.m_channel_index == bms.Canchannel;
                 Assert.Contains(GetHardwareObjStatus_Crash.hardwareObjs, bmsChannel);
+                // The polling tasks are started from Load through Task.Run: wait until both have their token sources.
+                Assert.True(ProgramStart.WaitFor(() => Field<CancellationTokenSource>(form, "_cts") != null && Field<CancellationTokenSource>(form, "_cts1") != null));
                 var tasks = new[] { Field<CancellationTokenSource>(form, "_cts"), Field<CancellationTokenSource>(form, "_cts1") };
 
                 form.Close();
