@@ -157,6 +157,8 @@ namespace HightVoltageBmsUpperComputer.Views
             LanguageManager languageManager = AppManager.GetLanguageManager();
 
             //将文本设置为相应语言
+            // Read the selection before Items.Clear, so the default GetDefaultValue selected stays.
+            int hallIndex = comboBox_HALLType.SelectedIndex;
             comboBox_HALLType.Items.Clear();
             // The item index is the sensor type code. Entry 0 means not configured, 1 and 2 are
             // sensor models, 3 to 9 are reserved placeholders, and the current ratings sit at 10
@@ -176,6 +178,7 @@ namespace HightVoltageBmsUpperComputer.Views
             comboBox_HALLType.Items.Add(languageManager.GetText("CUR200A75mV"));
             comboBox_HALLType.Items.Add(languageManager.GetText("CUR250A75mV"));
             comboBox_HALLType.Items.Add(languageManager.GetText("CUR300A75mV"));
+            comboBox_HALLType.SelectedIndex = hallIndex;
 
            
             //FaultGrade

@@ -559,7 +559,7 @@ namespace HightVoltageBmsUpperComputer.Views
             {
                 Console.WriteLine("---------->start read:number");
                 ControlCANMessage message = new ControlCANMessage();
-                message = d.SubControl.GetControlCANMessage(CANID, CanType);
+                message = d.SubControl.GetControlCANMessage(CANID, CanType, currdt);
                 Console.WriteLine("<----------read result:" + message.ToString());
                 return message;
             }
