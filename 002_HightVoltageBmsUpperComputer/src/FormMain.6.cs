@@ -41,10 +41,9 @@ namespace HightVoltageBmsUpperComputer
 
                 for (int bmsadd = 1; bmsadd <= GlobalData.BmsAdss.Count; bmsadd++)
                 {
-                    // dtDicbaseinfoBMS is keyed by the 1-based loop counter, not by the address
-                    // held in BmsAdss, so every position from 1 to the list's count needs an
-                    // entry.
-                    for (int bmu = 1; bmu <= GlobalData.dtDicbaseinfoBMS[bmsadd].BMUNumber; bmu++)
+                    // dtDicbaseinfoBMS is keyed by the BMS address, as everywhere else. A BMS whose
+                    // values have not arrived yet has no entry and no modules to poll this pass.
+                    for (int bmu = 1; bmu <= (GlobalData.dtDicbaseinfoBMS.TryGetValue(GlobalData.BmsAdss[bmsadd - 1], out BaseInfoBMS info) ? info.BMUNumber : 0); bmu++)
                     {
                         int uuu = 0;
                         foreach (StepItems item in this.StepBMU1.StepList)

@@ -293,9 +293,9 @@ namespace HightVoltageBmsUpperComputer
             int bmsAddress = 0;
             for (int j = 1; j <= GlobalData.BmsAdss.Count; j++)
             {
-                // The module count is looked up by j, starting at 1, while addresses are read by
-                // j-1. dtDicbaseinfoBMS must therefore hold keys 1 through BmsAdss.Count.
-                for (int j1 = 1; j1 <= GlobalData.dtDicbaseinfoBMS[j].BMUNumber; j1++)
+                // The module count is looked up by the BMS address (BmsAdss[j-1]). A BMS whose
+                // values have not arrived yet has no entry and no modules to poll this pass.
+                for (int j1 = 1; j1 <= (GlobalData.dtDicbaseinfoBMS.TryGetValue(GlobalData.BmsAdss[j - 1], out BaseInfoBMS info) ? info.BMUNumber : 0); j1++)
                 {
                     int i = 0;
                     foreach (StepItems BmsStepik in StepBMU.StepList)
