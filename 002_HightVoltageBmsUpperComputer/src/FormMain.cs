@@ -652,7 +652,7 @@ namespace HightVoltageBmsUpperComputer
         /// 单窗体切换显示
         /// </summary>
         /// <param name="childForm"></param>
-        private void FormPnlShow(Form childForm)
+        internal void FormPnlShow(Form childForm)
         {
             if (childForm == null || tableLayoutPanel1 == null)
             {

@@ -1,6 +1,5 @@
 using HightVoltageBmsUpperComputer.Biz;
 using HightVoltageBmsUpperComputer.Data;
-using HightVoltageBmsUpperComputer.Helpers;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using System;
@@ -63,35 +62,8 @@ namespace HightVoltageBmsUpperComputer.Views
                     page = FormMain.objFrm_BMU_parameter;
                     break;
             }
-            if (page == null)
-            {
-                return;
-            }
-            ShowInParent(page);
-        }
-
-        /// <summary>
-        /// Puts the page in the panel that holds this form, as FormMain.FormPnlShow does (that
-        /// method is private to FormMain); this form leaves the panel.
-        /// </summary>
-        private void ShowInParent(Form page)
-        {
-            Control PNL_MAIN = this.Parent;
-            if (PNL_MAIN == null)
-            {
-                LogConfig.WriteErrLog("Form_user_rights-没有显示页面的容器！");
-                return;
-            }
-
-            page.TopLevel = false;
-            page.FormBorderStyle = FormBorderStyle.None;
-
-            // 移除现有子窗体
-            PNL_MAIN.Controls.Clear();
-
-            page.Dock = DockStyle.Fill;
-            PNL_MAIN.Controls.Add(page);
-            page.Show();
+            // The page takes this form's place in the main window's panel.
+            (this.ParentForm as FormMain)?.FormPnlShow(page);
         }
     }
 }
