@@ -44,9 +44,9 @@ namespace HightVoltageBmsUpperComputer.Tests
                 Assert.Contains(channel + " 18F3FF80#01", File.ReadAllText(bus.tx));
 
                 File.AppendAllText(bus.rx, "(0.0) " + channel + " 18FF0101#15007C0655620201\n(0.0) " + channel + " 18028001#0005000000000000\n");
-                Assert.True(ProgramStart.WaitFor(() => Convert.ToString((object)layer.Read("SOC", 1, 0, "bms")) == "85"));
+                Assert.True(ProgramStart.WaitFor(() => Convert.ToString((object)layer.Read("SOC", 1, 0, "bms")) == "85"
+                    && Convert.ToString((object)layer.Read("BMSLife", 1, 0, "bms")) == "5"));
                 Assert.Equal(-25f, Convert.ToSingle((object)layer.Read("SysCurr", 1, 0, "bms")));
-                Assert.Equal("5", Convert.ToString((object)layer.Read("BMSLife", 1, 0, "bms")));
                 Assert.Equal("", Convert.ToString((object)layer.Read("SOC", 2, 0, "bms")));
             }
             finally
