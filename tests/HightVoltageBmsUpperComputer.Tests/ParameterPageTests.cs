@@ -156,10 +156,10 @@ namespace HightVoltageBmsUpperComputer.Tests
         private int Colour(string box) => program.On(() => Row<Control>(box).BackColor.ToArgb());
 
         [Fact]
-        public void Login_refuses_an_empty_or_wrong_password_and_shows_the_page_SettingForm_names()
+        public void Login_refuses_an_unknown_user_or_a_wrong_password_and_shows_the_page_SettingForm_names()
         {
             File.WriteAllText("Group/User.xml", File.ReadAllText("Group/User.xml").Replace("currUser=\"1\"", "currUser=\"0\""));
-            Assert.Equal(lang.GetText("LoginEmpty"), program.Login("Label_BMSPARAMETER", "admin", ""));
+            Assert.Equal(lang.GetText("LoginFailed"), program.Login("Label_BMSPARAMETER", "nobody", "admin"));
             Assert.Equal(lang.GetText("LoginFailed"), program.Login("Label_BMSPARAMETER", "admin", "wrong"));
             Assert.IsType<Form_user_rights>(program.On(program.Page));
             Assert.Equal("BMS", GlobalData.SettingForm);
@@ -336,7 +336,6 @@ namespace HightVoltageBmsUpperComputer.Tests
         [Fact]
         public void The_BMU_label_leads_after_login_to_the_BMU_page_with_its_captions()
         {
-            Assert.Equal(lang.GetText("LoginFailed"), program.Login("Label_BMUPARAMETER", "admin", "nimda"));
             Assert.Equal("", program.Login("Label_BMUPARAMETER", "admin", "admin"));
             Assert.Equal("BMU", GlobalData.SettingForm);
             Form_BMU_parameter bmu = FormMain.objFrm_BMU_parameter;

@@ -36,26 +36,16 @@ namespace HightVoltageBmsUpperComputer.Views
         private void LoadAlarmProtection()
         {
             AlarmProtection alarmProtection = GlobalData.AlarmProtection;
-            if (alarmProtection == null)
-            {
-                return;
-            }
 
             // Each entry starts with "\n" for joined display; a list shows one entry per row.
-            if (alarmProtection.Protections != null)
+            foreach (string item in alarmProtection.Protections)
             {
-                foreach (string item in alarmProtection.Protections)
-                {
-                    listBox_Protection.Items.Add((item ?? "").Trim());
-                }
+                listBox_Protection.Items.Add(item.Trim());
             }
 
-            if (alarmProtection.Alarms != null)
+            foreach (string item in alarmProtection.Alarms)
             {
-                foreach (string item in alarmProtection.Alarms)
-                {
-                    listBox_Alarm.Items.Add((item ?? "").Trim());
-                }
+                listBox_Alarm.Items.Add(item.Trim());
             }
         }
     }

@@ -35,12 +35,6 @@ namespace HightVoltageBmsUpperComputer.Views
             LanguageManager languageManager = AppManager.GetLanguageManager();
             string userName = textBox_UserName.Text;
             string passWord = textBox_Password.Text;
-            if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(passWord))
-            {
-                label_Message.Text = languageManager.GetText("LoginEmpty");
-                return;
-            }
-
             Users user = UserService.Login(userName, passWord);
             if (user == null)
             {

@@ -31,11 +31,6 @@ namespace HightVoltageBmsUpperComputer.ui
             }
         }
 
-        /// <summary>
-        /// 记录总数（只保存，不显示）
-        /// </summary>
-        public int Totalnumber { get; set; } = 0;
-
         public Pageturningprogresscontrol()
         {
             this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint |
