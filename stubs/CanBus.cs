@@ -1,7 +1,7 @@
 // Stands in for the USB-CAN adapter vendor's API and the device behind it: this is the device.
 // No adapter and no BMS exist here. Channels are keyed by their number and named can0, can1, ...
 // Frame lines use candump's log format: "(seconds.micro) can0 18028001#0102030405060708"
-// (8 hex digits = extended id, 3 = standard; "ID##F<data>" is a CAN FD frame with flags F).
+// (8 hex digits = extended id, 3 = standard; a sent CAN FD frame is written "ID##F<data>", flags F).
 //   BMS_CAN_TX    file every transmitted frame is appended to, one line each.
 //   BMS_CAN_RX    file of frames to receive; read on while running (lines appended later arrive too)
 //                 and delivered on the named channel once it has started.
@@ -36,7 +36,6 @@ namespace CanDeviceStandIn
         {
             public bool Started;
             public readonly Queue<Frame> Can = new Queue<Frame>();
-            public readonly Queue<Frame> CanFd = new Queue<Frame>();
         }
 
         private sealed class Rule
@@ -125,7 +124,7 @@ namespace CanDeviceStandIn
         }
 
         /// <summary>Number of frames waiting on a started channel.</summary>
-        public static uint Count(uint channel, bool fd)
+        public static uint Count(uint channel)
         {
             lock (gate)
             {
@@ -135,12 +134,12 @@ namespace CanDeviceStandIn
                 {
                     return 0;
                 }
-                return (uint)(fd ? c.CanFd.Count : c.Can.Count);
+                return (uint)c.Can.Count;
             }
         }
 
         /// <summary>Takes up to max frames from a started channel, waiting up to waitMs for the first one.</summary>
-        public static List<Frame> Take(uint channel, bool fd, uint max, int waitMs)
+        public static List<Frame> Take(uint channel, uint max, int waitMs)
         {
             List<Frame> taken = new List<Frame>();
             DateTime until = DateTime.UtcNow.AddMilliseconds(Math.Max(0, waitMs));
@@ -150,10 +149,9 @@ namespace CanDeviceStandIn
                 {
                     PollRx();
                     Channel c = GetChannel(channel);
-                    Queue<Frame> queue = fd ? c.CanFd : c.Can;
-                    while (c.Started && queue.Count > 0 && taken.Count < max)
+                    while (c.Started && c.Can.Count > 0 && taken.Count < max)
                     {
-                        taken.Add(queue.Dequeue());
+                        taken.Add(c.Can.Dequeue());
                     }
                 }
                 if (taken.Count > 0 || max == 0 || DateTime.UtcNow >= until)
@@ -177,15 +175,7 @@ namespace CanDeviceStandIn
 
         private static void Enqueue(uint channel, Frame frame)
         {
-            Channel c = GetChannel(channel);
-            if (frame.Fd)
-            {
-                c.CanFd.Enqueue(frame);
-            }
-            else
-            {
-                c.Can.Enqueue(frame);
-            }
+            GetChannel(channel).Can.Enqueue(frame);
         }
 
         /// <summary>Reads the lines added to the RX file since the last call and queues their frames.</summary>
@@ -373,7 +363,7 @@ namespace CanDeviceStandIn
                 && text.Length <= 8 && id <= 0x1FFFFFFF;
         }
 
-        /// <summary>Parses "ID#DATA" (classic CAN, up to 8 bytes) or "ID##FDATA" (CAN FD, up to 64 bytes).</summary>
+        /// <summary>Parses "ID#DATA" (classic CAN, up to 8 bytes).</summary>
         private static bool TryParseFrame(string text, out Frame frame)
         {
             frame = null;
@@ -387,18 +377,8 @@ namespace CanDeviceStandIn
             f.Id = id;
             f.Extended = hash > 3;
             string data = text.Substring(hash + 1);
-            if (data.StartsWith("#", StringComparison.Ordinal))
-            {
-                if (data.Length < 2 || !Uri.IsHexDigit(data[1]))
-                {
-                    return false;
-                }
-                f.Fd = true;
-                f.Flags = Convert.ToByte(data.Substring(1, 1), 16);
-                data = data.Substring(2);
-            }
             data = data.Replace(".", "");
-            if (data.Length % 2 != 0 || data.Length / 2 > (f.Fd ? 64 : 8))
+            if (data.Length % 2 != 0 || data.Length / 2 > 8)
             {
                 return false;
             }
@@ -445,8 +425,6 @@ namespace CanDeviceStandIn
             Frame copy = new Frame();
             copy.Id = frame.Id;
             copy.Extended = frame.Extended;
-            copy.Fd = frame.Fd;
-            copy.Flags = frame.Flags;
             copy.Data = (byte[])frame.Data.Clone();
             return copy;
         }

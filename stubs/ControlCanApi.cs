@@ -79,7 +79,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
         public static uint VCI_GetReceiveNum(uint deviceType, uint deviceIndex, uint canIndex)
         {
-            return Bus.Count(canIndex, false);
+            return Bus.Count(canIndex);
         }
 
         /// <summary>Writes up to count VCI_CAN_OBJ into buffer, one after another; returns how many.</summary>
@@ -89,7 +89,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             {
                 return 0;
             }
-            List<Frame> frames = Bus.Take(canIndex, false, count, waitTime);
+            List<Frame> frames = Bus.Take(canIndex, count, waitTime);
             int size = Marshal.SizeOf(typeof(VCI_CAN_OBJ));
             for (int i = 0; i < frames.Count; i++)
             {

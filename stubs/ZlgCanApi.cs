@@ -262,7 +262,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
             return sent;
         }
 
-        /// <summary>Frames waiting on the channel; type 0 = CAN, 1 = CAN FD.</summary>
+        /// <summary>Frames waiting on the channel (the program asks for classic CAN, type 0, only).</summary>
         public static uint ZCAN_GetReceiveNum(IntPtr channel_handle, byte type)
         {
             uint channel;
@@ -270,7 +270,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
             {
                 return 0;
             }
-            return Bus.Count(channel, type == 1);
+            return Bus.Count(channel);
         }
 
         /// <summary>Writes up to len ZCAN_Receive_Data into data, one after another; returns how many.</summary>
@@ -281,7 +281,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
             {
                 return 0;
             }
-            List<Frame> frames = Bus.Take(channel, false, len, wait_time);
+            List<Frame> frames = Bus.Take(channel, len, wait_time);
             int size = Marshal.SizeOf(typeof(ZCAN_Receive_Data));
             for (int i = 0; i < frames.Count; i++)
             {
@@ -289,28 +289,6 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                 item.frame.can_id = CanId(frames[i]);
                 item.frame.can_dlc = (byte)frames[i].Data.Length;
                 item.frame.data = Bus.Pad(frames[i].Data, 8);
-                Marshal.StructureToPtr(item, IntPtr.Add(data, i * size), false);
-            }
-            return (uint)frames.Count;
-        }
-
-        /// <summary>Writes up to len ZCAN_ReceiveFD_Data into data, one after another; returns how many.</summary>
-        public static uint ZCAN_ReceiveFD(IntPtr channel_handle, IntPtr data, uint len, int wait_time)
-        {
-            uint channel;
-            if (!TryGetChannel(channel_handle, out channel) || data == IntPtr.Zero)
-            {
-                return 0;
-            }
-            List<Frame> frames = Bus.Take(channel, true, len, wait_time);
-            int size = Marshal.SizeOf(typeof(ZCAN_ReceiveFD_Data));
-            for (int i = 0; i < frames.Count; i++)
-            {
-                ZCAN_ReceiveFD_Data item = new ZCAN_ReceiveFD_Data();
-                item.frame.can_id = CanId(frames[i]);
-                item.frame.len = (byte)frames[i].Data.Length;
-                item.frame.flags = frames[i].Flags;
-                item.frame.data = Bus.Pad(frames[i].Data, 64);
                 Marshal.StructureToPtr(item, IntPtr.Add(data, i * size), false);
             }
             return (uint)frames.Count;
