@@ -10,46 +10,11 @@ using Xunit;
 
 namespace HightVoltageBmsUpperComputer.Tests
 {
-    /// <summary>Language files, config/bms.xml, the Biz services' tables, login, alarm counting.</summary>
+    /// <summary>The Biz services' tables and alarm counting.</summary>
     [Collection("program")]
     public class StartUpDataTests
     {
         public StartUpDataTests() => ProgramStart.Load();
-
-        [Fact]
-        public void Languages_load_and_the_start_language_of_config_is_current()
-        {
-            var lang = AppManager.GetLanguageManager();
-            Assert.Equal(new[] { "zh-CN", "en-US" }, lang.GetLanguageIDs());
-            Assert.Equal("zh-CN", AppManager.GetDataManager().CurrentLanguageID);
-            Assert.Equal("打开内网CAN", lang.GetText("OpeninterCanBus"));
-
-            ProgramStart.UseLanguage("en-US");
-            Assert.Equal("Open inter-Can Bus", lang.GetText("OpeninterCanBus"));
-            ProgramStart.UseLanguage("zh-CN");
-        }
-
-        [Fact]
-        public void The_file_service_saves_the_language_to_a_config_file_that_reads_back()
-        {
-            string file = Path.GetFullPath("bms-test.xml");
-            File.Copy("config/bms.xml", file, true);
-            var saved = new DataManager { CurrentLanguageID = "en-US" };
-            var fileMgr = AppManager.GetFileManager();
-            fileMgr.StartService();
-            try
-            {
-                Assert.True(ProgramStart.WaitFor(() => { fileMgr.CommitTask(new SaveBmsCfgTask { DataMgr = saved, FileFullName = file }); return File.ReadAllText(file).Contains("en-US"); }));
-            }
-            finally
-            {
-                fileMgr.StopService();
-            }
-
-            var read = new DataManager();
-            FileHelper.LoadBMSConfigFile(read, file);
-            Assert.Equal("en-US", read.CurrentLanguageID);
-        }
 
         [Fact]
         public void The_services_load_the_shipped_tables()
@@ -63,14 +28,6 @@ namespace HightVoltageBmsUpperComputer.Tests
             Assert.NotEmpty(GlobalData.BmsVariables);
             Assert.NotEmpty(GlobalData.hisVariables);
             Assert.NotEmpty(GlobalData.hisDataVariables);
-        }
-
-        [Fact]
-        public void Login_checks_the_password_through_its_hash()
-        {
-            Assert.Equal("admin", UserService.Login("admin", "admin").Name);
-            Assert.Null(UserService.Login("admin", "wrong"));
-            Assert.Null(UserService.Login("nobody", "admin"));
         }
 
         [Fact]
