@@ -41,8 +41,6 @@ namespace HightVoltageBmsUpperComputer.Properties
         internal static Bitmap Buttonok => White(32, 32);
 
         // 翻页箭头：右箭头（代码中使用的名称），左箭头
-        // No file sets the left arrow yet; its name follows the right arrow's, without the "(1)"
-        // suffix of the copied file.
         internal static Bitmap 翻页_指向__1_ => Blank(32, 32);
         internal static Bitmap 翻页_指向 => Blank(32, 32);
 

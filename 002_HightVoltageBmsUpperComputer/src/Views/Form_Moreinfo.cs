@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace HightVoltageBmsUpperComputer.Views
 {
     /// <summary>
-    /// 更多监控界面: one caption for each text of LanguageMoreinfo, shown in the main window's panel.
+    /// 更多监控界面: one caption for each text of LanguageMoreinfo, opened by the main window as a dialog.
     /// </summary>
     public partial class Form_Moreinfo : Form
     {
