@@ -48,9 +48,8 @@ namespace HightVoltageBmsUpperComputer.Tests
                 if (File.Exists(file)) keptWidths.Add(new ProgramStart.KeepFile(file));
                 else newWidths.Add(file);
             }
-            // Saved widths of the 1011 real-time columns: under Mono/X11 a list header wider than 32767 px
-            // cannot be drawn (BadAlloc), which the designer widths (181220 px in all) would be once rows come.
-            File.WriteAllText(WidthFile("LVRealtime"), string.Join(",", Enumerable.Repeat("30", 1011)));
+            // The real-time widths the README's start command puts in the output folder (Mono/X11 draws no header over 32767 px).
+            File.Copy(Path.Combine(Application.StartupPath, "..", "..", "..", "..", "..", "stubs", "LVRealtimeColumnWidths.config"), WidthFile("LVRealtime"), true);
             exportsExisted = Directory.Exists(exports);
 
             File.WriteAllLines(Rx, Frames());
