@@ -18,7 +18,7 @@ namespace HightVoltageBmsUpperComputer.Tests
     /// <summary>
     /// The main window on a UI thread of its own, as Program.Main runs it, its internal CAN opened with its
     /// button and its history page shown with the history label. The stand-in receives live frames of BMS 1
-    /// (modules 1 and 2) from an RX file and answers the page's requests by the rules of a reply file:
+    /// and BMS 0A (two modules each) from an RX file and answers the page's requests by the rules of a reply file:
     /// 3 data records of 19 frames and 4 events of 3 frames.
     /// </summary>
     public sealed class HistoryProgram : IDisposable
@@ -60,7 +60,7 @@ namespace HightVoltageBmsUpperComputer.Tests
             Environment.SetEnvironmentVariable("BMS_CAN_TX", Tx);
             Environment.SetEnvironmentVariable("BMS_CAN_REPLY", reply);
             GlobalData.selectBMSAddress = 1;
-            // Live values of BMS 1 and its modules only; those of earlier tests are put back at the end.
+            // Live values of this RX file only; those of earlier tests are put back at the end.
             lock (GlobalData.dtDicbaseinfoBMS) { oldBms = new Dictionary<int, BaseInfoBMS>(GlobalData.dtDicbaseinfoBMS); GlobalData.dtDicbaseinfoBMS.Clear(); }
             lock (GlobalData.dtDicbaseinfoBMU) { oldBmu = new Dictionary<BmsBmuKey, BaseInfoBMU>(GlobalData.dtDicbaseinfoBMU); GlobalData.dtDicbaseinfoBMU.Clear(); }
 
@@ -79,24 +79,28 @@ namespace HightVoltageBmsUpperComputer.Tests
             History = Get<Form_History>(Main, "objFrm_History");
         }
 
-        /// <summary>Heartbeats of BMS 1 (the address scan needs > 100 frames), its values and those of its modules 1 and 2.</summary>
+        /// <summary>Heartbeats of BMS 1 and 0A (the address scan needs > 100 frames), their values and those of their modules (flat address 1, 2 and 0x13, 0x14).</summary>
         private static IEnumerable<string> Frames()
         {
             var round = new[]
             {
                 "18028001#0005000000000000", "18FF0101#15007C0655620201", "18FF0201#0D2502070CE5010C", "18FF0301#4701034002094B02",
-                "18FF0401#0100010100000100", "18FF0501#14FF14FE000014F9", "18FF0601#1805110C22380000", "18FF0701#0101000000000000",
+                "18FF0401#0100010000000100", "18FF0501#14FF14FE000014F9", "18FF0601#1805110C22380000", "18FF0701#0101000000000000",
                 "18FF0801#0000000000000000", "18FF0901#0000000000000000", "18FF0A01#0000000000000000",
                 // module 1: connector + 30 / − 29 ℃, board 35 ℃; module 2: + 34 / − 28 ℃, board 36 ℃
                 "18FE0101#0CE50CE60CE70CE8", "18FE0B01#0D25070CE5014645", "18FE0C01#14F84B0000000000", "18FD0101#0003000000000000",
                 "18FE0102#0CEE0CEF0CF00CF1", "18FE0B02#0D26030CE6024A44", "18FE0C02#14F94C0000000000", "18FD0102#0004000000000000",
+                // BMS 0A, 2 modules: + 50 / − 49 ℃, board 55 ℃ and + 54 / − 53 ℃, board 56 ℃
+                "1802800A#0007000000000000", "18FF010A#14007D643C5F0200", "18FE0B13#0D25070CE5015A59", "18FE0C13#14F85F0000000000",
+                "18FD0113#0003000000000000", "18FE0B14#0D26030CE6025E5D", "18FE0C14#14F9600000000000", "18FD0114#0004000000000000",
             };
             return Enumerable.Repeat(round, 6).SelectMany(r => r).Select(f => "(0.000) can0 " + f);
         }
 
-        /// <summary>Reply rules of BMS 1: the record and event counts given, acknowledgements, 3 records (minute 0/1/2, SOC 85/84/83), 4 events.</summary>
-        public void Rules(int records, int events)
+        /// <summary>Reply rules of a BMS (1 unless given): the record and event counts given, acknowledgements, 3 records (minute 0/1/2, SOC 85/84/83), 4 events.</summary>
+        public void Rules(int records, int events, int address = 1)
         {
+            string a = address.ToString("X2");
             string[] record =
             {
                 "010115007C0609C4", null, "032502070CE5010C", "0407470103400209", "05464549024B0000", "06423C013A020000",
@@ -109,17 +113,17 @@ namespace HightVoltageBmsUpperComputer.Tests
                 "0001010000000018", "0105110800000000", "0200000000000000", "00030100000E4218", "010511090F1E0207", "0200000000000000",
                 "0005000000000018", "0105110A00000000", "0200000000000000", "0006000000000018", "0105110B00000000", "0200000000000000",
             };
-            string Replies(IEnumerable<string> frames) => string.Concat(frames.Select(f => " can0 18458001#" + f));
+            string Replies(IEnumerable<string> frames) => string.Concat(frames.Select(f => $" can0 184580{a}#" + f));
             File.WriteAllLines(reply, new[]
             {
-                $"18460180#01  can0 18468001#{records:X4}000000000000",
-                $"18470180#01  can0 18478001#{events:X4}000000000000",
-                "18480180#01  can0 18488001#0100000000000000",
-                "18490180#01  can0 18498001#0100000000000000",
-                "184A0180#01  can0 184A8001#0100000000000000",
-                "184B0180#01  can0 184B8001#0100000000000000",
-                "18450180#01 " + Replies(recordFrames),
-                "18450180#02 " + Replies(eventFrames),
+                $"1846{a}80#01  can0 184680{a}#{records:X4}000000000000",
+                $"1847{a}80#01  can0 184780{a}#{events:X4}000000000000",
+                $"1848{a}80#01  can0 184880{a}#0100000000000000",
+                $"1849{a}80#01  can0 184980{a}#0100000000000000",
+                $"184A{a}80#01  can0 184A80{a}#0100000000000000",
+                $"184B{a}80#01  can0 184B80{a}#0100000000000000",
+                $"1845{a}80#01 " + Replies(recordFrames),
+                $"1845{a}80#02 " + Replies(eventFrames),
             });
         }
 
@@ -221,6 +225,7 @@ namespace HightVoltageBmsUpperComputer.Tests
             ProgramStart.Load();
             p = program;
             p.Rules(records: 3, events: 4);
+            GlobalData.selectBMSAddress = 1;
         }
 
         [Fact]
@@ -244,6 +249,15 @@ namespace HightVoltageBmsUpperComputer.Tests
             p.ClickAsync("button_READALL");
             Assert.Equal("BMS没有历史记录", p.Answer("OK"));
             Assert.DoesNotContain("18450180#0100000000000000", p.Sent().Skip(sent));
+
+            // BMS address 0A: its count reply (1846800A) is read, so its records are requested and listed.
+            GlobalData.selectBMSAddress = 0x0A;
+            p.Rules(records: 3, events: 4, address: 0x0A);
+            sent = p.Sent().Length;
+            p.ClickAsync("button_READALL");
+            Assert.True(ProgramStart.WaitFor(() => p.Sent().Contains("18450A80#0100000000000000")));
+            Assert.Equal(new[] { "18480A80#0100000000000000", "18490A80#0100000000000000", "18460A80#0100000000000000", "18450A80#0100000000000000" },
+                p.Downloaded("LVRecords", 3, sent));
         }
 
         [Fact]
@@ -295,9 +309,10 @@ namespace HightVoltageBmsUpperComputer.Tests
         }
 
         [Fact]
-        public void Recording_adds_a_row_a_second_from_the_live_data_of_the_chosen_BMS_and_its_modules_until_stop()
+        public void Recording_adds_a_row_a_second_from_the_live_data_of_the_chosen_BMS_and_its_own_modules_until_stop()
         {
-            Assert.True(ProgramStart.WaitFor(() => GlobalData.dtDicbaseinfoBMU.TryGetValue(new BmsBmuKey(1, 2), out BaseInfoBMU two) && two.InnerTempBMU == "36", 30000));
+            bool Board(int bms, string temp) => GlobalData.dtDicbaseinfoBMU.TryGetValue(new BmsBmuKey(bms, 2), out BaseInfoBMU two) && two.InnerTempBMU == temp;
+            Assert.True(ProgramStart.WaitFor(() => Board(1, "36") && Board(10, "56"), 30000));
             p.RealTime(true);
             p.Click("button_READALL");
             Assert.True(ProgramStart.WaitFor(() => p.Count("LVRealtime") == 1));
@@ -308,8 +323,10 @@ namespace HightVoltageBmsUpperComputer.Tests
             Assert.Equal(Enumerable.Range(1, rows.Length).Select(i => i.ToString()), rows.Select(r => r[0]));
             Assert.Equal(new[] { "2024-05-17", "12:34:56", "1" }, rows.Last().Skip(1).Take(3));
             Assert.Equal(new[] { "537.6", "-25", "537.5", "537.4", "0", "536.9" }, rows.Last().Skip(6).Take(6));
-            // connector +, connector −, board temperature of modules 1 and 2
-            Assert.Equal(new[] { "30", "29", "35", "34", "28", "36" }, rows.Last().Skip(34).Take(6));
+            // connector +, connector −, board temperature of its modules 1 and 2; none of BMS 0A's modules follow
+            Assert.Equal(new[] { "30", "29", "35", "34", "28", "36", "", "", "", "", "", "" }, rows.Last().Skip(34).Take(12));
+            string[] relays = p.On(() => p.Page<ListView>("LVRealtime").Columns.Cast<ColumnHeader>().Skip(918).Take(4).Select(c => c.Text).ToArray());
+            Assert.Equal(new[] { "预充继电器 0", "充电继电器 0", "放电继电器 1", "主正继电器 1" }, relays.Zip(rows.Last().Skip(918), (c, v) => c + " " + v));
 
             p.Click("button_STOP");
             Thread.Sleep(300);
@@ -319,24 +336,27 @@ namespace HightVoltageBmsUpperComputer.Tests
             p.RealTime(false);
         }
 
-        [Fact]
-        public void Stop_sends_the_stop_request_reads_its_reply_and_ends_the_running_download()
+        [Theory]
+        [InlineData(0, "LVRecords", 3, 5, "18480180#0100000000000000", "returnStophistoryDataRecords")]
+        [InlineData(1, "LVevent", 4, 6, "18490180#0100000000000000", "returnStophistoryeventsRecords")]
+        public void Stop_sends_the_stop_request_reads_its_reply_and_ends_the_running_download_keeping_the_rows_received(
+            int choice, string list, int rows, int announced, string stop, string reply)
         {
-            p.Rules(records: 5, events: 4); // 5 announced, 3 sent: the download waits for the rest
-            p.Choose(0);
+            p.Rules(records: 5, events: 6); // more announced than sent: the download waits for the rest
+            p.Choose(choice);
             p.Click("button_READALL");
             Thread.Sleep(1000);
-            Assert.Equal(0, p.Count("LVRecords")); // the rows wait in the download's batch
-            HistoryProgram.Reply("returnStophistoryDataRecords").Currvalue = null;
+            Assert.Equal(0, p.Count(list)); // the rows wait in the download's batch
+            HistoryProgram.Reply(reply).Currvalue = null;
             int sent = p.Sent().Length;
 
             p.Click("button_STOP");
 
-            Assert.Equal(new[] { "18480180#0100000000000000" }, p.Downloaded("LVRecords", 3, sent));
-            Assert.Equal("1", HistoryProgram.Reply("returnStophistoryDataRecords").Currvalue);
+            Assert.Equal(new[] { stop }, p.Downloaded(list, rows, sent));
+            Assert.Equal("1", HistoryProgram.Reply(reply).Currvalue);
             Assert.True(p.Page<CancellationTokenSource>("_cancellationTokenSource").IsCancellationRequested);
             var bar = p.Page<userProgressBar>("progressBarhis");
-            Assert.Equal((3, 5), p.On(() => (bar.Value, bar.Maximum)));
+            Assert.Equal((rows, announced), p.On(() => (bar.Value, bar.Maximum)));
         }
 
         [Fact]

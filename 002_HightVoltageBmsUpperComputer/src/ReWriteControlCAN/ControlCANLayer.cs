@@ -459,10 +459,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                 lock (dtDicMessageControl)
                                 {
                                     // "##" in the address is replaced with the selected BMS
-                                    // address as two hex digits. This uses "X2" (uppercase) while
-                                    // the keys are lowercase, so an address such as 0x0A yields
-                                    // "0A", which cannot match.
-                                    address = address.Replace("##", GlobalData.selectBMSAddress.ToString("X2"));
+                                    // address as two lowercase hex digits, as the keys are
+                                    // lowercase (0x0A gives "0a").
+                                    address = address.Replace("##", GlobalData.selectBMSAddress.ToString("x2"));
 
                                     var copyOfDict = new Dictionary<uint, ControlCANMessage>(dtDicMessageControl);
                                     foreach (var pair in copyOfDict)

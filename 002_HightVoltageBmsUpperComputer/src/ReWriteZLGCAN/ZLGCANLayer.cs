@@ -594,7 +594,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
 
                                 lock (dtDicMessage)
                                 {
-                                    xxx = xxx.Replace("##", Models.GlobalData.selectBMSAddress.ToString("X2"));
+                                    xxx = xxx.Replace("##", Models.GlobalData.selectBMSAddress.ToString("x2"));
                                     Dictionary<uint, ZLGCANMessage> newdict = new Dictionary<uint, ZLGCANMessage>(dtDicMessage);
                                     foreach (KeyValuePair<uint, ZLGCANMessage> item in newdict)
                                     {

@@ -200,7 +200,7 @@ namespace HightVoltageBmsUpperComputer.Views
         #region 读取单值
         /// <summary>
         /// Sends the named command to the BMS driver. Action "000" reads a value and stores any
-        /// non-zero reply, and "001" writes the command code.
+        /// non-empty reply, and "001" writes the command code.
         /// </summary>
         private void aloneRead(string name)
         {

@@ -110,7 +110,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// Reads up to totalnumber event records from the BMS drivers and adds them to LVevent in
         /// batches. Each record takes three consecutive CAN messages: the first carries id, flag,
         /// value and year, the second carries month, day, time, module and cell, and the third is
-        /// skipped. Returns quietly as soon as cancellation is requested.
+        /// skipped. Stops as soon as cancellation is requested and still shows the events already read.
         /// </summary>
         private void getEventrecords(DateTime currdt,int totalnumber,string LanguageID)
         {
@@ -150,12 +150,12 @@ namespace HightVoltageBmsUpperComputer.Views
                     LogConfig.WriteTestLog("第" + j.ToString() + "次获取到" + constbasenumber1.ToString() + "记录折合步进是" + constbasenumber3.ToString());
                     if (_cancellationTokenSource.IsCancellationRequested)
                     {
-                        return;
+                        break;
                     }
                     while (i1 < constbasenumber1)
                     {
                         if(_cancellationTokenSource.IsCancellationRequested)
-                        { return; }
+                        { break; }
 
                         // Only decodes a record once all three messages of the triple are there.
                         // An incomplete triple is left for a later pass, and the inner loop exits
@@ -279,8 +279,8 @@ namespace HightVoltageBmsUpperComputer.Views
                     }
                 }
 
-                // Flushes the last partial batch, which also happens when the loop stops at
-                // totalnumber; i1 is already past the last record.
+                // Flushes the last partial batch, also when the loop stops at totalnumber or on
+                // cancellation; i1 is already past the last record.
                 if (itemsnew.Count > 0)
                 {
                     // 分批更新ListView          

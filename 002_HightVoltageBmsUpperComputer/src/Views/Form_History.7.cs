@@ -36,12 +36,11 @@ namespace HightVoltageBmsUpperComputer.Views
 
                     Dictionary<BmsBmuKey, BaseInfoBMU> BMUInfoCopy;
                     // Module snapshot, taken separately from the controller snapshot. The two
-                    // copies can therefore come from slightly different moments. Module entries
-                    // are not filtered by controller here, so every module in the copy is written
-                    // into the row.
+                    // copies can therefore come from slightly different moments. Only the modules
+                    // of the selected controller are copied, so the row holds its own modules.
                     lock (GlobalData.dtDicbaseinfoBMU)
                     {
-                        BMUInfoCopy = new Dictionary<BmsBmuKey, BaseInfoBMU>(GlobalData.dtDicbaseinfoBMU);
+                        BMUInfoCopy = GlobalData.dtDicbaseinfoBMU.Where(b => b.Key.BMS == GlobalData.selectBMSAddress).ToDictionary(b => b.Key, b => b.Value);
                     }
 
                     foreach (KeyValuePair<int, BaseInfoBMS> kvp in baseInfoCopy)
@@ -251,10 +250,10 @@ namespace HightVoltageBmsUpperComputer.Views
                             itemRealTime.SubItems.Add((kvp.Value.Connector_South_Tmp ?? "").Replace("℃", ""));//BMS预留
                             itemRealTime.SubItems.Add((kvp.Value.InnerTemp ?? "").Replace("℃", ""));//BMS预留
                             //BMS负载继电器状态
-                            itemRealTime.SubItems.Add(kvp.Value.PosRelayStatus);//正极
                             itemRealTime.SubItems.Add(kvp.Value.PreRelayStatus);//预充
-                            itemRealTime.SubItems.Add(kvp.Value.DSGRelayStatus);//放电
                             itemRealTime.SubItems.Add(kvp.Value.CHGRelayStatus);//充电
+                            itemRealTime.SubItems.Add(kvp.Value.DSGRelayStatus);//放电
+                            itemRealTime.SubItems.Add(kvp.Value.PosRelayStatus);//正极
                             itemRealTime.SubItems.Add(kvp.Value.HTPRelayStatus);//加热P
                             itemRealTime.SubItems.Add(kvp.Value.HTNRelayStatus);//加热N
                             itemRealTime.SubItems.Add(kvp.Value.BMURelayStatus);//BMU
