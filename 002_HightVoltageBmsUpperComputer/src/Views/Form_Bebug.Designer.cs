@@ -37,6 +37,11 @@ namespace HightVoltageBmsUpperComputer.Views
             this.label_Mask = new System.Windows.Forms.Label();
             this.button_Apply = new System.Windows.Forms.Button();
             this.button_Clear = new System.Windows.Forms.Button();
+            this.numericUpDown_Maxdisplayline = new System.Windows.Forms.NumericUpDown();
+            this.textBox_Filter = new System.Windows.Forms.TextBox();
+            this.textBox_Mask = new System.Windows.Forms.TextBox();
+            this.listBox_Data = new System.Windows.Forms.ListBox();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Maxdisplayline)).BeginInit();
             this.flowLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -47,10 +52,15 @@ namespace HightVoltageBmsUpperComputer.Views
             this.flowLayoutPanel1.Controls.Add(this.label_InterCAN);
             this.flowLayoutPanel1.Controls.Add(this.checkBox_Enabledisplay);
             this.flowLayoutPanel1.Controls.Add(this.label_Maxdisplayline);
+            this.flowLayoutPanel1.Controls.Add(this.numericUpDown_Maxdisplayline);
             this.flowLayoutPanel1.Controls.Add(this.label_Filter);
+            this.flowLayoutPanel1.Controls.Add(this.textBox_Filter);
             this.flowLayoutPanel1.Controls.Add(this.label_Mask);
+            this.flowLayoutPanel1.Controls.Add(this.textBox_Mask);
             this.flowLayoutPanel1.Controls.Add(this.button_Apply);
             this.flowLayoutPanel1.Controls.Add(this.button_Clear);
+            this.flowLayoutPanel1.Controls.Add(this.listBox_Data);
+            this.flowLayoutPanel1.SetFlowBreak(this.button_Clear, true);
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -127,6 +137,7 @@ namespace HightVoltageBmsUpperComputer.Views
             this.button_Apply.TabIndex = 6;
             this.button_Apply.Text = "Apply";
             this.button_Apply.UseVisualStyleBackColor = true;
+            this.button_Apply.Click += new System.EventHandler(this.button_Apply_Click);
             // 
             // button_Clear
             // 
@@ -137,6 +148,41 @@ namespace HightVoltageBmsUpperComputer.Views
             this.button_Clear.TabIndex = 7;
             this.button_Clear.Text = "Clear";
             this.button_Clear.UseVisualStyleBackColor = true;
+            this.button_Clear.Click += new System.EventHandler(this.button_Clear_Click);
+            // 
+            // numericUpDown_Maxdisplayline
+            // 
+            this.numericUpDown_Maxdisplayline.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
+            this.numericUpDown_Maxdisplayline.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
+            this.numericUpDown_Maxdisplayline.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericUpDown_Maxdisplayline.Name = "numericUpDown_Maxdisplayline";
+            this.numericUpDown_Maxdisplayline.Size = new System.Drawing.Size(120, 25);
+            this.numericUpDown_Maxdisplayline.TabIndex = 8;
+            this.numericUpDown_Maxdisplayline.Value = new decimal(new int[] { 1000, 0, 0, 0 });
+            // 
+            // textBox_Filter
+            // 
+            this.textBox_Filter.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
+            this.textBox_Filter.Name = "textBox_Filter";
+            this.textBox_Filter.Size = new System.Drawing.Size(120, 25);
+            this.textBox_Filter.TabIndex = 9;
+            this.textBox_Filter.Text = "00000000";
+            // 
+            // textBox_Mask
+            // 
+            this.textBox_Mask.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
+            this.textBox_Mask.Name = "textBox_Mask";
+            this.textBox_Mask.Size = new System.Drawing.Size(120, 25);
+            this.textBox_Mask.TabIndex = 10;
+            this.textBox_Mask.Text = "00000000";
+            // 
+            // listBox_Data
+            // 
+            this.listBox_Data.HorizontalScrollbar = true;
+            this.listBox_Data.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
+            this.listBox_Data.Name = "listBox_Data";
+            this.listBox_Data.Size = new System.Drawing.Size(1150, 600);
+            this.listBox_Data.TabIndex = 11;
             // 
             // Form_Bebug
             // 
@@ -148,6 +194,7 @@ namespace HightVoltageBmsUpperComputer.Views
             this.Name = "Form_Bebug";
             this.Text = "Form_Bebug";
             this.Load += new System.EventHandler(this.Form_Bebug_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Maxdisplayline)).EndInit();
             this.flowLayoutPanel1.ResumeLayout(false);
             this.flowLayoutPanel1.PerformLayout();
             this.ResumeLayout(false);
@@ -165,5 +212,9 @@ namespace HightVoltageBmsUpperComputer.Views
         private System.Windows.Forms.Label label_Mask;
         private System.Windows.Forms.Button button_Apply;
         private System.Windows.Forms.Button button_Clear;
+        private System.Windows.Forms.NumericUpDown numericUpDown_Maxdisplayline;
+        private System.Windows.Forms.TextBox textBox_Filter;
+        private System.Windows.Forms.TextBox textBox_Mask;
+        private System.Windows.Forms.ListBox listBox_Data;
     }
 }

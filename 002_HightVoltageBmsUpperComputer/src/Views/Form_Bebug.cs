@@ -1,19 +1,67 @@
 using HightVoltageBmsUpperComputer.Data;
+using HightVoltageBmsUpperComputer.Helpers;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
+using HightVoltageBmsUpperComputer.ReWriteControlCAN;
 using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace HightVoltageBmsUpperComputer.Views
 {
     /// <summary>
-    /// 报文界面: one caption for each text of LanguageBebug, shown in the main window's panel.
+    /// 报文界面: lists the lines the CAN layer receives, shown in the main window's panel.
     /// </summary>
     public partial class Form_Bebug : Form
     {
+        // 过滤ID与屏蔽码，点击Apply后生效（0/0：全部显示）
+        private uint filter = 0;
+        private uint mask = 0;
+
         public Form_Bebug()
         {
             InitializeComponent();
+            // The layer raises the event on its receive thread; the page takes it only while it
+            // has a window handle to BeginInvoke on.
+            HandleCreated += (s, e) => ControlCANLayer.DataReceivedEvent += CANLayer_DataReceived;
+            HandleDestroyed += (s, e) => ControlCANLayer.DataReceivedEvent -= CANLayer_DataReceived;
+        }
+
+        private void CANLayer_DataReceived(object sender, string line)
+        {
+            BeginInvoke(new Action(() => ShowLine(line)));
+        }
+
+        /// <summary>
+        /// 显示一行接收报文：ID经过滤/屏蔽后，勾选显示则列在最上面（最多Maxdisplayline行），勾选日志则写入运行日志
+        /// </summary>
+        private void ShowLine(string line)
+        {
+            Match m = Regex.Match(line, "帧ID:0x([0-9a-fA-F]+)");
+            if (!m.Success || (Convert.ToUInt32(m.Groups[1].Value, 16) & mask) != (filter & mask)) return;
+            if (checkBox_Enabledisplay.Checked)
+            {
+                listBox_Data.Items.Insert(0, line);
+                while (listBox_Data.Items.Count > numericUpDown_Maxdisplayline.Value)
+                {
+                    listBox_Data.Items.RemoveAt(listBox_Data.Items.Count - 1);
+                }
+            }
+            if (checkBox_EnableLog.Checked)
+            {
+                LogConfig.WriteRunLog(line);
+            }
+        }
+
+        private void button_Apply_Click(object sender, EventArgs e)
+        {
+            filter = Convert.ToUInt32(textBox_Filter.Text, 16);
+            mask = Convert.ToUInt32(textBox_Mask.Text, 16);
+        }
+
+        private void button_Clear_Click(object sender, EventArgs e)
+        {
+            listBox_Data.Items.Clear();
         }
 
         private void Form_Bebug_Load(object sender, EventArgs e)
