@@ -840,9 +840,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                             // The BMU address is flattened across BMS units as (bms - 1) *
                             // BMUNumber + bmu. For example, BMS 2, 8 BMUs per BMS and BMU 3 give
                             // 11, which is then put into "##" as two lowercase hex digits ("0b").
-                            // BMUNumber is looked up using the selected BMS, not the bmsAddr
-                            // argument.
-                            bmsAddr = (bmsAddr - 1) * GlobalData.dtDicbaseinfoBMS[GlobalData.selectBMSAddress].BMUNumber + bmuAddr;
+                            // BMUNumber is that of the polled BMS (the bmsAddr argument), as the
+                            // module loops count it.
+                            bmsAddr = (bmsAddr - 1) * GlobalData.dtDicbaseinfoBMS[bmsAddr].BMUNumber + bmuAddr;
                         }
                     }
                     foreach (Variables variable in Variables)
