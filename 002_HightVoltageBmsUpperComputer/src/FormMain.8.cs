@@ -88,9 +88,9 @@ namespace HightVoltageBmsUpperComputer
             Dictionary<BmsBmuKey, BaseInfoBMU> bmuDicCopy;
             lock (_dtDicbaseinfoBMU)
             {
-                // Snapshot under the shared lock so the loops below see a stable set even if the
-                // receive side adds BMUs meanwhile; the BMU objects themselves are not copied.
-                bmuDicCopy = new Dictionary<BmsBmuKey, BaseInfoBMU>(_dtDicbaseinfoBMU);
+                // Snapshot of this pack's own BMUs under the shared lock so the loops below see a
+                // stable set even if the receive side adds BMUs meanwhile; the BMUs are not copied.
+                bmuDicCopy = _dtDicbaseinfoBMU.Where(p => p.Key.BMS == bmsIndex).ToDictionary(p => p.Key, p => p.Value);
             }
             // Every section below walks the snapshot in dictionary enumeration order, so column
             // position per BMU depends on insertion order.
@@ -272,13 +272,13 @@ namespace HightVoltageBmsUpperComputer
                     _baseInfoBMS?.Min_T_Pos + "," +
                     sb.ToString() +
                     (_baseInfoBMS?.Rrechg_Res_T ?? "").Replace("℃", "") + "," +
-                    (_baseInfoBMS?.Connector_South_Tmp ?? "").Replace("℃", "") + "," +
+                    (_baseInfoBMS?.Connector_North_Tmp ?? "").Replace("℃", "") + "," +
                     (_baseInfoBMS?.Connector_South_Tmp ?? "").Replace("℃", "") + "," +
                     (_baseInfoBMS?.InnerTemp ?? "").Replace("℃", "") + "," +
-                    _baseInfoBMS?.PosRelayStatus + "," +
                     _baseInfoBMS?.PreRelayStatus + "," +
-                    _baseInfoBMS?.DSGRelayStatus + "," +
                     _baseInfoBMS?.CHGRelayStatus + "," +
+                    _baseInfoBMS?.DSGRelayStatus + "," +
+                    _baseInfoBMS?.PosRelayStatus + "," +
                     _baseInfoBMS?.HTPRelayStatus + "," +
                     _baseInfoBMS?.HTNRelayStatus + "," +
                     _baseInfoBMS?.BMURelayStatus + "," +
