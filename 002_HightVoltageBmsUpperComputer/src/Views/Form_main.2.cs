@@ -102,87 +102,87 @@ namespace HightVoltageBmsUpperComputer.Views
                 labelCellDiffVolt.Text = info.CellDiffVolt;
 
 
-                // Status flags are compared with the string "1". Any other value, including null
-                // or empty, takes the else branch.
+                // Status flags are compared with the string "1". A cell's break-line line has no
+                // else branch, so it keeps the colour its balance line has just set.
                 if (info.Cell_1_Bal_Staus == "1") { labelCell_Volt1.ForeColor = BalanceColor; } else { labelCell_Volt1.ForeColor = NormalOkColor; }
-                if (info.Cell_1_BreakLine_Staus == "1") { labelCell_Volt1.ForeColor = BreakLineColor; } else { labelCell_Volt1.ForeColor = NormalOkColor; }
+                if (info.Cell_1_BreakLine_Staus == "1") { labelCell_Volt1.ForeColor = BreakLineColor; }
                 if (info.Temp_1_BreakLine_Staus == "1") { labelTemp1.ForeColor = BreakLineColor; } else { labelTemp1.ForeColor = NormalOkColor; }
                 if (info.Cell_2_Bal_Staus == "1") { labelCell_Volt2.ForeColor = BalanceColor; } else { labelCell_Volt2.ForeColor = NormalOkColor; }
-                if (info.Cell_2_BreakLine_Staus == "1") { labelCell_Volt2.ForeColor = BreakLineColor; } else { labelCell_Volt2.ForeColor = NormalOkColor; }
+                if (info.Cell_2_BreakLine_Staus == "1") { labelCell_Volt2.ForeColor = BreakLineColor; }
                 if (info.Temp_2_BreakLine_Staus == "1") { labelTemp2.ForeColor = BreakLineColor; } else { labelTemp2.ForeColor = NormalOkColor; }
                 if (info.Cell_3_Bal_Staus == "1") { labelCell_Volt3.ForeColor = BalanceColor; } else { labelCell_Volt3.ForeColor = NormalOkColor; }
-                if (info.Cell_3_BreakLine_Staus == "1") { labelCell_Volt3.ForeColor = BreakLineColor; } else { labelCell_Volt3.ForeColor = NormalOkColor; }
+                if (info.Cell_3_BreakLine_Staus == "1") { labelCell_Volt3.ForeColor = BreakLineColor; }
                 if (info.Temp_3_BreakLine_Staus == "1") { labelTemp3.ForeColor = BreakLineColor; } else { labelTemp3.ForeColor = NormalOkColor; }
                 if (info.Cell_4_Bal_Staus == "1") { labelCell_Volt4.ForeColor = BalanceColor; } else { labelCell_Volt4.ForeColor = NormalOkColor; }
-                if (info.Cell_4_BreakLine_Staus == "1") { labelCell_Volt4.ForeColor = BreakLineColor; } else { labelCell_Volt4.ForeColor = NormalOkColor; }
+                if (info.Cell_4_BreakLine_Staus == "1") { labelCell_Volt4.ForeColor = BreakLineColor; }
                 if (info.Temp_4_BreakLine_Staus == "1") { labelTemp4.ForeColor = BreakLineColor; } else { labelTemp4.ForeColor = NormalOkColor; }
 
                 if (info.Cell_5_Bal_Staus == "1") { labelCell_Volt5.ForeColor = BalanceColor; } else { labelCell_Volt5.ForeColor = NormalOkColor; }
-                if (info.Cell_5_BreakLine_Staus == "1") { labelCell_Volt5.ForeColor = BreakLineColor; } else { labelCell_Volt5.ForeColor = NormalOkColor; }
+                if (info.Cell_5_BreakLine_Staus == "1") { labelCell_Volt5.ForeColor = BreakLineColor; }
                 if (info.Temp_5_BreakLine_Staus == "1") { labelTemp5.ForeColor = BreakLineColor; } else { labelTemp5.ForeColor = NormalOkColor; }
                 if (info.Cell_6_Bal_Staus == "1") { labelCell_Volt6.ForeColor = BalanceColor; } else { labelCell_Volt6.ForeColor = NormalOkColor; }
-                if (info.Cell_6_BreakLine_Staus == "1") { labelCell_Volt6.ForeColor = BreakLineColor; } else { labelCell_Volt6.ForeColor = NormalOkColor; }
+                if (info.Cell_6_BreakLine_Staus == "1") { labelCell_Volt6.ForeColor = BreakLineColor; }
                 if (info.Temp_6_BreakLine_Staus == "1") { labelTemp6.ForeColor = BreakLineColor; } else { labelTemp6.ForeColor = NormalOkColor; }
                 if (info.Cell_7_Bal_Staus == "1") { labelCell_Volt7.ForeColor = BalanceColor; } else { labelCell_Volt7.ForeColor = NormalOkColor; }
-                if (info.Cell_7_BreakLine_Staus == "1") { labelCell_Volt7.ForeColor = BreakLineColor; } else { labelCell_Volt7.ForeColor = NormalOkColor; }
+                if (info.Cell_7_BreakLine_Staus == "1") { labelCell_Volt7.ForeColor = BreakLineColor; }
                 if (info.Temp_7_BreakLine_Staus == "1") { labelTemp7.ForeColor = BreakLineColor; } else { labelTemp7.ForeColor = NormalOkColor; }
                 if (info.Cell_8_Bal_Staus == "1") { labelCell_Volt8.ForeColor = BalanceColor; } else { labelCell_Volt8.ForeColor = NormalOkColor; }
-                if (info.Cell_8_BreakLine_Staus == "1") { labelCell_Volt8.ForeColor = BreakLineColor; } else { labelCell_Volt8.ForeColor = NormalOkColor; }
+                if (info.Cell_8_BreakLine_Staus == "1") { labelCell_Volt8.ForeColor = BreakLineColor; }
                 if (info.Temp_8_BreakLine_Staus == "1") { labelTemp8.ForeColor = BreakLineColor; } else { labelTemp8.ForeColor = NormalOkColor; }
 
                 if (info.Cell_9_Bal_Staus == "1") { labelCell_Volt9.ForeColor = BalanceColor; } else { labelCell_Volt9.ForeColor = NormalOkColor; }
-                if (info.Cell_9_BreakLine_Staus == "1") { labelCell_Volt9.ForeColor = BreakLineColor; } else { labelCell_Volt9.ForeColor = NormalOkColor; }
+                if (info.Cell_9_BreakLine_Staus == "1") { labelCell_Volt9.ForeColor = BreakLineColor; }
                 if (info.Temp_9_BreakLine_Staus == "1") { labelTemp9.ForeColor = BreakLineColor; } else { labelTemp9.ForeColor = NormalOkColor; }
                 if (info.Cell_10_Bal_Staus == "1") { labelCell_Volt10.ForeColor = BalanceColor; } else { labelCell_Volt10.ForeColor = NormalOkColor; }
-                if (info.Cell_10_BreakLine_Staus == "1") { labelCell_Volt10.ForeColor = BreakLineColor; } else { labelCell_Volt10.ForeColor = NormalOkColor; }
+                if (info.Cell_10_BreakLine_Staus == "1") { labelCell_Volt10.ForeColor = BreakLineColor; }
                 if (info.Temp_10_BreakLine_Staus == "1") { labelTemp10.ForeColor = BreakLineColor; } else { labelTemp10.ForeColor = NormalOkColor; }
                 if (info.Cell_11_Bal_Staus == "1") { labelCell_Volt11.ForeColor = BalanceColor; } else { labelCell_Volt11.ForeColor = NormalOkColor; }
-                if (info.Cell_11_BreakLine_Staus == "1") { labelCell_Volt11.ForeColor = BreakLineColor; } else { labelCell_Volt11.ForeColor = NormalOkColor; }
+                if (info.Cell_11_BreakLine_Staus == "1") { labelCell_Volt11.ForeColor = BreakLineColor; }
                 if (info.Temp_11_BreakLine_Staus == "1") { labelTemp11.ForeColor = BreakLineColor; } else { labelTemp11.ForeColor = NormalOkColor; }
                 if (info.Cell_12_Bal_Staus == "1") { labelCell_Volt12.ForeColor = BalanceColor; } else { labelCell_Volt12.ForeColor = NormalOkColor; }
-                if (info.Cell_12_BreakLine_Staus == "1") { labelCell_Volt12.ForeColor = BreakLineColor; } else { labelCell_Volt12.ForeColor = NormalOkColor; }
+                if (info.Cell_12_BreakLine_Staus == "1") { labelCell_Volt12.ForeColor = BreakLineColor; }
                 if (info.Temp_12_BreakLine_Staus == "1") { labelTemp12.ForeColor = BreakLineColor; } else { labelTemp12.ForeColor = NormalOkColor; }
 
                 if (info.Cell_13_Bal_Staus == "1") { labelCell_Volt13.ForeColor = BalanceColor; } else { labelCell_Volt13.ForeColor = NormalOkColor; }
-                if (info.Cell_13_BreakLine_Staus == "1") { labelCell_Volt13.ForeColor = BreakLineColor; } else { labelCell_Volt13.ForeColor = NormalOkColor; }
+                if (info.Cell_13_BreakLine_Staus == "1") { labelCell_Volt13.ForeColor = BreakLineColor; }
                 if (info.Cell_14_Bal_Staus == "1") { labelCell_Volt14.ForeColor = BalanceColor; } else { labelCell_Volt14.ForeColor = NormalOkColor; }
-                if (info.Cell_14_BreakLine_Staus == "1") { labelCell_Volt14.ForeColor = BreakLineColor; } else { labelCell_Volt14.ForeColor = NormalOkColor; }
+                if (info.Cell_14_BreakLine_Staus == "1") { labelCell_Volt14.ForeColor = BreakLineColor; }
                 if (info.Cell_15_Bal_Staus == "1") { labelCell_Volt15.ForeColor = BalanceColor; } else { labelCell_Volt15.ForeColor = NormalOkColor; }
-                if (info.Cell_15_BreakLine_Staus == "1") { labelCell_Volt15.ForeColor = BreakLineColor; } else { labelCell_Volt15.ForeColor = NormalOkColor; }
+                if (info.Cell_15_BreakLine_Staus == "1") { labelCell_Volt15.ForeColor = BreakLineColor; }
                 if (info.Cell_16_Bal_Staus == "1") { labelCell_Volt16.ForeColor = BalanceColor; } else { labelCell_Volt16.ForeColor = NormalOkColor; }
-                if (info.Cell_16_BreakLine_Staus == "1") { labelCell_Volt16.ForeColor = BreakLineColor; } else { labelCell_Volt16.ForeColor = NormalOkColor; }
+                if (info.Cell_16_BreakLine_Staus == "1") { labelCell_Volt16.ForeColor = BreakLineColor; }
                 if (info.Cell_17_Bal_Staus == "1") { labelCell_Volt17.ForeColor = BalanceColor; } else { labelCell_Volt17.ForeColor = NormalOkColor; }
-                if (info.Cell_17_BreakLine_Staus == "1") { labelCell_Volt17.ForeColor = BreakLineColor; } else { labelCell_Volt17.ForeColor = NormalOkColor; }
+                if (info.Cell_17_BreakLine_Staus == "1") { labelCell_Volt17.ForeColor = BreakLineColor; }
                 if (info.Cell_18_Bal_Staus == "1") { labelCell_Volt18.ForeColor = BalanceColor; } else { labelCell_Volt18.ForeColor = NormalOkColor; }
-                if (info.Cell_18_BreakLine_Staus == "1") { labelCell_Volt18.ForeColor = BreakLineColor; } else { labelCell_Volt18.ForeColor = NormalOkColor; }
+                if (info.Cell_18_BreakLine_Staus == "1") { labelCell_Volt18.ForeColor = BreakLineColor; }
                 if (info.Cell_19_Bal_Staus == "1") { labelCell_Volt19.ForeColor = BalanceColor; } else { labelCell_Volt19.ForeColor = NormalOkColor; }
-                if (info.Cell_19_BreakLine_Staus == "1") { labelCell_Volt19.ForeColor = BreakLineColor; } else { labelCell_Volt19.ForeColor = NormalOkColor; }
+                if (info.Cell_19_BreakLine_Staus == "1") { labelCell_Volt19.ForeColor = BreakLineColor; }
                 if (info.Cell_20_Bal_Staus == "1") { labelCell_Volt20.ForeColor = BalanceColor; } else { labelCell_Volt20.ForeColor = NormalOkColor; }
-                if (info.Cell_20_BreakLine_Staus == "1") { labelCell_Volt20.ForeColor = BreakLineColor; } else { labelCell_Volt20.ForeColor = NormalOkColor; }
+                if (info.Cell_20_BreakLine_Staus == "1") { labelCell_Volt20.ForeColor = BreakLineColor; }
                 if (info.Cell_21_Bal_Staus == "1") { labelCell_Volt21.ForeColor = BalanceColor; } else { labelCell_Volt21.ForeColor = NormalOkColor; }
-                if (info.Cell_21_BreakLine_Staus == "1") { labelCell_Volt21.ForeColor = BreakLineColor; } else { labelCell_Volt21.ForeColor = NormalOkColor; }
+                if (info.Cell_21_BreakLine_Staus == "1") { labelCell_Volt21.ForeColor = BreakLineColor; }
                 if (info.Cell_22_Bal_Staus == "1") { labelCell_Volt22.ForeColor = BalanceColor; } else { labelCell_Volt22.ForeColor = NormalOkColor; }
-                if (info.Cell_22_BreakLine_Staus == "1") { labelCell_Volt22.ForeColor = BreakLineColor; } else { labelCell_Volt22.ForeColor = NormalOkColor; }
+                if (info.Cell_22_BreakLine_Staus == "1") { labelCell_Volt22.ForeColor = BreakLineColor; }
                 if (info.Cell_23_Bal_Staus == "1") { labelCell_Volt23.ForeColor = BalanceColor; } else { labelCell_Volt23.ForeColor = NormalOkColor; }
-                if (info.Cell_23_BreakLine_Staus == "1") { labelCell_Volt23.ForeColor = BreakLineColor; } else { labelCell_Volt23.ForeColor = NormalOkColor; }
+                if (info.Cell_23_BreakLine_Staus == "1") { labelCell_Volt23.ForeColor = BreakLineColor; }
                 if (info.Cell_24_Bal_Staus == "1") { labelCell_Volt24.ForeColor = BalanceColor; } else { labelCell_Volt24.ForeColor = NormalOkColor; }
-                if (info.Cell_24_BreakLine_Staus == "1") { labelCell_Volt24.ForeColor = BreakLineColor; } else { labelCell_Volt24.ForeColor = NormalOkColor; }
+                if (info.Cell_24_BreakLine_Staus == "1") { labelCell_Volt24.ForeColor = BreakLineColor; }
                 if (info.Cell_25_Bal_Staus == "1") { labelCell_Volt25.ForeColor = BalanceColor; } else { labelCell_Volt25.ForeColor = NormalOkColor; }
-                if (info.Cell_25_BreakLine_Staus == "1") { labelCell_Volt25.ForeColor = BreakLineColor; } else { labelCell_Volt25.ForeColor = NormalOkColor; }
+                if (info.Cell_25_BreakLine_Staus == "1") { labelCell_Volt25.ForeColor = BreakLineColor; }
                 if (info.Cell_26_Bal_Staus == "1") { labelCell_Volt26.ForeColor = BalanceColor; } else { labelCell_Volt26.ForeColor = NormalOkColor; }
-                if (info.Cell_26_BreakLine_Staus == "1") { labelCell_Volt26.ForeColor = BreakLineColor; } else { labelCell_Volt26.ForeColor = NormalOkColor; }
+                if (info.Cell_26_BreakLine_Staus == "1") { labelCell_Volt26.ForeColor = BreakLineColor; }
                 if (info.Cell_27_Bal_Staus == "1") { labelCell_Volt27.ForeColor = BalanceColor; } else { labelCell_Volt27.ForeColor = NormalOkColor; }
-                if (info.Cell_27_BreakLine_Staus == "1") { labelCell_Volt27.ForeColor = BreakLineColor; } else { labelCell_Volt27.ForeColor = NormalOkColor; }
+                if (info.Cell_27_BreakLine_Staus == "1") { labelCell_Volt27.ForeColor = BreakLineColor; }
                 if (info.Cell_28_Bal_Staus == "1") { labelCell_Volt28.ForeColor = BalanceColor; } else { labelCell_Volt28.ForeColor = NormalOkColor; }
-                if (info.Cell_28_BreakLine_Staus == "1") { labelCell_Volt28.ForeColor = BreakLineColor; } else { labelCell_Volt28.ForeColor = NormalOkColor; }
+                if (info.Cell_28_BreakLine_Staus == "1") { labelCell_Volt28.ForeColor = BreakLineColor; }
                 if (info.Cell_29_Bal_Staus == "1") { labelCell_Volt29.ForeColor = BalanceColor; } else { labelCell_Volt29.ForeColor = NormalOkColor; }
-                if (info.Cell_29_BreakLine_Staus == "1") { labelCell_Volt29.ForeColor = BreakLineColor; } else { labelCell_Volt29.ForeColor = NormalOkColor; }
+                if (info.Cell_29_BreakLine_Staus == "1") { labelCell_Volt29.ForeColor = BreakLineColor; }
                 if (info.Cell_30_Bal_Staus == "1") { labelCell_Volt30.ForeColor = BalanceColor; } else { labelCell_Volt30.ForeColor = NormalOkColor; }
-                if (info.Cell_30_BreakLine_Staus == "1") { labelCell_Volt30.ForeColor = BreakLineColor; } else { labelCell_Volt30.ForeColor = NormalOkColor; }
+                if (info.Cell_30_BreakLine_Staus == "1") { labelCell_Volt30.ForeColor = BreakLineColor; }
                 if (info.Cell_31_Bal_Staus == "1") { labelCell_Volt31.ForeColor = BalanceColor; } else { labelCell_Volt31.ForeColor = NormalOkColor; }
-                if (info.Cell_31_BreakLine_Staus == "1") { labelCell_Volt31.ForeColor = BreakLineColor; } else { labelCell_Volt31.ForeColor = NormalOkColor; }
+                if (info.Cell_31_BreakLine_Staus == "1") { labelCell_Volt31.ForeColor = BreakLineColor; }
                 if (info.Cell_32_Bal_Staus == "1") { labelCell_Volt32.ForeColor = BalanceColor; } else { labelCell_Volt32.ForeColor = NormalOkColor; }
-                if (info.Cell_32_BreakLine_Staus == "1") { labelCell_Volt32.ForeColor = BreakLineColor; } else { labelCell_Volt32.ForeColor = NormalOkColor; }
+                if (info.Cell_32_BreakLine_Staus == "1") { labelCell_Volt32.ForeColor = BreakLineColor; }
 
             }
             else
