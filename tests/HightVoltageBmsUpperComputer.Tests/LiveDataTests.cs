@@ -17,7 +17,7 @@ namespace HightVoltageBmsUpperComputer.Tests
 {
     /// <summary>
     /// The main window on a UI thread of its own, as Program.Main runs it, with the CAN stand-in fed from
-    /// an RX file of two BMS (addresses 1 and 2, two modules each) and the
+    /// an RX file of two BMS (address 1 with two modules, 2 with three) and the
     /// internal CAN opened with its button.
     /// </summary>
     public sealed class LiveProgram : IDisposable
@@ -51,19 +51,20 @@ namespace HightVoltageBmsUpperComputer.Tests
         }
 
         /// <summary>
-        /// Four rounds of what the BMS send again and again: heartbeats and values of BMS 1 and 2, their modules
-        /// (flat address (BMS − 1) × 2 + module); the address scan needs > 100 frames. Then one PCS frame.
+        /// Four rounds of what the BMS send again and again: heartbeats and values of BMS 1 and 2 (BMS 1 with a
+        /// positive-relay adhesion), their modules (flat address (BMS − 1) × its module count + module: 1, 2 and
+        /// 4, 5, 6); the address scan needs > 100 frames. Then one PCS frame.
         /// </summary>
         private static IEnumerable<string> Frames()
         {
             var round = new List<string>
             {
                 "18028001#0005000000000000", "18FF0101#15007C0655620201", "18FF0201#0D2502070CE5010C", "18FF0301#4701034002094B02",
-                "18FF0401#0100010100000100", "18FF0501#14FF14FE000014F9", "18FF0601#1805110C22380000", "18FF0701#0101000000000000",
-                "18028002#0007000000000000", "18FF0102#14007D643C5F0200", "18FF0202#0D0201030CF00204", "18FF0302#4401054101064603",
-                "18FF0402#0001000100010001", "18FF0502#140013FF13FE13FD", "18FF0602#1806010908070000", "18FF0702#0002000000000000",
+                "18FF0401#0100010100000100", "18FF0501#14FF14FE000014F9", "18FF0601#1805110C22380000", "18FF0701#0101000000000000", "18FF0901#0000010000000000",
+                "18028002#0007000000000000", "18FF0102#14007D643C5F0300", "18FF0202#0D0201030CF00204", "18FF0302#4401054101064603",
+                "18FF0402#0001000100010001", "18FF0502#140013FF13FE13FD", "18FF0602#1806010908074146", "18FF0702#0002000000000000",
             };
-            for (int k = 1; k <= 4; k++)
+            foreach (int k in new[] { 1, 2, 4, 5, 6 })
             {
                 // module k: cell i = 3.2 V + 0.1 V × k + i mV, temperature i = 20 + 5k + i − 1 ℃, life 10k
                 for (int f = 0; f < 8; f++)
@@ -208,7 +209,14 @@ namespace HightVoltageBmsUpperComputer.Tests
             Assert.Equal("protection", two.OverCellVolt.Type);
 
             Assert.Equal(new[] { "3.301", "3.332", "25", "10" }, new[] { Bmu(1, 1).Cell_Volt1, Bmu(1, 1).Cell_Volt32, Bmu(1, 1).Temp1, Bmu(1, 1).BMULife });
-            Assert.Equal(new[] { "3.601", "3.632", "51", "40" }, new[] { Bmu(2, 2).Cell_Volt1, Bmu(2, 2).Cell_Volt32, Bmu(2, 2).Temp12, Bmu(2, 2).BMULife });
+            Assert.Equal(new[] { "3.701", "3.732", "56", "50" }, new[] { Bmu(2, 2).Cell_Volt1, Bmu(2, 2).Cell_Volt32, Bmu(2, 2).Temp12, Bmu(2, 2).BMULife });
+
+            // BMS 2's modules are read at its own flat addresses while BMS 1 (fewer modules) is selected.
+            program.ChooseAddress("01");
+            lock (GlobalData.dtDicbaseinfoBMU)
+                foreach (var key in GlobalData.dtDicbaseinfoBMU.Keys.Where(k => k.BMS == 2).ToList()) GlobalData.dtDicbaseinfoBMU[key] = new BaseInfoBMU();
+            Assert.True(WaitFor(() => Bmu(2, 1)?.Cell_Volt1 != null && Bmu(2, 3)?.Cell_Volt1 != null));
+            Assert.Equal(new[] { "3.601", "3.801" }, new[] { Bmu(2, 1).Cell_Volt1, Bmu(2, 3).Cell_Volt1 });
         }
 
         [Fact]
@@ -231,7 +239,7 @@ namespace HightVoltageBmsUpperComputer.Tests
             Assert.Equal(" 12:34:56", Header("labelRTCHourMinuteSecond"));
 
             program.ChooseAddress("02");
-            Assert.True(WaitFor(() => Page("labelAddedBatVolt") == "512 " && Page("labelCell_Volt1") == "3.601" && Header("labelBMSLife") == "7"));
+            Assert.True(WaitFor(() => Page("labelAddedBatVolt") == "512 " && Page("labelCell_Volt1") == "3.701" && Header("labelBMSLife") == "7"));
             Assert.Equal("2024-06-01", Header("labelRTCYearMonthDay"));
             Assert.False(Relay("sSB_PosRelayStatus"));
             Assert.True(Relay("sSB_PreRelayStatus"));
@@ -249,7 +257,7 @@ namespace HightVoltageBmsUpperComputer.Tests
             program.ChooseAddress("02");
             Assert.True(WaitFor(() => program.On(() => alarm.Number == 0 && protection.Number == 1)));
             program.ChooseAddress("01");
-            Assert.True(WaitFor(() => program.On(() => alarm.Number == 1 && protection.Number == 1)));
+            Assert.True(WaitFor(() => program.On(() => alarm.Number == 1 && protection.Number == 2)));
 
             foreach (string click in new[] { "circleIconControlAlarm_Click", "circleIconControlProtected_Click" })
             {
@@ -260,7 +268,7 @@ namespace HightVoltageBmsUpperComputer.Tests
                 program.On(() => dialog.Close());
                 Assert.True(WaitFor(() => Dialog() == null));
 
-                Assert.Equal(new[] { lang.GetText("OverCellVolt") + ":1" }, protections);
+                Assert.Equal(new[] { lang.GetText("OverCellVolt") + ":1", lang.GetText("PosAdhesion") + ":1" }, protections);
                 Assert.Equal(new[] { lang.GetText("OverChgCurr") + ":1" }, alarms);
             }
         }
@@ -277,7 +285,12 @@ namespace HightVoltageBmsUpperComputer.Tests
             }
 
             Assert.True(WaitFor(() => Rows(1).Any(r => r.Contains(",1,,2,537.6,-25,537.5,537.4,0,536.9,"))
-                && Rows(2).Any(r => r.Contains(",2,,3,512,10,512,511.9,511.8,511.7,"))));
+                && Rows(2).Any(r => r.Contains(",2,,3,512,10,512,511.9,511.8,511.7,") && r.Contains(",3.632,3.701,") && r.Contains(",3.732,3.801,"))));
+            // Pack 2 holds its own modules only; then pre-charge, north and south connector, board temperature,
+            // and the relays under their headers (pre-charge, charge, discharge, positive, ...).
+            string two = Rows(2).Last(r => r.Contains(",3.732,3.801,"));
+            Assert.DoesNotContain("3.301", two);
+            Assert.Contains(",0,,25,30,30,1,1,0,0,0,1,0,", two);
             Assert.StartsWith(lang.GetText("Date") + ",", File.ReadLines(Path.Combine(folder, "realTimeData_Pack3.csv")).First().TrimStart('\uFEFF'));
         }
     }
