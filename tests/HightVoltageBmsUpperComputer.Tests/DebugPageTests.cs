@@ -36,10 +36,10 @@ namespace HightVoltageBmsUpperComputer.Tests
                 Control<Button>("button_Clear").PerformClick();
             });
 
-            // BMS 1's value frame and BMS 2's heartbeat do not match; BMS 2's value frame, received after them, does.
+            // BMS 1's value frame and BMS 2's heartbeat do not match; BMS 2's value frames (18FFxx02) do.
             File.AppendAllLines(Environment.GetEnvironmentVariable("BMS_CAN_RX"), new[] { "18FF0201", "18028002", "18FF0202" }.Select(id => $"(0.000) can0 {id}#A1A2A3A4A5A6A7A8"));
             Assert.True(ProgramStart.WaitFor(() => Lines().Any(l => l.Contains("帧ID:0x18ff0202") && l.EndsWith("A1 A2 A3 A4 A5 A6 A7 A8 ")), 30000));
-            Assert.All(Lines(), l => Assert.Matches("帧ID:0x18ff0[12]02 ", l));
+            Assert.All(Lines(), l => Assert.Matches("^接收到数据: +帧ID:0x18ff[0-9a-f]{2}02 [^接]*$", l)); // one matching frame a line
 
             program.On(() => Control<Button>("button_Clear").PerformClick());
             Assert.Empty(Lines());

@@ -27,9 +27,13 @@ namespace HightVoltageBmsUpperComputer.Views
             HandleDestroyed += (s, e) => ControlCANLayer.DataReceivedEvent -= CANLayer_DataReceived;
         }
 
-        private void CANLayer_DataReceived(object sender, string line)
+        private void CANLayer_DataReceived(object sender, string batch)
         {
-            BeginInvoke(new Action(() => ShowLine(line)));
+            // 一批接收的文本可含多帧，每帧以"接收到数据:"开头：每帧一行
+            foreach (string line in Regex.Split(batch, "(?=接收到数据:)"))
+            {
+                if (line.Length > 0) BeginInvoke(new Action(() => ShowLine(line)));
+            }
         }
 
         /// <summary>
