@@ -95,6 +95,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.flowLayoutPanel1.AutoScroll = true;
             this.flowLayoutPanel1.Controls.Add(this.label_Signalname);
+            this.flowLayoutPanel1.Controls.Add(this.label_Signalvalue);
             this.flowLayoutPanel1.Controls.Add(this.label_SystemInsulationRes);
             this.flowLayoutPanel1.Controls.Add(this.label_PosInsulationRes);
             this.flowLayoutPanel1.Controls.Add(this.label_NegInsulationRes);
@@ -102,7 +103,6 @@ namespace HightVoltageBmsUpperComputer.Views
             this.flowLayoutPanel1.Controls.Add(this.label_RhTemRecVal);
             this.flowLayoutPanel1.Controls.Add(this.label_RhHumRecVal);
             this.flowLayoutPanel1.Controls.Add(this.label_RhDewRecVal);
-            this.flowLayoutPanel1.Controls.Add(this.label_Signalvalue);
             this.flowLayoutPanel1.Controls.Add(this.label_OutdoorTemp);
             this.flowLayoutPanel1.Controls.Add(this.label_OutercoilTemp);
             this.flowLayoutPanel1.Controls.Add(this.label_ExhaustTemp);
@@ -153,6 +153,7 @@ namespace HightVoltageBmsUpperComputer.Views
             this.flowLayoutPanel1.Controls.Add(this.label_DO7ReserveSwitch);
             this.flowLayoutPanel1.Controls.Add(this.label_DO8ReserveSwitch);
             this.flowLayoutPanel1.Controls.Add(this.label_HumSensorSelfCheckFinished);
+            this.flowLayoutPanel1.SetFlowBreak(this.label_Signalvalue, true);
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -759,6 +760,7 @@ namespace HightVoltageBmsUpperComputer.Views
             this.Controls.Add(this.flowLayoutPanel1);
             this.Name = "Form_Moreinfo";
             this.Text = "Form_Moreinfo";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Moreinfo_FormClosing);
             this.Load += new System.EventHandler(this.Form_Moreinfo_Load);
             this.flowLayoutPanel1.ResumeLayout(false);
             this.flowLayoutPanel1.PerformLayout();

@@ -1,7 +1,11 @@
 using HightVoltageBmsUpperComputer.Data;
+using HightVoltageBmsUpperComputer.Helpers;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace HightVoltageBmsUpperComputer.Views
@@ -21,6 +25,96 @@ namespace HightVoltageBmsUpperComputer.Views
             // FormMain passes the texts only when the language changes, so the page takes
             // the current language's texts itself when it is first shown.
             InitializeLanguage();
+            values = ValueLabels.Add(new Dictionary<Label, string>
+            {
+                { label_SystemInsulationRes, "LeakageRes" },
+                { label_PosInsulationRes, "ResP" },
+                { label_NegInsulationRes, "ResN" },
+                { label_Leakagevoltage, "LeakageVolt" },
+                { label_RhTemRecVal, "Peripheral_Sensor_Temp" },
+                { label_RhHumRecVal, "Peripheral_Sensor_RH" },
+                { label_RhDewRecVal, "Peripheral_Sensor_DEW" },
+                { label_OutdoorTemp, "Air_Conditioner_Outdoor_Temp" },
+                { label_OutercoilTemp, "Air_Conditioner_Outdoor_Coil_Temp" },
+                { label_ExhaustTemp, "Air_Conditioner_Exhaust_Temp" },
+                { label_InternalTemp1, "Ambient_Temp_Air_Conditioner1" },
+                { label_InternalTemp2, "Ambient_Temp_Air_Conditioner2" },
+                { label_InternalRh1, "Ambient_Humidity_Air_Conditioner1" },
+                { label_InternalRh2, "Air_conditioner_internal_humidity2" },
+                { label_InternalCoilTemp, "Air_conditioner_inner_coil_temperature" },
+                { label_InputCurrent, "Air_conditioning_input_current" },
+                { label_AcVoltage, "Ac_voltage_of_air_conditioning" },
+                { label_BusVoltage, "Air_conditioning_bus_voltage" },
+                { label_CompressorCurrent, "Air_conditioning_compressor_current" },
+                { label_ExternalFanSpeed, "Air_External_Fan_Speed" },
+                { label_InternalFanSpeed, "Air_Internal_Fan_Speed" },
+                { label_CompressorFrequency, "Air_conditioning_compressor_frequency" },
+                { label_ExpansionOpening, "Air_conditioner_expansion_valve_opening" },
+                { label_ExhaustPressure, "Air_conditioning_exhaust_pressure" },
+                { label_AirSWVersion, "Air_conditioning_software_version" },
+                { label_AirSysprmHd, "Air_conditioning_high_humidity_point" },
+                { label_SysPrmCooling, "Air_conditioning_cooling_point" },
+                { label_SysPrmCoolingReturn, "Air_conditioning_cooling_point_error" },
+                { label_SysPrmHeating, "Air_conditioning_heating_point" },
+                { label_SysPrmHeatingReturn, "Air_conditioning_heating_return_error" },
+                { label_SysPrmDef, "Air_conditioner_dehumidification_point" },
+                { label_SysPrmDefReturn, "Dehumidification_return_of_air_conditioner_is_poor" },
+                { label_SysPrmHt, "Air_conditioning_high_temperature_point" },
+                { label_SysPrmUt, "Low_temperature_point_of_air_conditioning" },
+                { label_AirAllRunState, "Air_All_Run_State" },
+                { label_AirExternalRunState, "Air_External_Fan_Run_State" },
+                { label_AirInternalRunState, "Air_Internal_Fan_Run_State" },
+                { label_AirCompressorRunState, "Air_Compressor_Run_State" },
+                { label_AirHeatingRunState, "Air_Electrical_Heat_Run_State" },
+                { label_AirRemoteSwitch, "Air_Conditioner_Switch_State" },
+                { label_DI1EmergencyStopSwitch, "SIGNAL_DI1_EMERGENCY_STOP_SWITCH" },
+                { label_DI2LimitSwitch, "SIGNAL_DI2_LIMIT_SWITCH" },
+                { label_DI3CombustibleGasSwitch, "SIGNAL_DI3_LOW_FIRE_GAS_SWITCH" },
+                { label_DI4WaterSensorSwitch, "SIGNAL_DI4_WATER_SENSOR_SWITCH" },
+                { label_DI5TempSensorSwitch, "SIGNAL_DI5_TEMP_SENSOR_SWITCH" },
+                { label_DI6SmokeSensorSwitch, "SIGNAL_DI6_SMOKE_SENSOR_SWITCH" },
+                { label_DI7ReserveSwitch, "SIGNAL_DI7_HIGH_GAS_OR_VALVE_SWITCH" },
+                { label_DI8ReserveSwitch, "SIGNAL_DI8_FIRE_EXTIN_SWITCH" },
+                { label_DO1RunLightSwitch, "SIGNAL_DO1_RUN_LIGHT_SWITCH" },
+                { label_DO2AlarmLightSwitch, "SIGNAL_DO2_ALARM_LIGHT_SWITCH" },
+                { label_DO3AirConditionerSwitch, "SIGNAL_DO3_AIR_CONDITIONER_SWITCH" },
+                { label_DO4ReserveSwitch, "SIGNAL_DO4_EXHAUST_FAN_SWITCH" },
+                { label_DO5ReserveSwitch, "SIGNAL_DO5_INTAKE_VALVE_SWITCH" },
+                { label_DO6ReserveSwitch, "SIGNAL_DO6_EXHAUST_VALVE_SWITCH" },
+                { label_DO7ReserveSwitch, "SIGNAL_DO7_FIRE_EXTIN_SWITCH" },
+                { label_DO8ReserveSwitch, "SIGNAL_DO8_RESERVE_SWITCH" },
+                { label_HumSensorSelfCheckFinished, "Humidity_self_check_completion_mark" },
+            });
+            ShowControlTask();
+        }
+
+        /// <summary>
+        /// 数值标签 → BaseInfoBMS 字段名
+        /// </summary>
+        private Dictionary<Label, string> values;
+
+        private CancellationTokenSource _cts;
+
+        private void Form_Moreinfo_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            _cts?.Cancel();
+            _cts?.Dispose();
+        }
+
+        /// <summary>
+        /// 每秒在 UI 线程刷新一次所选 BMS 的值，同 Form_main.ShowControlTaskBMS
+        /// </summary>
+        private void ShowControlTask()
+        {
+            _cts = new CancellationTokenSource();
+            Task.Run(async () =>
+            {
+                while (!_cts.Token.IsCancellationRequested)
+                {
+                    this.Invoke(new MethodInvoker(() => ValueLabels.Show(values)));
+                    await Task.Delay(1000);
+                }
+            }, _cts.Token);
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// </summary>
         private void InitializeComponent()
         {
-            this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.label_Index = new System.Windows.Forms.Label();
             this.label_Systatus = new System.Windows.Forms.Label();
             this.label_Life = new System.Windows.Forms.Label();
@@ -57,52 +57,51 @@ namespace HightVoltageBmsUpperComputer.Views
             this.label_BatteryType = new System.Windows.Forms.Label();
             this.label_Offline = new System.Windows.Forms.Label();
             this.label_Online = new System.Windows.Forms.Label();
-            this.flowLayoutPanel1.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // flowLayoutPanel1
+            // tableLayoutPanel1
             // 
-            this.flowLayoutPanel1.AutoScroll = true;
-            this.flowLayoutPanel1.Controls.Add(this.label_Index);
-            this.flowLayoutPanel1.Controls.Add(this.label_Systatus);
-            this.flowLayoutPanel1.Controls.Add(this.label_Life);
-            this.flowLayoutPanel1.Controls.Add(this.label_Parallel);
-            this.flowLayoutPanel1.Controls.Add(this.label_PowerOn1);
-            this.flowLayoutPanel1.Controls.Add(this.label_Voltage);
-            this.flowLayoutPanel1.Controls.Add(this.label_SOC);
-            this.flowLayoutPanel1.Controls.Add(this.label_RealSOC);
-            this.flowLayoutPanel1.Controls.Add(this.label_Current);
-            this.flowLayoutPanel1.Controls.Add(this.label_Positive);
-            this.flowLayoutPanel1.Controls.Add(this.label_Precharge);
-            this.flowLayoutPanel1.Controls.Add(this.label_Discharge);
-            this.flowLayoutPanel1.Controls.Add(this.label_Charge);
-            this.flowLayoutPanel1.Controls.Add(this.label_HeaterPos);
-            this.flowLayoutPanel1.Controls.Add(this.label_HeaterNeg);
-            this.flowLayoutPanel1.Controls.Add(this.label_BMU);
-            this.flowLayoutPanel1.Controls.Add(this.label_MaxChgCur);
-            this.flowLayoutPanel1.Controls.Add(this.label_MaxDsgCurr);
-            this.flowLayoutPanel1.Controls.Add(this.label_ProtectionExist);
-            this.flowLayoutPanel1.Controls.Add(this.label_ChgEnable);
-            this.flowLayoutPanel1.Controls.Add(this.label_DsgEnable);
-            this.flowLayoutPanel1.Controls.Add(this.label_FullChgRequest);
-            this.flowLayoutPanel1.Controls.Add(this.label_ForceChgRequest);
-            this.flowLayoutPanel1.Controls.Add(this.label_SysSubState);
-            this.flowLayoutPanel1.Controls.Add(this.label_WorkMode);
-            this.flowLayoutPanel1.Controls.Add(this.label_BatteryType);
-            this.flowLayoutPanel1.Controls.Add(this.label_Offline);
-            this.flowLayoutPanel1.Controls.Add(this.label_Online);
-            this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
-            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-            this.flowLayoutPanel1.Padding = new System.Windows.Forms.Padding(10);
-            this.flowLayoutPanel1.Size = new System.Drawing.Size(1200, 800);
-            this.flowLayoutPanel1.TabIndex = 0;
+            this.tableLayoutPanel1.AutoScroll = true;
+            this.tableLayoutPanel1.ColumnCount = 27;
+            this.tableLayoutPanel1.Controls.Add(this.label_Index, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Systatus, 2, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Life, 3, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Parallel, 4, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_PowerOn1, 5, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Voltage, 6, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_SOC, 7, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_RealSOC, 8, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Current, 9, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Positive, 10, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Precharge, 11, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Discharge, 12, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_Charge, 13, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_HeaterPos, 14, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_HeaterNeg, 15, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_BMU, 16, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_MaxChgCur, 17, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_MaxDsgCurr, 18, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_ProtectionExist, 19, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_ChgEnable, 20, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_DsgEnable, 21, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_FullChgRequest, 22, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_ForceChgRequest, 23, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_SysSubState, 24, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_WorkMode, 25, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label_BatteryType, 26, 0);
+            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.Padding = new System.Windows.Forms.Padding(10);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1200, 800);
+            this.tableLayoutPanel1.TabIndex = 0;
             // 
             // label_Index
             // 
             this.label_Index.AutoSize = true;
             this.label_Index.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Index.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Index.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Index.Name = "label_Index";
             this.label_Index.TabIndex = 0;
             this.label_Index.Text = "Index";
@@ -112,7 +111,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Systatus.AutoSize = true;
             this.label_Systatus.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Systatus.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Systatus.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Systatus.Name = "label_Systatus";
             this.label_Systatus.TabIndex = 1;
             this.label_Systatus.Text = "Systatus";
@@ -122,7 +121,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Life.AutoSize = true;
             this.label_Life.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Life.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Life.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Life.Name = "label_Life";
             this.label_Life.TabIndex = 2;
             this.label_Life.Text = "Life";
@@ -132,7 +131,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Parallel.AutoSize = true;
             this.label_Parallel.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Parallel.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Parallel.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Parallel.Name = "label_Parallel";
             this.label_Parallel.TabIndex = 3;
             this.label_Parallel.Text = "Parallel";
@@ -142,7 +141,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_PowerOn1.AutoSize = true;
             this.label_PowerOn1.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_PowerOn1.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_PowerOn1.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_PowerOn1.Name = "label_PowerOn1";
             this.label_PowerOn1.TabIndex = 4;
             this.label_PowerOn1.Text = "PowerOn1";
@@ -152,7 +151,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Voltage.AutoSize = true;
             this.label_Voltage.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Voltage.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Voltage.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Voltage.Name = "label_Voltage";
             this.label_Voltage.TabIndex = 5;
             this.label_Voltage.Text = "Voltage";
@@ -162,7 +161,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_SOC.AutoSize = true;
             this.label_SOC.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_SOC.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_SOC.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_SOC.Name = "label_SOC";
             this.label_SOC.TabIndex = 6;
             this.label_SOC.Text = "SOC";
@@ -172,7 +171,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_RealSOC.AutoSize = true;
             this.label_RealSOC.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_RealSOC.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_RealSOC.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_RealSOC.Name = "label_RealSOC";
             this.label_RealSOC.TabIndex = 7;
             this.label_RealSOC.Text = "RealSOC";
@@ -182,7 +181,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Current.AutoSize = true;
             this.label_Current.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Current.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Current.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Current.Name = "label_Current";
             this.label_Current.TabIndex = 8;
             this.label_Current.Text = "Current";
@@ -192,7 +191,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Positive.AutoSize = true;
             this.label_Positive.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Positive.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Positive.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Positive.Name = "label_Positive";
             this.label_Positive.TabIndex = 9;
             this.label_Positive.Text = "Positive";
@@ -202,7 +201,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Precharge.AutoSize = true;
             this.label_Precharge.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Precharge.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Precharge.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Precharge.Name = "label_Precharge";
             this.label_Precharge.TabIndex = 10;
             this.label_Precharge.Text = "Precharge";
@@ -212,7 +211,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Discharge.AutoSize = true;
             this.label_Discharge.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Discharge.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Discharge.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Discharge.Name = "label_Discharge";
             this.label_Discharge.TabIndex = 11;
             this.label_Discharge.Text = "Discharge";
@@ -222,7 +221,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Charge.AutoSize = true;
             this.label_Charge.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Charge.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Charge.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Charge.Name = "label_Charge";
             this.label_Charge.TabIndex = 12;
             this.label_Charge.Text = "Charge";
@@ -232,7 +231,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_HeaterPos.AutoSize = true;
             this.label_HeaterPos.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_HeaterPos.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_HeaterPos.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_HeaterPos.Name = "label_HeaterPos";
             this.label_HeaterPos.TabIndex = 13;
             this.label_HeaterPos.Text = "HeaterPos";
@@ -242,7 +241,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_HeaterNeg.AutoSize = true;
             this.label_HeaterNeg.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_HeaterNeg.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_HeaterNeg.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_HeaterNeg.Name = "label_HeaterNeg";
             this.label_HeaterNeg.TabIndex = 14;
             this.label_HeaterNeg.Text = "HeaterNeg";
@@ -252,7 +251,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_BMU.AutoSize = true;
             this.label_BMU.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_BMU.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_BMU.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_BMU.Name = "label_BMU";
             this.label_BMU.TabIndex = 15;
             this.label_BMU.Text = "BMU";
@@ -262,7 +261,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_MaxChgCur.AutoSize = true;
             this.label_MaxChgCur.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_MaxChgCur.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_MaxChgCur.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_MaxChgCur.Name = "label_MaxChgCur";
             this.label_MaxChgCur.TabIndex = 16;
             this.label_MaxChgCur.Text = "MaxChgCur";
@@ -272,7 +271,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_MaxDsgCurr.AutoSize = true;
             this.label_MaxDsgCurr.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_MaxDsgCurr.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_MaxDsgCurr.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_MaxDsgCurr.Name = "label_MaxDsgCurr";
             this.label_MaxDsgCurr.TabIndex = 17;
             this.label_MaxDsgCurr.Text = "MaxDsgCurr";
@@ -282,7 +281,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_ProtectionExist.AutoSize = true;
             this.label_ProtectionExist.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_ProtectionExist.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_ProtectionExist.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_ProtectionExist.Name = "label_ProtectionExist";
             this.label_ProtectionExist.TabIndex = 18;
             this.label_ProtectionExist.Text = "ProtectionExist";
@@ -292,7 +291,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_ChgEnable.AutoSize = true;
             this.label_ChgEnable.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_ChgEnable.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_ChgEnable.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_ChgEnable.Name = "label_ChgEnable";
             this.label_ChgEnable.TabIndex = 19;
             this.label_ChgEnable.Text = "ChgEnable";
@@ -302,7 +301,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_DsgEnable.AutoSize = true;
             this.label_DsgEnable.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_DsgEnable.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_DsgEnable.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_DsgEnable.Name = "label_DsgEnable";
             this.label_DsgEnable.TabIndex = 20;
             this.label_DsgEnable.Text = "DsgEnable";
@@ -312,7 +311,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_FullChgRequest.AutoSize = true;
             this.label_FullChgRequest.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_FullChgRequest.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_FullChgRequest.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_FullChgRequest.Name = "label_FullChgRequest";
             this.label_FullChgRequest.TabIndex = 21;
             this.label_FullChgRequest.Text = "FullChgRequest";
@@ -322,7 +321,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_ForceChgRequest.AutoSize = true;
             this.label_ForceChgRequest.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_ForceChgRequest.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_ForceChgRequest.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_ForceChgRequest.Name = "label_ForceChgRequest";
             this.label_ForceChgRequest.TabIndex = 22;
             this.label_ForceChgRequest.Text = "ForceChgRequest";
@@ -332,7 +331,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_SysSubState.AutoSize = true;
             this.label_SysSubState.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_SysSubState.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_SysSubState.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_SysSubState.Name = "label_SysSubState";
             this.label_SysSubState.TabIndex = 23;
             this.label_SysSubState.Text = "SysSubState";
@@ -342,7 +341,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_WorkMode.AutoSize = true;
             this.label_WorkMode.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_WorkMode.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_WorkMode.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_WorkMode.Name = "label_WorkMode";
             this.label_WorkMode.TabIndex = 24;
             this.label_WorkMode.Text = "WorkMode";
@@ -352,7 +351,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_BatteryType.AutoSize = true;
             this.label_BatteryType.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_BatteryType.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_BatteryType.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_BatteryType.Name = "label_BatteryType";
             this.label_BatteryType.TabIndex = 25;
             this.label_BatteryType.Text = "BatteryType";
@@ -362,7 +361,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Offline.AutoSize = true;
             this.label_Offline.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Offline.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Offline.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Offline.Name = "label_Offline";
             this.label_Offline.TabIndex = 26;
             this.label_Offline.Text = "Offline";
@@ -372,7 +371,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // 
             this.label_Online.AutoSize = true;
             this.label_Online.Margin = new System.Windows.Forms.Padding(10, 5, 10, 5);
-            this.label_Online.MinimumSize = new System.Drawing.Size(220, 30);
+            this.label_Online.MinimumSize = new System.Drawing.Size(0, 30);
             this.label_Online.Name = "label_Online";
             this.label_Online.TabIndex = 27;
             this.label_Online.Text = "Online";
@@ -384,19 +383,20 @@ namespace HightVoltageBmsUpperComputer.Views
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1200, 800);
-            this.Controls.Add(this.flowLayoutPanel1);
+            this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "Form_merges";
             this.Text = "Form_merges";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_merges_FormClosing);
             this.Load += new System.EventHandler(this.Form_merges_Load);
-            this.flowLayoutPanel1.ResumeLayout(false);
-            this.flowLayoutPanel1.PerformLayout();
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Label label_Index;
         private System.Windows.Forms.Label label_Systatus;
         private System.Windows.Forms.Label label_Life;

@@ -2,15 +2,37 @@ using HightVoltageBmsUpperComputer.Data;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace HightVoltageBmsUpperComputer.Views
 {
     /// <summary>
-    /// 簇监控界面: one caption for each text of LanguageMerges, shown in the main window's panel.
+    /// 簇监控界面: the LanguageMerges captions head the columns of a table with one row per BMS
+    /// address, shown in the main window's panel.
     /// </summary>
     public partial class Form_merges : Form
     {
+        /// <summary>
+        /// BaseInfoBMS 字段，依次对应第 3 列起各列的标题；上电状态取该行地址的从机，如地址 2 取 Slave_PowerOn_Msg2
+        /// </summary>
+        private static readonly string[] Fields =
+        {
+            "SysStatus", "BMSLife", "ParallelIn", "Slave_PowerOn_Msg", "AddedBatVolt", "SOC", "RealSOC", "SysCurr",
+            "PosRelayStatus", "PreRelayStatus", "DSGRelayStatus", "CHGRelayStatus", "HTPRelayStatus", "HTNRelayStatus", "BMURelayStatus",
+            "MaxChgCur", "MaxDsgCur", "ProtectionExist", "ChgEnable", "DsgEnable", "FullChgRequest", "ForceChgRequest",
+            "SysSubState", "WorkMode", "BatteryType",
+        };
+
+        /// <summary>
+        /// 每个地址一行标签：序号、在线状态（该列无标题）、各字段
+        /// </summary>
+        private readonly List<Label[]> rows = new List<Label[]>();
+
+        private CancellationTokenSource _cts;
+
         public Form_merges()
         {
             InitializeComponent();
@@ -21,6 +43,72 @@ namespace HightVoltageBmsUpperComputer.Views
             // FormMain passes the texts only when the language changes, so the page takes
             // the current language's texts itself when it is first shown.
             InitializeLanguage();
+            ShowControlTask();
+        }
+
+        private void Form_merges_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            _cts?.Cancel();
+            _cts?.Dispose();
+        }
+
+        /// <summary>
+        /// 每秒在 UI 线程刷新一次表格，同 Form_main.ShowControlTaskBMS
+        /// </summary>
+        private void ShowControlTask()
+        {
+            _cts = new CancellationTokenSource();
+            Task.Run(async () =>
+            {
+                while (!_cts.Token.IsCancellationRequested)
+                {
+                    this.Invoke(new MethodInvoker(UpdateRows));
+                    await Task.Delay(1000);
+                }
+            }, _cts.Token);
+        }
+
+        /// <summary>
+        /// 一行对应 GlobalData.BmsAdss 中的一个地址。心跳只带来寿命值，所以除寿命外尚无任何值的 BMS 显示离线，否则在线
+        /// </summary>
+        private void UpdateRows()
+        {
+            List<int> adds = GlobalData.BmsAdss;
+            Dictionary<int, BaseInfoBMS> infos;
+            lock (GlobalData.dtDicbaseinfoBMS)
+            {
+                infos = new Dictionary<int, BaseInfoBMS>(GlobalData.dtDicbaseinfoBMS);
+            }
+            while (rows.Count > adds.Count)
+            {
+                foreach (Label cell in rows[rows.Count - 1]) cell.Dispose();
+                rows.RemoveAt(rows.Count - 1);
+            }
+            while (rows.Count < adds.Count)
+            {
+                var cells = new Label[Fields.Length + 2];
+                for (int c = 0; c < cells.Length; c++)
+                {
+                    cells[c] = new Label { AutoSize = true, Margin = label_Index.Margin, MinimumSize = label_Index.MinimumSize, TextAlign = label_Index.TextAlign };
+                    tableLayoutPanel1.Controls.Add(cells[c], c, rows.Count + 1);
+                }
+                rows.Add(cells);
+            }
+            for (int r = 0; r < adds.Count; r++)
+            {
+                int add = adds[r];
+                infos.TryGetValue(add, out BaseInfoBMS item);
+                bool online = false;
+                rows[r][0].Text = add.ToString();
+                for (int c = 0; c < Fields.Length; c++)
+                {
+                    string name = Fields[c] == "Slave_PowerOn_Msg" ? Fields[c] + add : Fields[c];
+                    string value = item == null ? null : Convert.ToString(typeof(BaseInfoBMS).GetProperty(name)?.GetValue(item));
+                    rows[r][c + 2].Text = value;
+                    online |= !string.IsNullOrEmpty(value) && name != "BMSLife";
+                }
+                rows[r][1].Text = online ? label_Online.Text : label_Offline.Text;
+            }
         }
 
         /// <summary>

@@ -1,16 +1,28 @@
 using HightVoltageBmsUpperComputer.Data;
+using HightVoltageBmsUpperComputer.Helpers;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace HightVoltageBmsUpperComputer.Views
 {
     /// <summary>
-    /// 统计数据界面: one caption for each text of Languagestatistic, shown in the main window's panel.
+    /// 统计数据界面: one caption for each text of Languagestatistic with the selected BMS's value
+    /// beside it, shown in the main window's panel.
     /// </summary>
     public partial class Form_statistic : Form
     {
+        /// <summary>
+        /// 数值标签 → BaseInfoBMS 字段名
+        /// </summary>
+        private Dictionary<Label, string> values;
+
+        private CancellationTokenSource _cts;
+
         public Form_statistic()
         {
             InitializeComponent();
@@ -21,6 +33,46 @@ namespace HightVoltageBmsUpperComputer.Views
             // FormMain passes the texts only when the language changes, so the page takes
             // the current language's texts itself when it is first shown.
             InitializeLanguage();
+            values = ValueLabels.Add(new Dictionary<Label, string>
+            {
+                { label_Overvoltage, "OV_Time_Cnt" },
+                { label_Undervoltage, "UV_Time_Cnt" },
+                { label_Overchgcurrent, "OCC_Times" },
+                { label_Overdsgcurrent, "OCD_Times" },
+                { label_Overchgtemperature, "OTC_Times" },
+                { label_Overdsgtemperature, "OTD_Times" },
+                { label_ForceCutchgrelay, "ChgRelay_Time_Cnt" },
+                { label_Forcecutdsgrelay, "DischgRelay_Time_Cnt" },
+                { label_TotalchgEnergy, "Total_Chg_KWh" },
+                { label_TotaldsgEnergy, "Total_Dischg_KWh" },
+                { label_Cali_Cap1, "Cali_Cap1" },
+                { label_Cali_Cap2, "Cali_Cap2" },
+                { label_Cali_Cap3, "Cali_Cap3" },
+                { label_ActulCap, "ActulCap" },
+            });
+            ShowControlTask();
+        }
+
+        private void Form_statistic_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            _cts?.Cancel();
+            _cts?.Dispose();
+        }
+
+        /// <summary>
+        /// 每秒在 UI 线程刷新一次所选 BMS 的值，同 Form_main.ShowControlTaskBMS
+        /// </summary>
+        private void ShowControlTask()
+        {
+            _cts = new CancellationTokenSource();
+            Task.Run(async () =>
+            {
+                while (!_cts.Token.IsCancellationRequested)
+                {
+                    this.Invoke(new MethodInvoker(() => ValueLabels.Show(values)));
+                    await Task.Delay(1000);
+                }
+            }, _cts.Token);
         }
 
         /// <summary>
