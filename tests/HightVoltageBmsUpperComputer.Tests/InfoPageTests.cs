@@ -23,7 +23,7 @@ namespace HightVoltageBmsUpperComputer.Tests
         public InfoPageTests(LiveProgram program)
         {
             this.program = program;
-            File.AppendAllLines(Path.GetFullPath("live-rx.log"), Frames(1,
+            File.AppendAllLines(Environment.GetEnvironmentVariable("BMS_CAN_RX"), Frames(1,
                 "025404B005DC0101 0100000000000000 4C46503238304148 0300000000000000 000C000300050007 000100020009000B 0001E240000186A0 000A0014001E0AF0 " +
                 "138817701B58007B 028A022B02300100 4641644243323337 003408FC0C1C002D 04B003840032012C 0019010250410332 0246055528010100 0100010503000000")
                 .Concat(Frames(2,

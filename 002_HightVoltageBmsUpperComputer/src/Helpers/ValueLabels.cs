@@ -45,5 +45,16 @@ namespace HightVoltageBmsUpperComputer.Helpers
                 pair.Key.Text = Convert.ToString(typeof(BaseInfoBMS).GetProperty(pair.Value).GetValue(item));
             }
         }
+
+        /// <summary>
+        /// 每秒在 UI 线程调用一次 update，直到窗体关闭
+        /// </summary>
+        public static void RefreshEverySecond(Form form, Action update)
+        {
+            var timer = new Timer { Interval = 1000 };
+            timer.Tick += (s, e) => update();
+            form.FormClosing += (s, e) => timer.Stop();
+            timer.Start();
+        }
     }
 }

@@ -760,7 +760,6 @@ namespace HightVoltageBmsUpperComputer.Views
             this.Controls.Add(this.flowLayoutPanel1);
             this.Name = "Form_Moreinfo";
             this.Text = "Form_Moreinfo";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Moreinfo_FormClosing);
             this.Load += new System.EventHandler(this.Form_Moreinfo_Load);
             this.flowLayoutPanel1.ResumeLayout(false);
             this.flowLayoutPanel1.PerformLayout();

@@ -4,8 +4,6 @@ using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using System;
 using System.Collections.Generic;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace HightVoltageBmsUpperComputer.Views
@@ -85,37 +83,13 @@ namespace HightVoltageBmsUpperComputer.Views
                 { label_DO8ReserveSwitch, "SIGNAL_DO8_RESERVE_SWITCH" },
                 { label_HumSensorSelfCheckFinished, "Humidity_self_check_completion_mark" },
             });
-            ShowControlTask();
+            ValueLabels.RefreshEverySecond(this, () => ValueLabels.Show(values));
         }
 
         /// <summary>
         /// 数值标签 → BaseInfoBMS 字段名
         /// </summary>
         private Dictionary<Label, string> values;
-
-        private CancellationTokenSource _cts;
-
-        private void Form_Moreinfo_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            _cts?.Cancel();
-            _cts?.Dispose();
-        }
-
-        /// <summary>
-        /// 每秒在 UI 线程刷新一次所选 BMS 的值，同 Form_main.ShowControlTaskBMS
-        /// </summary>
-        private void ShowControlTask()
-        {
-            _cts = new CancellationTokenSource();
-            Task.Run(async () =>
-            {
-                while (!_cts.Token.IsCancellationRequested)
-                {
-                    this.Invoke(new MethodInvoker(() => ValueLabels.Show(values)));
-                    await Task.Delay(1000);
-                }
-            }, _cts.Token);
-        }
 
         /// <summary>
         /// 初始化多语言支持

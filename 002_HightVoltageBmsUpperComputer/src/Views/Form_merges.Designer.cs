@@ -386,7 +386,6 @@ namespace HightVoltageBmsUpperComputer.Views
             this.Controls.Add(this.tableLayoutPanel1);
             this.Name = "Form_merges";
             this.Text = "Form_merges";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_merges_FormClosing);
             this.Load += new System.EventHandler(this.Form_merges_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();

@@ -1,10 +1,9 @@
 using HightVoltageBmsUpperComputer.Data;
+using HightVoltageBmsUpperComputer.Helpers;
 using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using System;
 using System.Collections.Generic;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace HightVoltageBmsUpperComputer.Views
@@ -31,8 +30,6 @@ namespace HightVoltageBmsUpperComputer.Views
         /// </summary>
         private readonly List<Label[]> rows = new List<Label[]>();
 
-        private CancellationTokenSource _cts;
-
         public Form_merges()
         {
             InitializeComponent();
@@ -43,29 +40,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // FormMain passes the texts only when the language changes, so the page takes
             // the current language's texts itself when it is first shown.
             InitializeLanguage();
-            ShowControlTask();
-        }
-
-        private void Form_merges_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            _cts?.Cancel();
-            _cts?.Dispose();
-        }
-
-        /// <summary>
-        /// 每秒在 UI 线程刷新一次表格，同 Form_main.ShowControlTaskBMS
-        /// </summary>
-        private void ShowControlTask()
-        {
-            _cts = new CancellationTokenSource();
-            Task.Run(async () =>
-            {
-                while (!_cts.Token.IsCancellationRequested)
-                {
-                    this.Invoke(new MethodInvoker(UpdateRows));
-                    await Task.Delay(1000);
-                }
-            }, _cts.Token);
+            ValueLabels.RefreshEverySecond(this, UpdateRows);
         }
 
         /// <summary>

@@ -326,7 +326,6 @@ namespace HightVoltageBmsUpperComputer.Views
             this.Controls.Add(this.flowLayoutPanel1);
             this.Name = "Form_statistic";
             this.Text = "Form_statistic";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_statistic_FormClosing);
             this.Load += new System.EventHandler(this.Form_statistic_Load);
             this.flowLayoutPanel_HistoryData.ResumeLayout(false);
             this.flowLayoutPanel_HistoryData.PerformLayout();

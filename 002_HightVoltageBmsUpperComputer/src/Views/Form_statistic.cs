@@ -4,8 +4,6 @@ using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using System;
 using System.Collections.Generic;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace HightVoltageBmsUpperComputer.Views
@@ -20,8 +18,6 @@ namespace HightVoltageBmsUpperComputer.Views
         /// 数值标签 → BaseInfoBMS 字段名
         /// </summary>
         private Dictionary<Label, string> values;
-
-        private CancellationTokenSource _cts;
 
         public Form_statistic()
         {
@@ -50,29 +46,7 @@ namespace HightVoltageBmsUpperComputer.Views
                 { label_Cali_Cap3, "Cali_Cap3" },
                 { label_ActulCap, "ActulCap" },
             });
-            ShowControlTask();
-        }
-
-        private void Form_statistic_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            _cts?.Cancel();
-            _cts?.Dispose();
-        }
-
-        /// <summary>
-        /// 每秒在 UI 线程刷新一次所选 BMS 的值，同 Form_main.ShowControlTaskBMS
-        /// </summary>
-        private void ShowControlTask()
-        {
-            _cts = new CancellationTokenSource();
-            Task.Run(async () =>
-            {
-                while (!_cts.Token.IsCancellationRequested)
-                {
-                    this.Invoke(new MethodInvoker(() => ValueLabels.Show(values)));
-                    await Task.Delay(1000);
-                }
-            }, _cts.Token);
+            ValueLabels.RefreshEverySecond(this, () => ValueLabels.Show(values));
         }
 
         /// <summary>
