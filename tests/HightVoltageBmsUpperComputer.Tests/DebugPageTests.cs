@@ -33,6 +33,8 @@ namespace HightVoltageBmsUpperComputer.Tests
                 Control<TextBox>("textBox_Filter").Text = "18FF0002";
                 Control<TextBox>("textBox_Mask").Text = "1FFF00FF";
                 Control<Button>("button_Apply").PerformClick();
+                Control<TextBox>("textBox_Filter").Text = ""; // empty: the filter above stays in force
+                Control<Button>("button_Apply").PerformClick();
                 Control<Button>("button_Clear").PerformClick();
             });
 

@@ -4,6 +4,7 @@ using HightVoltageBmsUpperComputer.Language;
 using HightVoltageBmsUpperComputer.Models;
 using HightVoltageBmsUpperComputer.ReWriteControlCAN;
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -59,8 +60,8 @@ namespace HightVoltageBmsUpperComputer.Views
 
         private void button_Apply_Click(object sender, EventArgs e)
         {
-            filter = Convert.ToUInt32(textBox_Filter.Text, 16);
-            mask = Convert.ToUInt32(textBox_Mask.Text, 16);
+            if (uint.TryParse(textBox_Filter.Text, NumberStyles.HexNumber, null, out uint value)) filter = value;
+            if (uint.TryParse(textBox_Mask.Text, NumberStyles.HexNumber, null, out value)) mask = value;
         }
 
         private void button_Clear_Click(object sender, EventArgs e)
