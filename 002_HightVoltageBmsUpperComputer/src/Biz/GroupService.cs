@@ -22,10 +22,12 @@ namespace HightVoltageBmsUpperComputer.Biz
             bool flag = false;
             try
             {
-                // If serialization fails this gets an empty string and the empty content is still
-                // passed on to be saved.
+                // If serialization fails this gets an empty string and nothing is saved.
                 string xmlString = XMLSerialize(groupRoot);
-                flag = SaveXml(xmlString);
+                if (!string.IsNullOrEmpty(xmlString))
+                {
+                    flag = SaveXml(xmlString);
+                }
             }
             catch (Exception ex)
             {
