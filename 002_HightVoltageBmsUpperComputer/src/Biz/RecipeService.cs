@@ -26,7 +26,10 @@ namespace HightVoltageBmsUpperComputer.Biz
                 if (recipeRoot != null)
                 {
                     string xmlString = XMLSerialize(recipeRoot);
-                    flag = SaveXml(xmlString);
+                    if (!string.IsNullOrEmpty(xmlString))
+                    {
+                        flag = SaveXml(xmlString);
+                    }
                 }
             }
             catch (Exception ex)
