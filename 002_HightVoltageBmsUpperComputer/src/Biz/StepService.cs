@@ -26,7 +26,10 @@ namespace HightVoltageBmsUpperComputer.Biz
                 if (stepRoot != null)
                 {
                     string xmlString = XMLSerialize(stepRoot);
-                    flag = SaveXml(xmlString, path);
+                    if (!string.IsNullOrEmpty(xmlString))
+                    {
+                        flag = SaveXml(xmlString, path);
+                    }
                 }
             }
             catch (Exception ex)
