@@ -27,7 +27,10 @@ namespace HightVoltageBmsUpperComputer.Biz
                 if (userRoot != null)
                 {
                     string xmlString = XMLSerialize(userRoot);
-                    flag = SaveXml(xmlString);
+                    if (!string.IsNullOrEmpty(xmlString))
+                    {
+                        flag = SaveXml(xmlString);
+                    }
                 }
             }
             catch (Exception ex)
