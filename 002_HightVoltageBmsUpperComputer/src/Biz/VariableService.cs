@@ -25,7 +25,10 @@ namespace HightVoltageBmsUpperComputer.Biz
                 if (variableRoot != null)
                 {
                     string xmlString = XMLSerialize(variableRoot);
-                    result = SaveXml(xmlString, path);
+                    if (!string.IsNullOrEmpty(xmlString))
+                    {
+                        result = SaveXml(xmlString, path);
+                    }
                 }
 
             }
