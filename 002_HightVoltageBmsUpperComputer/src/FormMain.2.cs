@@ -117,11 +117,11 @@ namespace HightVoltageBmsUpperComputer
                 {
                     GlobalData.variablesBMS1 = VariableRootBMS1.VariablesList;
                     VariablesBMS1 = VariableRootBMS1.VariablesList;
-                    // This check runs the other way from the BMS one. Every BMS1 variable needs a
-                    // command of the same name, and a command without a variable is not checked.
-                    foreach (var v in VariablesBMS1)
+                    // This check runs the same way as the BMS one. Every BMS1 step command needs a
+                    // variable of the same name.
+                    foreach (CmdLibs v in CmdsublistBMS1)
                     {
-                        if (!CmdsublistBMS1.Any(x => x.Name == v.Name) && ConfigurationManager.AppSettings["Debug"] != "true")
+                        if (!VariablesBMS1.Any(x => x.Name == v.Name) && ConfigurationManager.AppSettings["Debug"] != "true")
                         {
                             MessageBox.Show("BMS1工步指令对应变量表未对应，无法正常启动！变量名：" + v.Name);
                             return;
@@ -344,6 +344,7 @@ namespace HightVoltageBmsUpperComputer
                     {
                         // A failed write keeps the combined text for the next call, so nothing is
                         // lost while the file is locked or the Log folder is missing.
+                        Logs.Clear();
                         Logs.Add(log);
                     }
                 }
