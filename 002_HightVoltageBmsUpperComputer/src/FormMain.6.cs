@@ -119,7 +119,7 @@ namespace HightVoltageBmsUpperComputer
                                                 // bus that is not connected.
                                                 if (pachaj?.SubControl == null)
                                                 {
-                                                    if (mcvv.Drive == "BMS" && !GlobalData.ConnectBMS)
+                                                    if (pachaj == null || (mcvv.Drive == "BMS" && !GlobalData.ConnectBMS))
                                                     {
                                                         continue;
                                                     }
