@@ -500,7 +500,12 @@ namespace HightVoltageBmsUpperComputer.Views
                         if (para_id == result_para_id)
                         {
                             //1、按格式转换值
-                            float result = (ulong)(long)(data[startbit] << 24 | data[startbit + 1] << 16 | data[startbit + 2] << 8 | data[startbit + 3]);
+                            uint raw = 0;
+                            for (int b = 0; b < length; b++)
+                            {
+                                raw = raw << 8 | data[startbit + b];
+                            }
+                            float result = raw;
                             //2、按比例计算得到实际值
                             reso = reso == 10 ? 0.1f : reso == 100 ? 0.01f : reso;
                             // The offset is added before scaling, not after.
