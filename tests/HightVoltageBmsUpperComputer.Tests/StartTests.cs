@@ -124,6 +124,8 @@ namespace HightVoltageBmsUpperComputer.Tests
                     Assert.Equal("Close inter-Can Bus", bmsCan.DisplayText);
                     Assert.Equal("Status", Field<Label>(Field<Form_main>(form, "objFrm_main"), "label_STATUS").Text);
                     Assert.Equal("Online", Field<Label>(Field<Form_merges>(form, "objFrm_merges"), "label_Online").Text);
+                    // The last of the history page's 1011 real-time columns.
+                    Assert.Equal("RH Sensor Self-Check Done", Field<ListView>(Field<Form_History>(form, "objFrm_History"), "LVRealtime").Columns[1010].Text);
                     Assert.True(ProgramStart.WaitFor(() => File.ReadAllText("config/bms.xml").Contains("<Language>en-US</Language>")));
 
                     // The caption left by the switch is the one the next click acts on.

@@ -18,7 +18,7 @@ namespace HightVoltageBmsUpperComputer.Views
         public void SetUIText_Realtime(LanguageRealtime _LanguageRealtime)
         {
             // Every header is placed by a fixed index, so LVRealtime must already hold at least
-            // 1009 columns (indices 0 to 1008) before this runs. The ListView column collection
+            // 1011 columns (indices 0 to 1010) before this runs. The ListView column collection
             // indexer throws ArgumentOutOfRangeException on a missing index, and every header
             // after that point is left in its previous language. The method only sets captions. It
             // never adds, removes or reorders columns, so the column count and order come from
@@ -991,77 +991,77 @@ namespace HightVoltageBmsUpperComputer.Views
             LVRealtime.Columns[941].Text = _LanguageRealtime.TemperatureDetectError;
 			LVRealtime.Columns[942].Text = _LanguageRealtime.PosAdhesion;
             LVRealtime.Columns[943].Text = _LanguageRealtime.AFCIDetectError;
-            LVRealtime.Columns[942].Text = _LanguageRealtime.AFCICommLostErr;
-            LVRealtime.Columns[943].Text = _LanguageRealtime.DsgAdhesion;
-            LVRealtime.Columns[944].Text = _LanguageRealtime.ChgAdhesion;
-            LVRealtime.Columns[945].Text = _LanguageRealtime.HtAdhesion;
-            LVRealtime.Columns[946].Text = _LanguageRealtime.UltimateProtection;
-			LVRealtime.Columns[947].Text = _LanguageRealtime.PreChgFailed;
-            LVRealtime.Columns[948].Text = _LanguageRealtime.SupplyVoltErr;
-            LVRealtime.Columns[949].Text = _LanguageRealtime.MotorVoltSampErr;
-            LVRealtime.Columns[950].Text = _LanguageRealtime.BatVoltSampErr;
-            LVRealtime.Columns[951].Text = _LanguageRealtime.SchgVoltSampErr;
-            LVRealtime.Columns[952].Text = _LanguageRealtime.CurrSampErr;
-            LVRealtime.Columns[953].Text = _LanguageRealtime.IsoErr;
-			LVRealtime.Columns[954].Text = _LanguageRealtime.TotalChgKWh;
-            LVRealtime.Columns[955].Text = _LanguageRealtime.TotalDsgKWh;
-            LVRealtime.Columns[956].Text = _LanguageRealtime.RhTemRecVal;
-            LVRealtime.Columns[957].Text = _LanguageRealtime.RhHumRecVal;
-            LVRealtime.Columns[958].Text = _LanguageRealtime.RhDewRecVal;
-            LVRealtime.Columns[959].Text = _LanguageRealtime.OutdoorTemp;
-            LVRealtime.Columns[960].Text = _LanguageRealtime.OutercoilTemp;
-            LVRealtime.Columns[961].Text = _LanguageRealtime.ExhaustTemp;
-            LVRealtime.Columns[962].Text = _LanguageRealtime.InternalTemp1;
-            LVRealtime.Columns[963].Text = _LanguageRealtime.InternalTemp2;
-            LVRealtime.Columns[964].Text = _LanguageRealtime.InternalRh1;
+            LVRealtime.Columns[944].Text = _LanguageRealtime.AFCICommLostErr;
+            LVRealtime.Columns[945].Text = _LanguageRealtime.DsgAdhesion;
+            LVRealtime.Columns[946].Text = _LanguageRealtime.ChgAdhesion;
+            LVRealtime.Columns[947].Text = _LanguageRealtime.HtAdhesion;
+            LVRealtime.Columns[948].Text = _LanguageRealtime.UltimateProtection;
+			LVRealtime.Columns[949].Text = _LanguageRealtime.PreChgFailed;
+            LVRealtime.Columns[950].Text = _LanguageRealtime.SupplyVoltErr;
+            LVRealtime.Columns[951].Text = _LanguageRealtime.MotorVoltSampErr;
+            LVRealtime.Columns[952].Text = _LanguageRealtime.BatVoltSampErr;
+            LVRealtime.Columns[953].Text = _LanguageRealtime.SchgVoltSampErr;
+            LVRealtime.Columns[954].Text = _LanguageRealtime.CurrSampErr;
+            LVRealtime.Columns[955].Text = _LanguageRealtime.IsoErr;
+			LVRealtime.Columns[956].Text = _LanguageRealtime.TotalChgKWh;
+            LVRealtime.Columns[957].Text = _LanguageRealtime.TotalDsgKWh;
+            LVRealtime.Columns[958].Text = _LanguageRealtime.RhTemRecVal;
+            LVRealtime.Columns[959].Text = _LanguageRealtime.RhHumRecVal;
+            LVRealtime.Columns[960].Text = _LanguageRealtime.RhDewRecVal;
+            LVRealtime.Columns[961].Text = _LanguageRealtime.OutdoorTemp;
+            LVRealtime.Columns[962].Text = _LanguageRealtime.OutercoilTemp;
+            LVRealtime.Columns[963].Text = _LanguageRealtime.ExhaustTemp;
+            LVRealtime.Columns[964].Text = _LanguageRealtime.InternalTemp1;
+            LVRealtime.Columns[965].Text = _LanguageRealtime.InternalTemp2;
+            LVRealtime.Columns[966].Text = _LanguageRealtime.InternalRh1;
             // The switch columns follow: the remote switch, then the eight digital inputs DI1 to
-            // DI8 at 992 to 999, then the eight digital outputs DO1 to DO8 at 1000 to 1007. The
+            // DI8 at 994 to 1001, then the eight digital outputs DO1 to DO8 at 1002 to 1009. The
             // numbers in the names run in the same order as the columns.
-            LVRealtime.Columns[965].Text = _LanguageRealtime.InternalRh2;
-            LVRealtime.Columns[966].Text = _LanguageRealtime.InternalCoilTemp;
-            LVRealtime.Columns[967].Text = _LanguageRealtime.InputCurrent;
-            LVRealtime.Columns[968].Text = _LanguageRealtime.AcVoltage;
-            LVRealtime.Columns[969].Text = _LanguageRealtime.BusVoltage;
-            LVRealtime.Columns[970].Text = _LanguageRealtime.CompressorCurrent;
-            LVRealtime.Columns[971].Text = _LanguageRealtime.ExternalFanSpeed;
-            LVRealtime.Columns[972].Text = _LanguageRealtime.InternalFanSpeed;
-            LVRealtime.Columns[973].Text = _LanguageRealtime.CompressorFrequency;
-            LVRealtime.Columns[974].Text = _LanguageRealtime.ExpansionOpening;
-            LVRealtime.Columns[975].Text = _LanguageRealtime.ExhaustPressure;
-            LVRealtime.Columns[976].Text = _LanguageRealtime.AirSWVersion;
-            LVRealtime.Columns[977].Text = _LanguageRealtime.AirSysprmHd;
-            LVRealtime.Columns[978].Text = _LanguageRealtime.SysPrmCooling;
-            LVRealtime.Columns[979].Text = _LanguageRealtime.SysPrmCoolingReturn;
-            LVRealtime.Columns[980].Text = _LanguageRealtime.SysPrmHeating;
-            LVRealtime.Columns[981].Text = _LanguageRealtime.SysPrmHeatingReturn;
-            LVRealtime.Columns[982].Text = _LanguageRealtime.SysPrmDef;
-            LVRealtime.Columns[983].Text = _LanguageRealtime.SysPrmDefReturn;
-            LVRealtime.Columns[984].Text = _LanguageRealtime.SysPrmHt;
-            LVRealtime.Columns[985].Text = _LanguageRealtime.SysPrmUt;
-            LVRealtime.Columns[986].Text = _LanguageRealtime.AirAllRunState;
-            LVRealtime.Columns[987].Text = _LanguageRealtime.AirExternalRunState;
-            LVRealtime.Columns[988].Text = _LanguageRealtime.AirInternalRunState;
-            LVRealtime.Columns[989].Text = _LanguageRealtime.AirCompressorRunState;
-            LVRealtime.Columns[990].Text = _LanguageRealtime.AirHeatingRunState;
-			LVRealtime.Columns[991].Text = _LanguageRealtime.AirRemoteSwitch;
-            LVRealtime.Columns[992].Text = _LanguageRealtime.DI1EmergencyStopSwitch;
-            LVRealtime.Columns[993].Text = _LanguageRealtime.DI2LimitSwitch;
-            LVRealtime.Columns[994].Text = _LanguageRealtime.DI3CombustibleGasSwitch;
-            LVRealtime.Columns[995].Text = _LanguageRealtime.DI4WaterSensorSwitch;
-            LVRealtime.Columns[996].Text = _LanguageRealtime.DI5TempSensorSwitch;
-            LVRealtime.Columns[997].Text = _LanguageRealtime.DI6SmokeSensorSwitch;
-            LVRealtime.Columns[998].Text = _LanguageRealtime.DI7ReserveSwitch;
-            LVRealtime.Columns[999].Text = _LanguageRealtime.DI8ReserveSwitch;
-			LVRealtime.Columns[1000].Text = _LanguageRealtime.DO1RunLightSwitch;
-            LVRealtime.Columns[1001].Text = _LanguageRealtime.DO2AlarmLightSwitch;
-            LVRealtime.Columns[1002].Text = _LanguageRealtime.DO3AirConditionerSwitch;
-            LVRealtime.Columns[1003].Text = _LanguageRealtime.DO4ReserveSwitch;
-            LVRealtime.Columns[1004].Text = _LanguageRealtime.DO5ReserveSwitch;
-            LVRealtime.Columns[1005].Text = _LanguageRealtime.DO6ReserveSwitch;
-            LVRealtime.Columns[1006].Text = _LanguageRealtime.DO7ReserveSwitch;
-            LVRealtime.Columns[1007].Text = _LanguageRealtime.DO8ReserveSwitch;
-			// This is the highest index written, so it sets the minimum column count of 1009.
-			LVRealtime.Columns[1008].Text = _LanguageRealtime.HumSensorSelfCheckFinished;
+            LVRealtime.Columns[967].Text = _LanguageRealtime.InternalRh2;
+            LVRealtime.Columns[968].Text = _LanguageRealtime.InternalCoilTemp;
+            LVRealtime.Columns[969].Text = _LanguageRealtime.InputCurrent;
+            LVRealtime.Columns[970].Text = _LanguageRealtime.AcVoltage;
+            LVRealtime.Columns[971].Text = _LanguageRealtime.BusVoltage;
+            LVRealtime.Columns[972].Text = _LanguageRealtime.CompressorCurrent;
+            LVRealtime.Columns[973].Text = _LanguageRealtime.ExternalFanSpeed;
+            LVRealtime.Columns[974].Text = _LanguageRealtime.InternalFanSpeed;
+            LVRealtime.Columns[975].Text = _LanguageRealtime.CompressorFrequency;
+            LVRealtime.Columns[976].Text = _LanguageRealtime.ExpansionOpening;
+            LVRealtime.Columns[977].Text = _LanguageRealtime.ExhaustPressure;
+            LVRealtime.Columns[978].Text = _LanguageRealtime.AirSWVersion;
+            LVRealtime.Columns[979].Text = _LanguageRealtime.AirSysprmHd;
+            LVRealtime.Columns[980].Text = _LanguageRealtime.SysPrmCooling;
+            LVRealtime.Columns[981].Text = _LanguageRealtime.SysPrmCoolingReturn;
+            LVRealtime.Columns[982].Text = _LanguageRealtime.SysPrmHeating;
+            LVRealtime.Columns[983].Text = _LanguageRealtime.SysPrmHeatingReturn;
+            LVRealtime.Columns[984].Text = _LanguageRealtime.SysPrmDef;
+            LVRealtime.Columns[985].Text = _LanguageRealtime.SysPrmDefReturn;
+            LVRealtime.Columns[986].Text = _LanguageRealtime.SysPrmHt;
+            LVRealtime.Columns[987].Text = _LanguageRealtime.SysPrmUt;
+            LVRealtime.Columns[988].Text = _LanguageRealtime.AirAllRunState;
+            LVRealtime.Columns[989].Text = _LanguageRealtime.AirExternalRunState;
+            LVRealtime.Columns[990].Text = _LanguageRealtime.AirInternalRunState;
+            LVRealtime.Columns[991].Text = _LanguageRealtime.AirCompressorRunState;
+            LVRealtime.Columns[992].Text = _LanguageRealtime.AirHeatingRunState;
+			LVRealtime.Columns[993].Text = _LanguageRealtime.AirRemoteSwitch;
+            LVRealtime.Columns[994].Text = _LanguageRealtime.DI1EmergencyStopSwitch;
+            LVRealtime.Columns[995].Text = _LanguageRealtime.DI2LimitSwitch;
+            LVRealtime.Columns[996].Text = _LanguageRealtime.DI3CombustibleGasSwitch;
+            LVRealtime.Columns[997].Text = _LanguageRealtime.DI4WaterSensorSwitch;
+            LVRealtime.Columns[998].Text = _LanguageRealtime.DI5TempSensorSwitch;
+            LVRealtime.Columns[999].Text = _LanguageRealtime.DI6SmokeSensorSwitch;
+            LVRealtime.Columns[1000].Text = _LanguageRealtime.DI7ReserveSwitch;
+            LVRealtime.Columns[1001].Text = _LanguageRealtime.DI8ReserveSwitch;
+			LVRealtime.Columns[1002].Text = _LanguageRealtime.DO1RunLightSwitch;
+            LVRealtime.Columns[1003].Text = _LanguageRealtime.DO2AlarmLightSwitch;
+            LVRealtime.Columns[1004].Text = _LanguageRealtime.DO3AirConditionerSwitch;
+            LVRealtime.Columns[1005].Text = _LanguageRealtime.DO4ReserveSwitch;
+            LVRealtime.Columns[1006].Text = _LanguageRealtime.DO5ReserveSwitch;
+            LVRealtime.Columns[1007].Text = _LanguageRealtime.DO6ReserveSwitch;
+            LVRealtime.Columns[1008].Text = _LanguageRealtime.DO7ReserveSwitch;
+            LVRealtime.Columns[1009].Text = _LanguageRealtime.DO8ReserveSwitch;
+			// This is the highest index written, so it sets the minimum column count of 1011.
+			LVRealtime.Columns[1010].Text = _LanguageRealtime.HumSensorSelfCheckFinished;
 
         }
         #endregion
