@@ -24,8 +24,8 @@ namespace HightVoltageBmsUpperComputer.File1
         /// </summary>
         protected bool isWaitingStop = false;
         /// <summary>
-        /// Filled by callers on their own threads and drained by the worker thread; Queue&lt;T&gt;
-        /// has no locking of its own.
+        /// Filled by callers on their own threads and drained by the worker thread, each under a
+        /// lock on the queue.
         /// </summary>
         protected Queue<SaveTask> theTaskQueue = new Queue<SaveTask>();
         #endregion
@@ -134,7 +134,8 @@ namespace HightVoltageBmsUpperComputer.File1
         /// <param name="task"></param>
         public void CommitTask(SaveTask task)
         {
-            theTaskQueue.Enqueue(task);
+            lock (theTaskQueue)
+                theTaskQueue.Enqueue(task);
         }
 
         /// <summary>
@@ -197,7 +198,8 @@ namespace HightVoltageBmsUpperComputer.File1
             do
             {
                 // Checked before Dequeue so an empty queue never throws here.
-                result = theTaskQueue.Count > 0;
+                lock (theTaskQueue)
+                    result = theTaskQueue.Count > 0;
 
                 if (result)
                 {
@@ -214,7 +216,9 @@ namespace HightVoltageBmsUpperComputer.File1
 
         private void ExecuteTask()
         {
-            SaveTask task = theTaskQueue.Dequeue();
+            SaveTask task;
+            lock (theTaskQueue)
+                task = theTaskQueue.Dequeue();
             // A null task is dropped without raising TaskStart or TaskEnd.
             if (task == null)
                 return;
