@@ -18,7 +18,10 @@ namespace HightVoltageBmsUpperComputer.Biz
 				if (alarmRoot != null)
 				{
 					string xmlString = XMLSerialize(alarmRoot);
-					result = SaveXml(xmlString);
+					if (!string.IsNullOrEmpty(xmlString))
+					{
+						result = SaveXml(xmlString);
+					}
 				}
 			}
 			catch (Exception ex)

@@ -24,7 +24,10 @@ namespace HightVoltageBmsUpperComputer.Biz
                 if (cmdLibRoot != null)
                 {
                     string xmlString = XMLSerialize(cmdLibRoot);
-                    result = SaveXml(xmlString);
+                    if (!string.IsNullOrEmpty(xmlString))
+                    {
+                        result = SaveXml(xmlString);
+                    }
                 }
 
             }

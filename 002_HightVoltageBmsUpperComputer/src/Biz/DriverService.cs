@@ -24,7 +24,10 @@ namespace HightVoltageBmsUpperComputer.Biz
                 if (driverRoot != null)
                 {
                     string xmlString = XMLSerialize(driverRoot);
-                    result = SaveXml(xmlString);
+                    if (!string.IsNullOrEmpty(xmlString))
+                    {
+                        result = SaveXml(xmlString);
+                    }
                 }
             }
             catch (Exception ex)
