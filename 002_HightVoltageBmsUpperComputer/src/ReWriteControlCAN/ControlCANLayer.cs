@@ -490,7 +490,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                                     // 0x2C at start give 300. Only lengths 1, 2, 4 and 8
                                                     // are decoded; any other length leaves value null.
                                                     if (bitlen == 2) { value = (UInt64)(((rawdata[startposition]) << 8) | rawdata[startposition + 1]); }
-                                                    if (bitlen == 4) { value = (UInt64)((rawdata[startposition]) << 24 | (rawdata[startposition + 1]) << 16 | (rawdata[startposition + 2]) << 8 | (rawdata[startposition + 3])); }
+                                                    if (bitlen == 4) { value = (UInt64)(((uint)rawdata[startposition]) << 24 | (rawdata[startposition + 1]) << 16 | (rawdata[startposition + 2]) << 8 | (rawdata[startposition + 3])); }
                                                     if (bitlen == 8) { value = ((UInt64)rawdata[startposition]) << 56 | (((UInt64)rawdata[startposition + 1]) << 48) | (((UInt64)rawdata[startposition + 2]) << 40) | (((UInt64)rawdata[startposition + 3]) << 32) | (((UInt64)rawdata[startposition + 4]) << 24) | (((UInt64)rawdata[startposition + 5]) << 16) | (((UInt64)rawdata[startposition + 6]) << 8) | rawdata[startposition + 7]; }
 
                                                     // The physical value here is Reso * raw + Offset.
@@ -897,7 +897,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                                                     if (bitlen == 1) { value = rawdata[startposition].ToString(); }
                                                     if (bitlen == 2) { value = (UInt64)(((rawdata[startposition]) << 8) | rawdata[startposition + 1]); }
-                                                    if (bitlen == 4) { value = (UInt64)((rawdata[startposition]) << 24 | (rawdata[startposition + 1]) << 16 | (rawdata[startposition + 2]) << 8 | (rawdata[startposition + 3])); }
+                                                    if (bitlen == 4) { value = (UInt64)(((uint)rawdata[startposition]) << 24 | (rawdata[startposition + 1]) << 16 | (rawdata[startposition + 2]) << 8 | (rawdata[startposition + 3])); }
                                                     if (bitlen == 8) { value = ((UInt64)rawdata[startposition]) << 56 | (((UInt64)rawdata[startposition + 1]) << 48) | (((UInt64)rawdata[startposition + 2]) << 40) | (((UInt64)rawdata[startposition + 3]) << 32) | (((UInt64)rawdata[startposition + 4]) << 24) | (((UInt64)rawdata[startposition + 5]) << 16) | (((UInt64)rawdata[startposition + 6]) << 8) | rawdata[startposition + 7]; }
                                                     if (value == null || value.ToString() == "") value = 0;
                                                     // Unlike ReadSingle, the offset here is added before

@@ -622,7 +622,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                                 if (length == 2)
                                                     dd = (ulong)(Datas[byteindex] << 8 | Datas[byteindex + 1]);
                                                 if (length == 4)
-                                                    dd = (ulong)(Datas[byteindex] << 24 | Datas[byteindex + 1] << 16 | Datas[byteindex + 2] << 8 | Datas[byteindex + 3]);
+                                                    dd = (ulong)((uint)Datas[byteindex] << 24 | Datas[byteindex + 1] << 16 | Datas[byteindex + 2] << 8 | Datas[byteindex + 3]);
                                                 if (length == 8)
                                                     dd = (ulong)Datas[byteindex] << 56 | (ulong)Datas[byteindex + 1] << 48 | (ulong)Datas[byteindex + 2] << 40 | (ulong)Datas[byteindex + 3] << 32 | (ulong)Datas[byteindex + 4] << 24 | (ulong)Datas[byteindex + 5] << 16 | (ulong)Datas[byteindex + 6] << 8 | Datas[byteindex + 7];
 
@@ -934,7 +934,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                                 if (length == 2)
                                                     dd = (ulong)(Datas[byteindex] << 8 | Datas[byteindex + 1]);
                                                 if (length == 4)
-                                                    dd = (ulong)(Datas[byteindex] << 24 | Datas[byteindex + 1] << 16 | Datas[byteindex + 2] << 8 | Datas[byteindex + 3]);
+                                                    dd = (ulong)((uint)Datas[byteindex] << 24 | Datas[byteindex + 1] << 16 | Datas[byteindex + 2] << 8 | Datas[byteindex + 3]);
                                                 if (length == 8)
                                                     dd = (ulong)Datas[byteindex] << 56 | (ulong)Datas[byteindex + 1] << 48 | (ulong)Datas[byteindex + 2] << 40 | (ulong)Datas[byteindex + 3] << 32 | (ulong)Datas[byteindex + 4] << 24 | (ulong)Datas[byteindex + 5] << 16 | (ulong)Datas[byteindex + 6] << 8 | Datas[byteindex + 7];
                                                 // A length other than 1, 2, 4 or 8 leaves dd unset,

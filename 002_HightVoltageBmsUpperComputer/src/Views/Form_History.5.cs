@@ -168,7 +168,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // and the parse below throws.
                             if (var1.Length == 1) value1 = temparray1[var1.Startbit].ToString();
                             if (var1.Length == 2) value1 = (ulong)((temparray1[var1.Startbit] << 8) | temparray1[var1.Startbit + 1]);
-                            if (var1.Length == 4) value1 = (ulong)((temparray1[var1.Startbit] << 24) | (temparray1[var1.Startbit + 1] << 16) | (temparray1[var1.Startbit + 2] << 8) | temparray1[var1.Startbit + 3]);
+                            if (var1.Length == 4) value1 = (ulong)(((uint)temparray1[var1.Startbit] << 24) | (temparray1[var1.Startbit + 1] << 16) | (temparray1[var1.Startbit + 2] << 8) | temparray1[var1.Startbit + 3]);
                             // The raw integer is turned back into text and parsed as float before
                             // scaling: Reso * raw + Offset. For example, raw 500, Reso 0.1 and
                             // Offset 0 give 50. Parsing uses the current culture.
@@ -184,7 +184,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // frame as SlaveNo, at their own Startbit offsets.
                             if (var2.Length == 1) value2 = temparray1[var2.Startbit].ToString();
                             if (var2.Length == 2) value2 = (ulong)((temparray1[var2.Startbit] << 8) | temparray1[var2.Startbit + 1]);
-                            if (var2.Length == 4) value2 = (ulong)((temparray1[var2.Startbit] << 24) | (temparray1[var2.Startbit + 1] << 16) | (temparray1[var2.Startbit + 2] << 8) | temparray1[var2.Startbit + 3]);
+                            if (var2.Length == 4) value2 = (ulong)(((uint)temparray1[var2.Startbit] << 24) | (temparray1[var2.Startbit + 1] << 16) | (temparray1[var2.Startbit + 2] << 8) | temparray1[var2.Startbit + 3]);
                             value2 = var2.Reso * float.Parse(value2.ToString()) + var2.Offset;
 
                             model.SumVolt = value2.ToString();
@@ -194,7 +194,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var3 = vars.Find((x => x.Name == "Curr"));
                             if (var3.Length == 1) value3 = temparray1[var3.Startbit].ToString();
                             if (var3.Length == 2) value3 = (ulong)((temparray1[var3.Startbit] << 8) | temparray1[var3.Startbit + 1]);
-                            if (var3.Length == 4) value3 = (ulong)((temparray1[var3.Startbit] << 24) | (temparray1[var3.Startbit + 1] << 16) | (temparray1[var3.Startbit + 2] << 8) | temparray1[var3.Startbit + 3]);
+                            if (var3.Length == 4) value3 = (ulong)(((uint)temparray1[var3.Startbit] << 24) | (temparray1[var3.Startbit + 1] << 16) | (temparray1[var3.Startbit + 2] << 8) | temparray1[var3.Startbit + 3]);
                             // Current is decoded as (raw + Offset) * Reso, not Reso * raw +
                             // Offset. This keeps a negative offset in raw units. For example, raw
                             // 32000, Offset -32000 and Reso 0.1 give 0. Changing the order changes
@@ -208,7 +208,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var4 = vars.Find((x => x.Name == "RemainCapacity"));
                             if (var4.Length == 1) value4 = temparray1[var4.Startbit].ToString();
                             if (var4.Length == 2) value4 = (ulong)((temparray1[var4.Startbit] << 8) | temparray1[var4.Startbit + 1]);
-                            if (var4.Length == 4) value4 = (ulong)((temparray1[var4.Startbit] << 24) | (temparray1[var4.Startbit + 1] << 16) | (temparray1[var4.Startbit + 2] << 8) | temparray1[var4.Startbit + 3]);
+                            if (var4.Length == 4) value4 = (ulong)(((uint)temparray1[var4.Startbit] << 24) | (temparray1[var4.Startbit + 1] << 16) | (temparray1[var4.Startbit + 2] << 8) | temparray1[var4.Startbit + 3]);
                             value4 = var4.Reso * float.Parse(value4.ToString()) + var4.Offset;
 
                             model.RemainCapacity = value4.ToString();
@@ -219,7 +219,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // SOC, SOH and DiffVolt come from frame 2.
                             if (var5.Length == 1) value5 = temparray2[var5.Startbit].ToString();
                             if (var5.Length == 2) value5 = (ulong)((temparray2[var5.Startbit] << 8) | temparray2[var5.Startbit + 1]);
-                            if (var5.Length == 4) value5 = (ulong)((temparray2[var5.Startbit] << 24) | (temparray2[var5.Startbit + 1] << 16) | (temparray2[var5.Startbit + 2] << 8) | temparray2[var5.Startbit + 3]);
+                            if (var5.Length == 4) value5 = (ulong)(((uint)temparray2[var5.Startbit] << 24) | (temparray2[var5.Startbit + 1] << 16) | (temparray2[var5.Startbit + 2] << 8) | temparray2[var5.Startbit + 3]);
                             value5 = var5.Reso * float.Parse(value5.ToString()) + var5.Offset;
 
                             model.SOC = value5.ToString();
@@ -229,7 +229,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var6 = vars.Find((x => x.Name == "SOH"));
                             if (var6.Length == 1) value6 = temparray2[var6.Startbit].ToString();
                             if (var6.Length == 2) value6 = (ulong)((temparray2[var6.Startbit] << 8) | temparray2[var6.Startbit + 1]);
-                            if (var6.Length == 4) value6 = (ulong)((temparray2[var6.Startbit] << 24) | (temparray2[var6.Startbit + 1] << 16) | (temparray2[var6.Startbit + 2] << 8) | temparray2[var6.Startbit + 3]);
+                            if (var6.Length == 4) value6 = (ulong)(((uint)temparray2[var6.Startbit] << 24) | (temparray2[var6.Startbit + 1] << 16) | (temparray2[var6.Startbit + 2] << 8) | temparray2[var6.Startbit + 3]);
 
                             value6 = var6.Reso * float.Parse(value6.ToString()) +var6.Offset;
                             model.SOH = value6.ToString();
@@ -240,7 +240,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var7 = vars.Find((x => x.Name == "DiffVolt"));
                             if (var7.Length == 1) value7 = temparray2[var7.Startbit].ToString();
                             if (var7.Length == 2) value7 = (ulong)((temparray2[var7.Startbit] << 8) | temparray2[var7.Startbit + 1]);
-                            if (var7.Length == 4) value7 = (ulong)((temparray2[var7.Startbit] << 24) | (temparray2[var7.Startbit + 1] << 16) | (temparray2[var7.Startbit + 2] << 8) | temparray2[var7.Startbit + 3]);
+                            if (var7.Length == 4) value7 = (ulong)(((uint)temparray2[var7.Startbit] << 24) | (temparray2[var7.Startbit + 1] << 16) | (temparray2[var7.Startbit + 2] << 8) | temparray2[var7.Startbit + 3]);
                             value7 = var7.Reso * float.Parse(value7.ToString()) + var7.Offset;
 
                             model.DiffVolt = value7.ToString();
@@ -272,7 +272,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // from frame 3.
                             if (var9.Length == 1) value9 = temparray3[var9.Startbit].ToString();
                             if (var9.Length == 2) value9 = (ulong)((temparray3[var9.Startbit] << 8) | temparray3[var9.Startbit + 1]);
-                            if (var9.Length == 4) value9 = (ulong)((temparray3[var9.Startbit] << 24) | (temparray3[var9.Startbit + 1] << 16) | (temparray3[var9.Startbit + 2] << 8) | temparray3[var9.Startbit + 3]);
+                            if (var9.Length == 4) value9 = (ulong)(((uint)temparray3[var9.Startbit] << 24) | (temparray3[var9.Startbit + 1] << 16) | (temparray3[var9.Startbit + 2] << 8) | temparray3[var9.Startbit + 3]);
                             value9 = var9.Reso * float.Parse(value9.ToString()) + var9.Offset;
 
                             model.MaxCellVBmuNo = value9.ToString();
@@ -283,7 +283,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var10 = vars.Find((x => x.Name == "MaxCellVPos"));
                             if (var10.Length == 1) value10 = temparray3[var10.Startbit].ToString();
                             if (var10.Length == 2) value10 = (ulong)((temparray3[var10.Startbit] << 8) | temparray3[var10.Startbit + 1]);
-                            if (var10.Length == 4) value10 = (ulong)((temparray3[var10.Startbit] << 24) | (temparray3[var10.Startbit + 1] << 16) | (temparray3[var10.Startbit + 2] << 8) | temparray3[var10.Startbit + 3]);
+                            if (var10.Length == 4) value10 = (ulong)(((uint)temparray3[var10.Startbit] << 24) | (temparray3[var10.Startbit + 1] << 16) | (temparray3[var10.Startbit + 2] << 8) | temparray3[var10.Startbit + 3]);
                             value10 = var10.Reso * float.Parse(value10.ToString()) + var10.Offset;
 
                             model.MaxCellVPos = value10.ToString();
@@ -294,7 +294,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var11 = vars.Find((x => x.Name == "MinCellV"));
                             if (var11.Length == 1) value11 = temparray3[var11.Startbit].ToString();
                             if (var11.Length == 2) value11 = (ulong)((temparray3[var11.Startbit] << 8) | temparray3[var11.Startbit + 1]);
-                            if (var11.Length == 4) value11 = (ulong)((temparray3[var11.Startbit] << 24) | (temparray3[var11.Startbit + 1] << 16) | (temparray3[var11.Startbit + 2] << 8) | temparray3[var11.Startbit + 3]);
+                            if (var11.Length == 4) value11 = (ulong)(((uint)temparray3[var11.Startbit] << 24) | (temparray3[var11.Startbit + 1] << 16) | (temparray3[var11.Startbit + 2] << 8) | temparray3[var11.Startbit + 3]);
                             value11 = var11.Reso * float.Parse(value11.ToString()) + var11.Offset;
 
                             model.MinCellV = value11.ToString();
@@ -305,7 +305,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var12 = vars.Find((x => x.Name == "MinCellVBmuNo"));
                             if (var12.Length == 1) value12 = temparray3[var12.Startbit].ToString();
                             if (var12.Length == 2) value12 = (ulong)((temparray3[var12.Startbit] << 8) | temparray3[var12.Startbit + 1]);
-                            if (var12.Length == 4) value12 = (ulong)((temparray3[var12.Startbit] << 24) | (temparray3[var12.Startbit + 1] << 16) | (temparray3[var12.Startbit + 2] << 8) | temparray3[var12.Startbit + 3]);
+                            if (var12.Length == 4) value12 = (ulong)(((uint)temparray3[var12.Startbit] << 24) | (temparray3[var12.Startbit + 1] << 16) | (temparray3[var12.Startbit + 2] << 8) | temparray3[var12.Startbit + 3]);
                             value12 = var12.Reso * float.Parse(value12.ToString()) + var12.Offset;
 
                             model.MinCellVBmuNo = value12.ToString();
@@ -315,7 +315,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var13 = vars.Find((x => x.Name == "MinCellVPos"));
                             if (var13.Length == 1) value13 = temparray3[var13.Startbit].ToString();
                             if (var13.Length == 2) value13 = (ulong)((temparray3[var13.Startbit] << 8) | temparray3[var13.Startbit + 1]);
-                            if (var13.Length == 4) value13 = (ulong)((temparray3[var13.Startbit] << 24) | (temparray3[var13.Startbit + 1] << 16) | (temparray3[var13.Startbit + 2] << 8) | temparray3[var13.Startbit + 3]);
+                            if (var13.Length == 4) value13 = (ulong)(((uint)temparray3[var13.Startbit] << 24) | (temparray3[var13.Startbit + 1] << 16) | (temparray3[var13.Startbit + 2] << 8) | temparray3[var13.Startbit + 3]);
                             value13 = var13.Reso * float.Parse(value13.ToString()) + var13.Offset;
 
                             model.MinCellVPos = value13.ToString();
@@ -329,7 +329,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // 4.
                             if (var14.Length == 1) value14 = temparray4[var14.Startbit].ToString();
                             if (var14.Length == 2) value14 = (ulong)((temparray4[var14.Startbit] << 8) | temparray4[var14.Startbit + 1]);
-                            if (var14.Length == 4) value14 = (ulong)((temparray4[var14.Startbit] << 24) | (temparray4[var14.Startbit + 1] << 16) | (temparray4[var14.Startbit + 2] << 8) | temparray4[var14.Startbit + 3]);
+                            if (var14.Length == 4) value14 = (ulong)(((uint)temparray4[var14.Startbit] << 24) | (temparray4[var14.Startbit + 1] << 16) | (temparray4[var14.Startbit + 2] << 8) | temparray4[var14.Startbit + 3]);
                             value14 = var14.Reso * float.Parse(value14.ToString()) + var14.Offset;
 
                             model.DiffTemp = value14.ToString();
@@ -340,7 +340,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var15 = vars.Find((x => x.Name == "MaxCellT"));
                             if (var15.Length == 1) value15 = temparray4[var15.Startbit].ToString();
                             if (var15.Length == 2) value15 = (ulong)((temparray4[var15.Startbit] << 8) | temparray4[var15.Startbit + 1]);
-                            if (var15.Length == 4) value15 = (ulong)((temparray4[var15.Startbit] << 24) | (temparray4[var15.Startbit + 1] << 16) | (temparray4[var15.Startbit + 2] << 8) | temparray4[var15.Startbit + 3]);
+                            if (var15.Length == 4) value15 = (ulong)(((uint)temparray4[var15.Startbit] << 24) | (temparray4[var15.Startbit + 1] << 16) | (temparray4[var15.Startbit + 2] << 8) | temparray4[var15.Startbit + 3]);
                             value15 = var15.Reso * float.Parse(value15.ToString()) + var15.Offset;
 
                             model.MaxCellT = value15.ToString();
@@ -351,7 +351,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var16 = vars.Find((x => x.Name == "MaxCellTBmuNo"));
                             if (var16.Length == 1) value16 = temparray4[var16.Startbit].ToString();
                             if (var16.Length == 2) value16 = (ulong)((temparray4[var16.Startbit] << 8) | temparray4[var16.Startbit + 1]);
-                            if (var16.Length == 4) value16 = (ulong)((temparray4[var16.Startbit] << 24) | (temparray4[var16.Startbit + 1] << 16) | (temparray4[var16.Startbit + 2] << 8) | temparray4[var16.Startbit + 3]);
+                            if (var16.Length == 4) value16 = (ulong)(((uint)temparray4[var16.Startbit] << 24) | (temparray4[var16.Startbit + 1] << 16) | (temparray4[var16.Startbit + 2] << 8) | temparray4[var16.Startbit + 3]);
                             value16 = var16.Reso * float.Parse(value16.ToString()) + var16.Offset;
 
                             model.MaxCellTBmuNo = value16.ToString();
@@ -363,7 +363,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var17 = vars.Find((x => x.Name == "MaxCellTPos"));
                             if (var17.Length == 1) value17 = temparray4[var17.Startbit].ToString();
                             if (var17.Length == 2) value17 = (ulong)((temparray4[var17.Startbit] << 8) | temparray4[var17.Startbit + 1]);
-                            if (var17.Length == 4) value17 = (ulong)((temparray4[var17.Startbit] << 24) | (temparray4[var17.Startbit + 1] << 16) | (temparray4[var17.Startbit + 2] << 8) | temparray4[var17.Startbit + 3]);
+                            if (var17.Length == 4) value17 = (ulong)(((uint)temparray4[var17.Startbit] << 24) | (temparray4[var17.Startbit + 1] << 16) | (temparray4[var17.Startbit + 2] << 8) | temparray4[var17.Startbit + 3]);
                             value17 = var17.Reso * float.Parse(value17.ToString()) + var17.Offset;
 
                             model.MaxCellTPos= value17.ToString();
@@ -374,7 +374,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var18 = vars.Find((x => x.Name == "MinCellT"));
                             if (var18.Length == 1) value18 = temparray4[var18.Startbit].ToString();
                             if (var18.Length == 2) value18 = (ulong)((temparray4[var18.Startbit] << 8) | temparray4[var18.Startbit + 1]);
-                            if (var18.Length == 4) value18 = (ulong)((temparray4[var18.Startbit] << 24) | (temparray4[var18.Startbit + 1] << 16) | (temparray4[var18.Startbit + 2] << 8) | temparray4[var18.Startbit + 3]);
+                            if (var18.Length == 4) value18 = (ulong)(((uint)temparray4[var18.Startbit] << 24) | (temparray4[var18.Startbit + 1] << 16) | (temparray4[var18.Startbit + 2] << 8) | temparray4[var18.Startbit + 3]);
                             value18 = var18.Reso * float.Parse(value18.ToString()) + var18.Offset;
 
                             model.MinCellT = value18.ToString();
@@ -385,7 +385,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var19 = vars.Find((x => x.Name == "MinCellTBmuNo"));
                             if (var19.Length == 1) value19 = temparray4[var19.Startbit].ToString();
                             if (var19.Length == 2) value19 = (ulong)((temparray4[var19.Startbit] << 8) | temparray4[var19.Startbit + 1]);
-                            if (var19.Length == 4) value19 = (ulong)((temparray4[var19.Startbit] << 24) | (temparray4[var19.Startbit + 1] << 16) | (temparray4[var19.Startbit + 2] << 8) | temparray4[var19.Startbit + 3]);
+                            if (var19.Length == 4) value19 = (ulong)(((uint)temparray4[var19.Startbit] << 24) | (temparray4[var19.Startbit + 1] << 16) | (temparray4[var19.Startbit + 2] << 8) | temparray4[var19.Startbit + 3]);
                             value19 = var19.Reso * float.Parse(value19.ToString()) + var19.Offset;
 
                             model.MinCellTBmuNo = value19.ToString();
@@ -395,7 +395,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var20 = vars.Find((x => x.Name == "MinCellTPos"));
                             if (var20.Length == 1) value20 = temparray4[var20.Startbit].ToString();
                             if (var20.Length == 2) value20 = (ulong)((temparray4[var20.Startbit] << 8) | temparray4[var20.Startbit + 1]);
-                            if (var20.Length == 4) value20 = (ulong)((temparray4[var20.Startbit] << 24) | (temparray4[var20.Startbit + 1] << 16) | (temparray4[var20.Startbit + 2] << 8) | temparray4[var20.Startbit + 3]);
+                            if (var20.Length == 4) value20 = (ulong)(((uint)temparray4[var20.Startbit] << 24) | (temparray4[var20.Startbit + 1] << 16) | (temparray4[var20.Startbit + 2] << 8) | temparray4[var20.Startbit + 3]);
                             value20 = var20.Reso * float.Parse(value20.ToString()) + var20.Offset;
 
                             model.MinCellTPos = value20.ToString();
@@ -407,7 +407,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // Connector and board temperatures come from frame 5.
                             if (var21.Length == 1) value21 = temparray5[var21.Startbit].ToString();
                             if (var21.Length == 2) value21 = (ulong)((temparray5[var21.Startbit] << 8) | temparray5[var21.Startbit + 1]);
-                            if (var21.Length == 4) value21 = (ulong)((temparray5[var21.Startbit] << 24) | (temparray5[var21.Startbit + 1] << 16) | (temparray5[var21.Startbit + 2] << 8) | temparray5[var21.Startbit + 3]);
+                            if (var21.Length == 4) value21 = (ulong)(((uint)temparray5[var21.Startbit] << 24) | (temparray5[var21.Startbit + 1] << 16) | (temparray5[var21.Startbit + 2] << 8) | temparray5[var21.Startbit + 3]);
                             value21 = var21.Reso * float.Parse(value21.ToString()) + var21.Offset;
 
                             model.BMSSouthConnectorTemp = value21.ToString();
@@ -418,7 +418,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var22 = vars.Find((x => x.Name == "BMSNorthConnectorTemp"));
                             if (var22.Length == 1) value22 = temparray5[var22.Startbit].ToString();
                             if (var22.Length == 2) value22 = (ulong)((temparray5[var22.Startbit] << 8) | temparray5[var22.Startbit + 1]);
-                            if (var22.Length == 4) value22 = (ulong)((temparray5[var22.Startbit] << 24) | (temparray5[var22.Startbit + 1] << 16) | (temparray5[var22.Startbit + 2] << 8) | temparray5[var22.Startbit + 3]);
+                            if (var22.Length == 4) value22 = (ulong)(((uint)temparray5[var22.Startbit] << 24) | (temparray5[var22.Startbit + 1] << 16) | (temparray5[var22.Startbit + 2] << 8) | temparray5[var22.Startbit + 3]);
                             value22 = var22.Reso * float.Parse(value22.ToString()) + var22.Offset;
 
                             model.BMSNorthConnectorTemp = value22.ToString();
@@ -429,7 +429,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var23 = vars.Find((x => x.Name == "BMUConnectorPMaxTemp"));
                             if (var23.Length == 1) value23 = temparray5[var23.Startbit].ToString();
                             if (var23.Length == 2) value23 = (ulong)((temparray5[var23.Startbit] << 8) | temparray5[var23.Startbit + 1]);
-                            if (var23.Length == 4) value23 = (ulong)((temparray5[var23.Startbit] << 24) | (temparray5[var23.Startbit + 1] << 16) | (temparray5[var23.Startbit + 2] << 8) | temparray5[var23.Startbit + 3]);
+                            if (var23.Length == 4) value23 = (ulong)(((uint)temparray5[var23.Startbit] << 24) | (temparray5[var23.Startbit + 1] << 16) | (temparray5[var23.Startbit + 2] << 8) | temparray5[var23.Startbit + 3]);
                             value23 = var23.Reso * float.Parse(value23.ToString()) + var23.Offset;
 
                             model.BMUConnectorPMaxTemp = value23.ToString();
@@ -440,7 +440,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var24 = vars.Find((x => x.Name == "BMUConnectorMaxTempBmuNo"));
                             if (var24.Length == 1) value24 = temparray5[var24.Startbit].ToString();
                             if (var24.Length == 2) value24 = (ulong)((temparray5[var24.Startbit] << 8) | temparray5[var24.Startbit + 1]);
-                            if (var24.Length == 4) value24 = (ulong)((temparray5[var24.Startbit] << 24) | (temparray5[var24.Startbit + 1] << 16) | (temparray5[var24.Startbit + 2] << 8) | temparray5[var24.Startbit + 3]);
+                            if (var24.Length == 4) value24 = (ulong)(((uint)temparray5[var24.Startbit] << 24) | (temparray5[var24.Startbit + 1] << 16) | (temparray5[var24.Startbit + 2] << 8) | temparray5[var24.Startbit + 3]);
                             value24 = var24.Reso * float.Parse(value24.ToString()) + var24.Offset;
 
                             model.BMUConnectorMaxTempBmuNo = value24.ToString();
@@ -453,7 +453,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var27 = vars.Find((x => x.Name == "BoardTEMP"));
                             if (var27.Length == 1) value27 = temparray5[var27.Startbit].ToString();
                             if (var27.Length == 2) value27 = (ulong)((temparray5[var27.Startbit] << 8) | temparray5[var27.Startbit + 1]);
-                            if (var27.Length == 4) value27 = (ulong)((temparray5[var27.Startbit] << 24) | (temparray5[var27.Startbit + 1] << 16) | (temparray5[var27.Startbit + 2] << 8) | temparray5[var27.Startbit + 3]);
+                            if (var27.Length == 4) value27 = (ulong)(((uint)temparray5[var27.Startbit] << 24) | (temparray5[var27.Startbit + 1] << 16) | (temparray5[var27.Startbit + 2] << 8) | temparray5[var27.Startbit + 3]);
                             value27 = var27.Reso * float.Parse(value27.ToString()) + var27.Offset;
 
                             model.BMSBoardTemp = value27.ToString();
@@ -466,7 +466,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // the names "PreChgResTEMP" and "Heat_*".
                             if (var28.Length == 1) value28 = temparray6[var28.Startbit].ToString();
                             if (var28.Length == 2) value28 = (ulong)((temparray6[var28.Startbit] << 8) | temparray6[var28.Startbit + 1]);
-                            if (var28.Length == 4) value28 = (ulong)((temparray6[var28.Startbit] << 24) | (temparray6[var28.Startbit + 1] << 16) | (temparray6[var28.Startbit + 2] << 8) | temparray6[var28.Startbit + 3]);
+                            if (var28.Length == 4) value28 = (ulong)(((uint)temparray6[var28.Startbit] << 24) | (temparray6[var28.Startbit + 1] << 16) | (temparray6[var28.Startbit + 2] << 8) | temparray6[var28.Startbit + 3]);
                             value28 = var28.Reso * float.Parse(value28.ToString()) + var28.Offset;
 
                             model.PreChgResTemp = value28.ToString();
@@ -477,7 +477,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var29 = vars.Find((x => x.Name == "Heat_Max_Temp"));
                             if (var29.Length == 1) value29 = temparray6[var29.Startbit].ToString();
                             if (var29.Length == 2) value29 = (ulong)((temparray6[var29.Startbit] << 8) | temparray6[var29.Startbit + 1]);
-                            if (var29.Length == 4) value29 = (ulong)((temparray6[var29.Startbit] << 24) | (temparray6[var29.Startbit + 1] << 16) | (temparray6[var29.Startbit + 2] << 8) | temparray6[var29.Startbit + 3]);
+                            if (var29.Length == 4) value29 = (ulong)(((uint)temparray6[var29.Startbit] << 24) | (temparray6[var29.Startbit + 1] << 16) | (temparray6[var29.Startbit + 2] << 8) | temparray6[var29.Startbit + 3]);
                             value29 = var29.Reso * float.Parse(value29.ToString()) + var29.Offset;
 
                             model.HeaterMaxTemp = value29.ToString();
@@ -488,7 +488,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var30 = vars.Find((x => x.Name == "Heat_Max_Temp_BmuNo"));
                             if (var30.Length == 1) value30 = temparray6[var30.Startbit].ToString();
                             if (var30.Length == 2) value30 = (ulong)((temparray6[var30.Startbit] << 8) | temparray6[var30.Startbit + 1]);
-                            if (var30.Length == 4) value30 = (ulong)((temparray6[var30.Startbit] << 24) | (temparray6[var30.Startbit + 1] << 16) | (temparray6[var30.Startbit + 2] << 8) | temparray6[var30.Startbit + 3]);
+                            if (var30.Length == 4) value30 = (ulong)(((uint)temparray6[var30.Startbit] << 24) | (temparray6[var30.Startbit + 1] << 16) | (temparray6[var30.Startbit + 2] << 8) | temparray6[var30.Startbit + 3]);
                             value30 = var30.Reso * float.Parse(value30.ToString()) + var30.Offset;
 
                             model.HeaterMaxTempBmuNo = value30.ToString();
@@ -499,7 +499,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var31 = vars.Find((x => x.Name == "Heat_Min_Temp"));
                             if (var31.Length == 1) value31 = temparray6[var31.Startbit].ToString();
                             if (var31.Length == 2) value31 = (ulong)((temparray6[var31.Startbit] << 8) | temparray6[var31.Startbit + 1]);
-                            if (var31.Length == 4) value31 = (ulong)((temparray6[var31.Startbit] << 24) | (temparray6[var31.Startbit + 1] << 16) | (temparray6[var31.Startbit + 2] << 8) | temparray6[var31.Startbit + 3]);
+                            if (var31.Length == 4) value31 = (ulong)(((uint)temparray6[var31.Startbit] << 24) | (temparray6[var31.Startbit + 1] << 16) | (temparray6[var31.Startbit + 2] << 8) | temparray6[var31.Startbit + 3]);
                             value31 = var31.Reso * float.Parse(value31.ToString()) + var31.Offset;
 
                             model.HeaterMinTemp = value31.ToString();
@@ -509,7 +509,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var32 = vars.Find((x => x.Name == "Heat_Min_Temp_BmuNo"));
                             if (var32.Length == 1) value32 = temparray6[var32.Startbit].ToString();
                             if (var32.Length == 2) value32 = (ulong)((temparray6[var32.Startbit] << 8) | temparray6[var32.Startbit + 1]);
-                            if (var32.Length == 4) value32 = (ulong)((temparray6[var32.Startbit] << 24) | (temparray6[var32.Startbit + 1] << 16) | (temparray6[var32.Startbit + 2] << 8) | temparray6[var32.Startbit + 3]);
+                            if (var32.Length == 4) value32 = (ulong)(((uint)temparray6[var32.Startbit] << 24) | (temparray6[var32.Startbit + 1] << 16) | (temparray6[var32.Startbit + 2] << 8) | temparray6[var32.Startbit + 3]);
                             value32 = var32.Reso * float.Parse(value32.ToString()) + var32.Offset;
 
                             model.HeaterMinTempBmuNo = value32.ToString();
@@ -521,7 +521,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // display text by GetStat.
                             if (var33.Length == 1) value33 = temparray7[var33.Startbit].ToString();
                             if (var33.Length == 2) value33 = (ulong)((temparray7[var33.Startbit] << 8) | temparray7[var33.Startbit + 1]);
-                            if (var33.Length == 4) value33 = (ulong)((temparray7[var33.Startbit] << 24) | (temparray7[var33.Startbit + 1] << 16) | (temparray7[var33.Startbit + 2] << 8) | temparray7[var33.Startbit + 3]);
+                            if (var33.Length == 4) value33 = (ulong)(((uint)temparray7[var33.Startbit] << 24) | (temparray7[var33.Startbit + 1] << 16) | (temparray7[var33.Startbit + 2] << 8) | temparray7[var33.Startbit + 3]);
                             value33 = var33.Reso * float.Parse(value33.ToString()) + var33.Offset;
 
                             model.PosRelayStatus = GetStat(value33.ToString());
@@ -532,7 +532,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var34 = vars.Find((x => x.Name == "PreRelayStatus"));
                             if (var34.Length == 1) value34 = temparray7[var34.Startbit].ToString();
                             if (var34.Length == 2) value34 = (ulong)((temparray7[var34.Startbit] << 8) | temparray7[var34.Startbit + 1]);
-                            if (var34.Length == 4) value34 = (ulong)((temparray7[var34.Startbit] << 24) | (temparray7[var34.Startbit + 1] << 16) | (temparray7[var34.Startbit + 2] << 8) | temparray7[var34.Startbit + 3]);
+                            if (var34.Length == 4) value34 = (ulong)(((uint)temparray7[var34.Startbit] << 24) | (temparray7[var34.Startbit + 1] << 16) | (temparray7[var34.Startbit + 2] << 8) | temparray7[var34.Startbit + 3]);
                             value34 = var34.Reso * float.Parse(value34.ToString()) + var34.Offset;
 
                             model.PreRelayStatus = GetStat(value34.ToString());
@@ -542,7 +542,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var35 = vars.Find((x => x.Name == "DsgRelayStatus"));
                             if (var35.Length == 1) value35 = temparray7[var35.Startbit].ToString();
                             if (var35.Length == 2) value35 = (ulong)((temparray7[var35.Startbit] << 8) | temparray7[var35.Startbit + 1]);
-                            if (var35.Length == 4) value35 = (ulong)((temparray7[var35.Startbit] << 24) | (temparray7[var35.Startbit + 1] << 16) | (temparray7[var35.Startbit + 2] << 8) | temparray7[var35.Startbit + 3]);
+                            if (var35.Length == 4) value35 = (ulong)(((uint)temparray7[var35.Startbit] << 24) | (temparray7[var35.Startbit + 1] << 16) | (temparray7[var35.Startbit + 2] << 8) | temparray7[var35.Startbit + 3]);
                             value35 = var35.Reso * float.Parse(value35.ToString()) + var35.Offset;
 
                             model.DsgRelayStatus = GetStat(value35.ToString());
@@ -553,7 +553,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var36 = vars.Find((x => x.Name == "ChgRelayStatus"));
                             if (var36.Length == 1) value36 = temparray7[var36.Startbit].ToString();
                             if (var36.Length == 2) value36 = (ulong)((temparray7[var36.Startbit] << 8) | temparray7[var36.Startbit + 1]);
-                            if (var36.Length == 4) value36 = (ulong)((temparray7[var36.Startbit] << 24) | (temparray7[var36.Startbit + 1] << 16) | (temparray7[var36.Startbit + 2] << 8) | temparray7[var36.Startbit + 3]);
+                            if (var36.Length == 4) value36 = (ulong)(((uint)temparray7[var36.Startbit] << 24) | (temparray7[var36.Startbit + 1] << 16) | (temparray7[var36.Startbit + 2] << 8) | temparray7[var36.Startbit + 3]);
                             value36 = var36.Reso * float.Parse(value36.ToString()) + var36.Offset;
 
                             model.ChgRelayStatus = GetStat(value36.ToString());
@@ -563,7 +563,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var37 = vars.Find((x => x.Name == "HTPRelayStatus"));
                             if (var37.Length == 1) value37 = temparray7[var37.Startbit].ToString();
                             if (var37.Length == 2) value37 = (ulong)((temparray7[var37.Startbit] << 8) | temparray7[var37.Startbit + 1]);
-                            if (var37.Length == 4) value37 = (ulong)((temparray7[var37.Startbit] << 24) | (temparray7[var37.Startbit + 1] << 16) | (temparray7[var37.Startbit + 2] << 8) | temparray7[var37.Startbit + 3]);
+                            if (var37.Length == 4) value37 = (ulong)(((uint)temparray7[var37.Startbit] << 24) | (temparray7[var37.Startbit + 1] << 16) | (temparray7[var37.Startbit + 2] << 8) | temparray7[var37.Startbit + 3]);
                             value37 = var37.Reso * float.Parse(value37.ToString()) + var37.Offset;
 
                             model.HTPRelayStatus = GetStat(value37.ToString());
@@ -573,7 +573,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var38 = vars.Find((x => x.Name == "HTNRelayStatus"));
                             if (var38.Length == 1) value38 = temparray7[var38.Startbit].ToString();
                             if (var38.Length == 2) value38 = (ulong)((temparray7[var38.Startbit] << 8) | temparray7[var38.Startbit + 1]);
-                            if (var38.Length == 4) value38 = (ulong)((temparray7[var38.Startbit] << 24) | (temparray7[var38.Startbit + 1] << 16) | (temparray7[var38.Startbit + 2] << 8) | temparray7[var38.Startbit + 3]);
+                            if (var38.Length == 4) value38 = (ulong)(((uint)temparray7[var38.Startbit] << 24) | (temparray7[var38.Startbit + 1] << 16) | (temparray7[var38.Startbit + 2] << 8) | temparray7[var38.Startbit + 3]);
                             value38 = var38.Reso * float.Parse(value38.ToString()) + var38.Offset;
 
                             model.HTNRelayStatus = GetStat(value38.ToString());
@@ -583,7 +583,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var39 = vars.Find((x => x.Name == "BmuRelayStatus"));
                             if (var39.Length == 1) value39 = temparray7[var39.Startbit].ToString();
                             if (var39.Length == 2) value39 = (ulong)((temparray7[var39.Startbit] << 8) | temparray7[var39.Startbit + 1]);
-                            if (var39.Length == 4) value39 = (ulong)((temparray7[var39.Startbit] << 24) | (temparray7[var39.Startbit + 1] << 16) | (temparray7[var39.Startbit + 2] << 8) | temparray7[var39.Startbit + 3]);
+                            if (var39.Length == 4) value39 = (ulong)(((uint)temparray7[var39.Startbit] << 24) | (temparray7[var39.Startbit + 1] << 16) | (temparray7[var39.Startbit + 2] << 8) | temparray7[var39.Startbit + 3]);
                             value39 = var39.Reso * float.Parse(value39.ToString()) + var39.Offset;
 
                             model.BmuRelayStatus = GetStat(value39.ToString());
@@ -597,7 +597,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // shown as a number.
                             if (var40.Length == 1) value40 = temparray8[var40.Startbit].ToString();
                             if (var40.Length == 2) value40 = (ulong)((temparray8[var40.Startbit] << 8) | temparray8[var40.Startbit + 1]);
-                            if (var40.Length == 4) value40 = (ulong)((temparray8[var40.Startbit] << 24) | (temparray8[var40.Startbit + 1] << 16) | (temparray8[var40.Startbit + 2] << 8) | temparray8[var40.Startbit + 3]);
+                            if (var40.Length == 4) value40 = (ulong)(((uint)temparray8[var40.Startbit] << 24) | (temparray8[var40.Startbit + 1] << 16) | (temparray8[var40.Startbit + 2] << 8) | temparray8[var40.Startbit + 3]);
                             value40 = var40.Reso * float.Parse(value40.ToString()) + var40.Offset;
 
                             model.SystemStatus = GetSystemStatus(value40.ToString());
@@ -607,7 +607,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var41 = vars.Find((x => x.Name == "SystemSubStatus"));
                             if (var41.Length == 1) value41 = temparray8[var41.Startbit].ToString();
                             if (var41.Length == 2) value41 = (ulong)((temparray8[var41.Startbit] << 8) | temparray8[var41.Startbit + 1]);
-                            if (var41.Length == 4) value41 = (ulong)((temparray8[var41.Startbit] << 24) | (temparray8[var41.Startbit + 1] << 16) | (temparray8[var41.Startbit + 2] << 8) | temparray8[var41.Startbit + 3]);
+                            if (var41.Length == 4) value41 = (ulong)(((uint)temparray8[var41.Startbit] << 24) | (temparray8[var41.Startbit + 1] << 16) | (temparray8[var41.Startbit + 2] << 8) | temparray8[var41.Startbit + 3]);
                             value41 = var41.Reso * float.Parse(value41.ToString()) + var41.Offset;
 
                             model.SystemSubStatus = value41.ToString();
@@ -618,7 +618,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var42 = vars.Find((x => x.Name == "DsgCurrentLimit"));
                             if (var42.Length == 1) value42 = temparray8[var42.Startbit].ToString();
                             if (var42.Length == 2) value42 = (ulong)((temparray8[var42.Startbit] << 8) | temparray8[var42.Startbit + 1]);
-                            if (var42.Length == 4) value42 = (ulong)((temparray8[var42.Startbit] << 24) | (temparray8[var42.Startbit + 1] << 16) | (temparray8[var42.Startbit + 2] << 8) | temparray8[var42.Startbit + 3]);
+                            if (var42.Length == 4) value42 = (ulong)(((uint)temparray8[var42.Startbit] << 24) | (temparray8[var42.Startbit + 1] << 16) | (temparray8[var42.Startbit + 2] << 8) | temparray8[var42.Startbit + 3]);
                             value42 = var42.Reso * float.Parse(value42.ToString()) + var42.Offset;
 
                             model.DsgCurrentLimit = value42.ToString();
@@ -629,7 +629,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var43 = vars.Find((x => x.Name == "ChgCurrentLimit"));
                             if (var43.Length == 1) value43 = temparray8[var43.Startbit].ToString();
                             if (var43.Length == 2) value43 = (ulong)((temparray8[var43.Startbit] << 8) | temparray8[var43.Startbit + 1]);
-                            if (var43.Length == 4) value43 = (ulong)((temparray8[var43.Startbit] << 24) | (temparray8[var43.Startbit + 1] << 16) | (temparray8[var43.Startbit + 2] << 8) | temparray8[var43.Startbit + 3]);
+                            if (var43.Length == 4) value43 = (ulong)(((uint)temparray8[var43.Startbit] << 24) | (temparray8[var43.Startbit + 1] << 16) | (temparray8[var43.Startbit + 2] << 8) | temparray8[var43.Startbit + 3]);
                             value43 = var43.Reso * float.Parse(value43.ToString()) + var43.Offset;
 
                             model.ChgCurrentLimit = value43.ToString();
@@ -643,7 +643,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // Startbit of frame 8 and the low byte is byte 1 of frame 9, skipping
                             // that frame's sequence byte.
                             if (var44.Length == 2) value44 = (ulong)((temparray8[var44.Startbit] << 8) | temparray9[1]);
-                            if (var44.Length == 4) value44 = (ulong)((temparray8[var44.Startbit] << 24) | (temparray8[var44.Startbit + 1] << 16) | (temparray8[var44.Startbit + 2] << 8) | temparray8[var44.Startbit + 3]);
+                            if (var44.Length == 4) value44 = (ulong)(((uint)temparray8[var44.Startbit] << 24) | (temparray8[var44.Startbit + 1] << 16) | (temparray8[var44.Startbit + 2] << 8) | temparray8[var44.Startbit + 3]);
                             value44 = var44.Reso * float.Parse(value44.ToString()) + var44.Offset;
 
                             model.HvcBatVolt = value44.ToString();
@@ -655,7 +655,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // frame 9.
                             if (var45.Length == 1) value45 = temparray9[var45.Startbit].ToString();
                             if (var45.Length == 2) value45 = (ulong)((temparray9[var45.Startbit] << 8) | temparray9[var45.Startbit + 1]);
-                            if (var45.Length == 4) value45 = (ulong)((temparray9[var45.Startbit] << 24) | (temparray9[var45.Startbit + 1] << 16) | (temparray9[var45.Startbit + 2] << 8) | temparray9[var45.Startbit + 3]);
+                            if (var45.Length == 4) value45 = (ulong)(((uint)temparray9[var45.Startbit] << 24) | (temparray9[var45.Startbit + 1] << 16) | (temparray9[var45.Startbit + 2] << 8) | temparray9[var45.Startbit + 3]);
                             value45 = var45.Reso * float.Parse(value45.ToString()) + var45.Offset;
 
                             model.HvcFuseVolt = value45.ToString();
@@ -666,7 +666,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             hisDataVariables var46 = vars.Find((x => x.Name == "HvcHeatVolt"));
                             if (var46.Length == 1) value46 = temparray9[var46.Startbit].ToString();
                             if (var46.Length == 2) value46 = (ulong)((temparray9[var46.Startbit] << 8) | temparray9[var46.Startbit + 1]);
-                            if (var46.Length == 4) value46 = (ulong)((temparray9[var46.Startbit] << 24) | (temparray9[var46.Startbit + 1] << 16) | (temparray9[var46.Startbit + 2] << 8) | temparray9[var46.Startbit + 3]);
+                            if (var46.Length == 4) value46 = (ulong)(((uint)temparray9[var46.Startbit] << 24) | (temparray9[var46.Startbit + 1] << 16) | (temparray9[var46.Startbit + 2] << 8) | temparray9[var46.Startbit + 3]);
                             value46 = var46.Reso * float.Parse(value46.ToString()) + var46.Offset;
 
                             model.HvcHeatVolt = value46.ToString();
@@ -681,7 +681,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // Startbit and Startbit + 1. Its two low bytes are bytes 1 and 2 of
                             // frame 10. For example, the bytes 00 01 86 A0 give 100000 before Reso
                             // and Offset are applied.
-                            if (var47.Length == 4) value47 = (ulong)((temparray9[var47.Startbit] << 24) | (temparray9[var47.Startbit + 1] << 16) | (temparray10[1] << 8) | temparray10[2]);
+                            if (var47.Length == 4) value47 = (ulong)(((uint)temparray9[var47.Startbit] << 24) | (temparray9[var47.Startbit + 1] << 16) | (temparray10[1] << 8) | temparray10[2]);
                             value47 = var47.Reso * float.Parse(value47.ToString()) + var47.Offset;
 
                             model.TotalChgAh = value47.ToString();
@@ -694,7 +694,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // bytes 1 and 2, which a four-byte TotalChgAh also uses.
                             if (var48.Length == 1) value48 = temparray10[var48.Startbit].ToString();
                             if (var48.Length == 2) value48 = (ulong)((temparray10[var48.Startbit] << 8) | temparray10[var48.Startbit + 1]);
-                            if (var48.Length == 4) value48 = (ulong)((temparray10[var48.Startbit] << 24) | (temparray10[var48.Startbit + 1] << 16) | (temparray10[var48.Startbit + 2] << 8) | temparray10[var48.Startbit + 3]);
+                            if (var48.Length == 4) value48 = (ulong)(((uint)temparray10[var48.Startbit] << 24) | (temparray10[var48.Startbit + 1] << 16) | (temparray10[var48.Startbit + 2] << 8) | temparray10[var48.Startbit + 3]);
                             value48 = var48.Reso * float.Parse(value48.ToString()) + var48.Offset;
 
                             model.TotalDsgAh = value48.ToString();
@@ -707,7 +707,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // For Length 2, HeatCurr takes its high byte from frame 10 at Startbit
                             // and its low byte from byte 1 of frame 11.
                             if (var49.Length == 2) value49 = (ulong)((temparray10[var49.Startbit] << 8) | temparray11[1]);
-                            if (var49.Length == 4) value49 = (ulong)((temparray10[var49.Startbit] << 24) | (temparray10[var49.Startbit + 1] << 16) | (temparray10[var49.Startbit + 2] << 8) | temparray10[var49.Startbit + 3]);
+                            if (var49.Length == 4) value49 = (ulong)(((uint)temparray10[var49.Startbit] << 24) | (temparray10[var49.Startbit + 1] << 16) | (temparray10[var49.Startbit + 2] << 8) | temparray10[var49.Startbit + 3]);
                             value49 = var49.Reso * float.Parse(value49.ToString()) + var49.Offset;
 
                             model.HeatCurr = value49.ToString();
@@ -720,7 +720,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             // sequence but not decoded.
                             if (var50.Length == 1) value50 = temparray11[var50.Startbit].ToString();
                             if (var50.Length == 2) value50 = (ulong)((temparray11[var50.Startbit] << 8) | temparray11[var50.Startbit + 1]);
-                            if (var50.Length == 4) value50 = (ulong)((temparray11[var50.Startbit] << 24) | (temparray11[var50.Startbit + 1] << 16) | (temparray11[var50.Startbit + 2] << 8) | temparray11[var50.Startbit + 3]);
+                            if (var50.Length == 4) value50 = (ulong)(((uint)temparray11[var50.Startbit] << 24) | (temparray11[var50.Startbit + 1] << 16) | (temparray11[var50.Startbit + 2] << 8) | temparray11[var50.Startbit + 3]);
                             value50 = var50.Reso * float.Parse(value50.ToString()) + var50.Offset;
 
                             model.HvcMotorVolt = value50.ToString();
