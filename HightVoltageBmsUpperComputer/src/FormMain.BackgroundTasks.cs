@@ -45,11 +45,11 @@ namespace HightVoltageBmsUpperComputer
                     // values have not arrived yet has no entry and no modules to poll this pass.
                     for (int bmu = 1; bmu <= (GlobalData.dtDicbaseinfoBMS.TryGetValue(GlobalData.BmsAdss[bmsadd - 1], out BaseInfoBMS info) ? info.BMUNumber : 0); bmu++)
                     {
-                        int uuu = 0;
+                        int stepIndex = 0;
                         foreach (StepItems item in this.StepBMU1.StepList)
                         {
 
-                            int xh = 0;
+                            int showCount = 0;
                             DateTime stime = System.DateTime.Now;
                             AutoResult.StartTime = stime.ToString();
 
@@ -61,7 +61,7 @@ namespace HightVoltageBmsUpperComputer
                             {
                                 return;
                             }
-                            uuu++;
+                            stepIndex++;
                             String ss = "运行工步大类:" + item.StepName;
                             LogConfig.WriteRunLogBMU(ss);
 
@@ -74,35 +74,35 @@ namespace HightVoltageBmsUpperComputer
                                 }
                                 if (detail.IsShow)
                                 {
-                                    xh++;
+                                    showCount++;
                                 }
 
                                 StepSubResult subr = new StepSubResult();
 
-                                int counttt = detail.Rtcount;
+                                int repeatCount = detail.Rtcount;
                                 // Each sub-step's whole command list repeats Rtcount times; zero
                                 // or a negative count skips the sub-step, and no result is written
                                 // for it.
-                                for (int i1 = 0; i1 < counttt; i1++)
+                                for (int i1 = 0; i1 < repeatCount; i1++)
                                 {
-                                    int yyy = 0;
+                                    int commandIndex = 0;
 
-                                    int cootn = detail.CmdList.Count;
-                                    string ss1 = "运行子工步:" + detail.Cmdname;
-                                    LogConfig.WriteRunLogBMU(ss1);
+                                    int commandCount = detail.CmdList.Count;
+                                    string subStepLog = "运行子工步:" + detail.Cmdname;
+                                    LogConfig.WriteRunLogBMU(subStepLog);
                                     foreach (SubCMDName cmdsublist in detail.CmdList)
                                     {
                                         CmdLibs cmdlib = GlobalData.CmdRoot.CmdLibList.Find(x => x.Name == cmdsublist.SubCmd);
-                                        yyy += 1;
+                                        commandIndex += 1;
                                         if (cmdlib != null && this.Run)
                                         {
 
-                                            Variables mcvv = VariablesBMU1.Find(x => x.Name == cmdlib.Name);
+                                            Variables variable = VariablesBMU1.Find(x => x.Name == cmdlib.Name);
                                             // A command with no matching variable stops the whole
                                             // pass with a blocking message box, unless the Debug
                                             // app setting is "true". In that case the command is
                                             // skipped quietly.
-                                            if (mcvv == null && ConfigurationManager.AppSettings["Debug"] != "true")
+                                            if (variable == null && ConfigurationManager.AppSettings["Debug"] != "true")
                                             {
                                                 LogConfig.WriteRunLog("3工步文件对应变量缺失，无法继续执行自动流程步骤！工步名：" + cmdlib.Name);
 
@@ -110,28 +110,28 @@ namespace HightVoltageBmsUpperComputer
                                                 MessageBox.Show("3工步文件对应变量缺失，无法继续执行自动流程步骤！工步名：" + cmdlib.Name);
                                                 return;
                                             }
-                                            if (mcvv != null)
+                                            if (variable != null)
                                             {
-                                                Drivers pachaj = GlobalData.DriverRoot.DriverList.Find(x => x.Name == mcvv.Drive);
+                                                Drivers drive = GlobalData.DriverRoot.DriverList.Find(x => x.Name == variable.Drive);
                                                 // A driver found without a SubControl gets one made
                                                 // here. If the driver is "BMS" and the link is down,
                                                 // the command is skipped, so nothing is opened for a
                                                 // bus that is not connected.
-                                                if (pachaj?.SubControl == null)
+                                                if (drive?.SubControl == null)
                                                 {
-                                                    if (pachaj == null || (mcvv.Drive == "BMS" && !GlobalData.ConnectBMS))
+                                                    if (drive == null || (variable.Drive == "BMS" && !GlobalData.ConnectBMS))
                                                     {
                                                         continue;
                                                     }
 
-                                                    ControlCANLayer subnew = ControlCANLayer.getinstance(pachaj.Cantype, pachaj.Canindex, pachaj.Canchannel);
-                                                    pachaj.SubControl = subnew;
+                                                    ControlCANLayer subnew = ControlCANLayer.getinstance(drive.Cantype, drive.Canindex, drive.Canchannel);
+                                                    drive.SubControl = subnew;
 
 
                                                 }
 
 
-                                                if (pachaj?.SubControl != null)
+                                                if (drive?.SubControl != null)
                                                 {
                                                     // Locking the shared CmdLibs entry keeps one command
                                                     // from being sent and parsed by two acquisition
@@ -149,8 +149,8 @@ namespace HightVoltageBmsUpperComputer
                                                             bmsaddnum = GlobalData.BmsAdss[bmsadd - 1];
                                                             int bmunumber = bmu;
 
-                                                            string str4 = "运行指令: " + cmdlib.Name;
-                                                            LogConfig.WriteRunLogBMU(str4);
+                                                            string cmdLog = "运行指令: " + cmdlib.Name;
+                                                            LogConfig.WriteRunLogBMU(cmdLog);
 
                                                             Console.WriteLine(System.DateTime.Now.ToString() + "运行指令: " + cmdlib.Name);
                                                             string cmds = null;
@@ -161,11 +161,11 @@ namespace HightVoltageBmsUpperComputer
                                                                 case "000":
                                                                     {
 
-                                                                        cmds = GetRead(pachaj, cmdlib.Name, bmsaddnum, bmunumber, "bmu");
+                                                                        cmds = GetRead(drive, cmdlib.Name, bmsaddnum, bmunumber, "bmu");
                                                                         string logContent = $"指令:{cmdlib.Name}" + "结果：" + cmds;
 
                                                                         Console.WriteLine(System.DateTime.Now.ToString() + "bmsSN:" + bmsaddnum.ToString());
-                                                                        Console.WriteLine(System.DateTime.Now.ToString() + "指令:" + str4 + "结果：" + cmds);
+                                                                        Console.WriteLine(System.DateTime.Now.ToString() + "指令:" + cmdLog + "结果：" + cmds);
                                                                         LogConfig.WriteRunLog(logContent);
 
 
@@ -173,7 +173,7 @@ namespace HightVoltageBmsUpperComputer
                                                                         // Only non-MCU drivers whose sub-command has no
                                                                         // judge value write a result. In any other case the
                                                                         // reply is logged and then dropped.
-                                                                        if (pachaj.Name != "MCU" && string.IsNullOrEmpty(cmdsublist.JudegeValue))
+                                                                        if (drive.Name != "MCU" && string.IsNullOrEmpty(cmdsublist.JudegeValue))
                                                                         {
                                                                             // Any non-empty reply counts as OK and is parsed
                                                                             // with the unit's BMS address and BMU number. An
@@ -182,15 +182,15 @@ namespace HightVoltageBmsUpperComputer
                                                                             if (!string.IsNullOrEmpty(cmds))
                                                                             {
                                                                                 detail.Value = cmds;
-                                                                                mcvv.Currvalue = cmds;
+                                                                                variable.Currvalue = cmds;
                                                                                 cmdsublist.Result = "OK";
-                                                                                CanFrameParser.ParseCommand(cmdlib.Name, cmds, mcvv.Unit, bmsaddnum, bunNum: bmunumber);
+                                                                                CanFrameParser.ParseCommand(cmdlib.Name, cmds, variable.Unit, bmsaddnum, bunNum: bmunumber);
                                                                             }
                                                                             else
                                                                             {
                                                                                 cmdsublist.Result = "NG";
                                                                                 detail.Value = cmds;
-                                                                                mcvv.Currvalue = cmds;
+                                                                                variable.Currvalue = cmds;
                                                                             }
                                                                         }
                                                                         break;

@@ -34,21 +34,21 @@ namespace HightVoltageBmsUpperComputer
             // first pass reads address 3 and the second reads address 5.
             for (int j = 1; j <= GlobalData.BmsAdss.Count; j++)
             {
-                foreach (StepItems BmsStepik in BmsStep.StepList)
+                foreach (StepItems step in BmsStep.StepList)
                 {
                     if (!Run)
                         return;
-                    LogConfig.WriteRunLog("运行工步大类:" + BmsStepik.StepName);
-                    foreach (StepSubItems StepSubjk in BmsStepik.StepSubList)
+                    LogConfig.WriteRunLog("运行工步大类:" + step.StepName);
+                    foreach (StepSubItems subStep in step.StepSubList)
                     {
                         if (!Run)
                             return;
-                        int rt = StepSubjk.Rtcount;
+                        int rt = subStep.Rtcount;
                         // Each sub-step repeats its command list Rtcount times. A count of zero or
                         // less skips it entirely.
                         for (int l = 0; l < rt; l++)
                         {
-                            foreach (SubCMDName cmdsublist in StepSubjk.CmdList)
+                            foreach (SubCMDName cmdsublist in subStep.CmdList)
                             {
                                 if (!Run)
                                     return;
@@ -121,7 +121,7 @@ namespace HightVoltageBmsUpperComputer
                                                         // variable.
                                                         if (!string.IsNullOrEmpty(value))
                                                         {
-                                                            StepSubjk.Value = value;
+                                                            subStep.Value = value;
                                                             variable.Currvalue = value;
                                                             cmdsublist.Result = "OK";
                                                             // Parsing runs only after a good reply. It receives
@@ -132,7 +132,7 @@ namespace HightVoltageBmsUpperComputer
                                                         else
                                                         {
                                                             cmdsublist.Result = "NG";
-                                                            StepSubjk.Value = value;
+                                                            subStep.Value = value;
                                                             variable.Currvalue = value;
                                                         }
                                                     }
@@ -175,19 +175,19 @@ namespace HightVoltageBmsUpperComputer
             int bmsAddress = 0;
             for (int j = 1; j <= GlobalData.BmsAdss.Count; j++)
             {
-                foreach (StepItems BmsStepik in Bms1Step.StepList)
+                foreach (StepItems step in Bms1Step.StepList)
                 {
                     if (!Run)
                         return;
-                    LogConfig.WriteRunLog("运行工步大类:" + BmsStepik.StepName);
-                    foreach (StepSubItems StepSubjk in BmsStepik.StepSubList)
+                    LogConfig.WriteRunLog("运行工步大类:" + step.StepName);
+                    foreach (StepSubItems subStep in step.StepSubList)
                     {
                         if (!Run)
                             return;
-                        int rt = StepSubjk.Rtcount;
+                        int rt = subStep.Rtcount;
                         for (int l = 0; l < rt; l++)
                         {
-                            foreach (SubCMDName cmdsublist in StepSubjk.CmdList)
+                            foreach (SubCMDName cmdsublist in subStep.CmdList)
                             {
                                 if (!Run)
                                     return;
@@ -242,7 +242,7 @@ namespace HightVoltageBmsUpperComputer
                                                     {
                                                         if (!string.IsNullOrEmpty(value))
                                                         {
-                                                            StepSubjk.Value = value;
+                                                            subStep.Value = value;
                                                             variable.Currvalue = value;
                                                             cmdsublist.Result = "OK";
                                                             CanFrameParser.ParseCommand(cmdlib.Name, value, variable.Unit, bmsAddress, bmuAdd);
@@ -250,7 +250,7 @@ namespace HightVoltageBmsUpperComputer
                                                         else
                                                         {
                                                             cmdsublist.Result = "NG";
-                                                            StepSubjk.Value = value;
+                                                            subStep.Value = value;
                                                             variable.Currvalue = value;
                                                         }
                                                     }
@@ -298,7 +298,7 @@ namespace HightVoltageBmsUpperComputer
                 for (int j1 = 1; j1 <= (GlobalData.dtDicbaseinfoBMS.TryGetValue(GlobalData.BmsAdss[j - 1], out BaseInfoBMS info) ? info.BMUNumber : 0); j1++)
                 {
                     int i = 0;
-                    foreach (StepItems BmsStepik in StepBMU.StepList)
+                    foreach (StepItems step in StepBMU.StepList)
                     {
                         int ShowCount = 0;
                         DateTime now = DateTime.Now;
@@ -307,25 +307,25 @@ namespace HightVoltageBmsUpperComputer
                         if (!Run)
                             return;
                         i++;
-                        string s = "运行工步大类:" + BmsStepik.StepName;
+                        string s = "运行工步大类:" + step.StepName;
                         LogConfig.WriteRunLogBMU(s);
-                        foreach (StepSubItems StepSubjk in BmsStepik.StepSubList)
+                        foreach (StepSubItems subStep in step.StepSubList)
                         {
                             if (!Run)
                                 return;
                             // ShowCount counts the visible sub-steps of each step. In this method
                             // it is only ever incremented.
-                            if (StepSubjk.IsShow)
+                            if (subStep.IsShow)
                                 ShowCount++;
                             StepSubResult StepSubResultjk = new StepSubResult();
-                            int rt = StepSubjk.Rtcount;
+                            int rt = subStep.Rtcount;
                             for (int l = 0; l < rt; l++)
                             {
                                 int k = 0;
-                                int onkl = StepSubjk.CmdList.Count;
-                                string snl = "运行子工步:" + StepSubjk.Cmdname;
-                                LogConfig.WriteRunLogBMU(snl);
-                                foreach (SubCMDName cmdsublist in StepSubjk.CmdList)
+                                int commandCount = subStep.CmdList.Count;
+                                string subStepLog = "运行子工步:" + subStep.Cmdname;
+                                LogConfig.WriteRunLogBMU(subStepLog);
+                                foreach (SubCMDName cmdsublist in subStep.CmdList)
                                 {
                                     CmdLibs cmdlib = GlobalData.CmdRoot.CmdLibList.Find((CmdLibs x) => x.Name == cmdsublist.SubCmd);
 
@@ -395,7 +395,7 @@ namespace HightVoltageBmsUpperComputer
                                                                     {
                                                                         if (!string.IsNullOrEmpty(value))
                                                                         {
-                                                                            StepSubjk.Value = value;
+                                                                            subStep.Value = value;
                                                                             variable.Currvalue = value;
                                                                             cmdsublist.Result = "OK";
                                                                             CanFrameParser.ParseCommand(cmdlib.Name, value, variable.Unit, bmsAddress, chaneladd);
@@ -403,7 +403,7 @@ namespace HightVoltageBmsUpperComputer
                                                                         else
                                                                         {
                                                                             cmdsublist.Result = "NG";
-                                                                            StepSubjk.Value = value;
+                                                                            subStep.Value = value;
                                                                             variable.Currvalue = value;
                                                                         }
 
