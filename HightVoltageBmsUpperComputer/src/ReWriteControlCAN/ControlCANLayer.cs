@@ -1498,18 +1498,18 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             {
                 for (UInt32 i = 0; i < len; i++)
                 {
-                    Control_Receive_Data cclmlLResData = data[i];
+                    Control_Receive_Data receive_data = data[i];
 
                     uint lId = data[i].frame.ID;
 
                     String str = "";
                     str = "接收到数据: ";
-                    str = str + "  帧ID:0x" + Convert.ToString(cclmlLResData.frame.ID, 16);
+                    str = str + "  帧ID:0x" + Convert.ToString(receive_data.frame.ID, 16);
                     str += "  帧格式:";
 
-                    if (cclmlLResData.frame.RemoteFlag == 0) { str += "数据帧 "; IsRTR = "数据帧"; }
+                    if (receive_data.frame.RemoteFlag == 0) { str += "数据帧 "; IsRTR = "数据帧"; }
                     else { str += "远程帧 "; IsRTR = "远程帧"; }
-                    if (cclmlLResData.frame.ExternFlag == 0) { str += "标准帧 "; IsEFF = "标准帧"; }
+                    if (receive_data.frame.ExternFlag == 0) { str += "标准帧 "; IsEFF = "标准帧"; }
                     else
                     {
                         str += "扩展帧 ";
@@ -1518,13 +1518,13 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                     // id collects text across all frames in this batch, so each stored log line
                     // and the raised event carry every frame received before it in the same batch.
                     id += str;
-                    for (UInt32 j = 0; j < cclmlLResData.frame.DataLen; j++)
+                    for (UInt32 j = 0; j < receive_data.frame.DataLen; j++)
                     {
                         // This guard stops the copy at the end of the received buffer when DataLen
                         // is larger than the array. Each byte is appended to the shared text as
                         // two uppercase hex digits followed by a space.
-                        if (j > (Int64)(ulong)cclmlLResData.frame.Data.Count()) { break; }
-                        id = string.Format("{0:G}{1:X2} ", id, cclmlLResData.frame.Data[j]);
+                        if (j > receive_data.frame.Data.Count()) { break; }
+                        id = string.Format("{0:G}{1:X2} ", id, receive_data.frame.Data[j]);
                     }
 
                     lock (lock_obj)
@@ -1588,7 +1588,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                         list_box_data_.Add(id);//临时的数据，用作数据是否已接收
                         LogConfig.WriteLogCANpath(channel_handle_.ToString(), id);
 
-                        ControlCANMessage ccmlmLResData1 = new ControlCANMessage()
+                        ControlCANMessage controlCANMessage = new ControlCANMessage()
                         {
                             CANID = GetId(lId),
                             externFlag = IsEFF == "标准帧" ? (byte)0 : (byte)(1),
@@ -1603,11 +1603,11 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                         {
                             if (dtDicMessageControl.ContainsKey(GetId(lId)))
                             {
-                                dtDicMessageControl[GetId(lId)] = ccmlmLResData1;
+                                dtDicMessageControl[GetId(lId)] = controlCANMessage;
                             }
                             else
                             {
-                                dtDicMessageControl.Add(GetId(lId), ccmlmLResData1);
+                                dtDicMessageControl.Add(GetId(lId), controlCANMessage);
                             }
                         }
                         // The history list grows without limit per id. ClearCANData clears only
@@ -1616,12 +1616,12 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                         {
                             if (dtDicMessagesControl.ContainsKey(GetId(lId)))
                             {
-                                dtDicMessagesControl[GetId(lId)].Add(ccmlmLResData1);
+                                dtDicMessagesControl[GetId(lId)].Add(controlCANMessage);
                             }
                             else
                             {
                                 dtDicMessagesControl.Add(GetId(lId), new List<ControlCANMessage>());
-                                dtDicMessagesControl[GetId(lId)].Add(ccmlmLResData1);
+                                dtDicMessagesControl[GetId(lId)].Add(controlCANMessage);
                             }
                         }
 
@@ -1645,7 +1645,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             int AddressValue = 0;
 
             Dictionary<int, ControlCANMessage> msg = new Dictionary<int, ControlCANMessage>();
-            List<ControlCANMessage> ccmlmLResDatas1 = new List<ControlCANMessage>();
+            List<ControlCANMessage> controlCANMessages = new List<ControlCANMessage>();
 
             try
             {
@@ -1687,19 +1687,19 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                         // This returns every stored frame for the id with a timestamp at or after
                         // currdt, keyed 0, 1, 2… in arrival order. An address that fails to parse
                         // leaves result at 0 and finds nothing.
-                        ccmlmLResDatas1 = specificList.Where(m => m.CANDatetime >= currdt).ToList();
-                        int _new = 0;
-                        foreach (var item in ccmlmLResDatas1)
+                        controlCANMessages = specificList.Where(m => m.CANDatetime >= currdt).ToList();
+                        int index = 0;
+                        foreach (var item in controlCANMessages)
                         {
-                            if (msg.ContainsKey(_new))
+                            if (msg.ContainsKey(index))
                             {
-                                msg[_new] = item;
+                                msg[index] = item;
                             }
                             else
                             {
-                                msg.Add(_new, item);
+                                msg.Add(index, item);
                             }
-                            _new++;
+                            index++;
                         }
                     }
                     else
@@ -1724,7 +1724,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             int AddressValue = 0;
 
 
-            ControlCANMessage ccmlmLResDatas = new ControlCANMessage();
+            ControlCANMessage controlCANMessage = new ControlCANMessage();
 
             try
             {
@@ -1764,7 +1764,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                     {
                         // The latest frame for the id is returned regardless of its age. If there
                         // is none, the result is a new empty message rather than null.
-                        ccmlmLResDatas = dtDicMessageControl[result];
+                        controlCANMessage = dtDicMessageControl[result];
                     }
                     else
                     {
@@ -1773,13 +1773,13 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                     }
                 }
 
-                return ccmlmLResDatas;
+                return controlCANMessage;
             }
             catch (Exception e)
             {
                 LogConfig.WriteErrLog("查询历史事件记录" + e.ToString());
 
-                return ccmlmLResDatas;
+                return controlCANMessage;
             }
         }
 
@@ -1788,7 +1788,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             int AddressValue = 0;
 
 
-            ControlCANMessage ccmlmLResDatas = new ControlCANMessage();
+            ControlCANMessage controlCANMessage = new ControlCANMessage();
 
             try
             {
@@ -1827,7 +1827,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                     if (dtDicMessageControl.TryGetValue(result, out ControlCANMessage tempItem)
                     && tempItem.CANDatetime >= currdt)
                     {
-                        ccmlmLResDatas = tempItem;
+                        controlCANMessage = tempItem;
                     }
                     else
                     {
@@ -1836,13 +1836,13 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                     }
                 }
 
-                return ccmlmLResDatas;
+                return controlCANMessage;
             }
             catch (Exception e)
             {
                 LogConfig.WriteErrLog("查询历史事件记录" + e.ToString());
 
-                return ccmlmLResDatas;
+                return controlCANMessage;
             }
         }
 

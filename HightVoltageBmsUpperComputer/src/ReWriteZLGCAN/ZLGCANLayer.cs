@@ -487,8 +487,8 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                             // The address looks like "<two chars><hex ID>.<spec>". Substring(2)
                             // drops the first two characters, and the ID text is lowercased to
                             // match the keys built below.
-                            string xxx = variable.Address.Split('.')[0].Substring(2).ToLower();
-                            if (!xxx.ToLower().Contains("61c"))
+                            string idText = variable.Address.Split('.')[0].Substring(2).ToLower();
+                            if (!idText.ToLower().Contains("61c"))
                             {
                                 byte bit = 0;
                                 int byteindex = 0;
@@ -507,7 +507,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                     // For DBC entries, five more characters are dropped from the
                                     // ID text, and the spec has no leading bit digit: it is
                                     // "(start,length)".
-                                    xxx = xxx.Substring(5);
+                                    idText = idText.Substring(5);
                                     byteindex = int.Parse(variable.Address.Split('.')[1].Replace("(", "").Replace(")", "").Split(',')[0]);
                                     length = int.Parse(variable.Address.Split('.')[1].Replace("(", "").Replace(")", "").Split(',')[1]);
                                 }
@@ -526,7 +526,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                     // example, 0x0123 gives "123". That is why the address text is
                                     // lowercased before it is compared.
                                     string key = Convert.ToString((int)item.Key, 16);
-                                    if (key.Substring(0, 4) == xxx.Substring(0, 4))
+                                    if (key.Substring(0, 4) == idText.Substring(0, 4))
                                     {
                                         string hexstr = key.Substring(0, 4);
                                         // 主要逻辑：BCU心跳帧，用于获取BMU数量
@@ -570,8 +570,8 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                             Console.WriteLine("---------------->Read value:" + valuename);
                             // Drops the two-character prefix and lowercases the ID text so it
                             // compares with the lowercase keys.
-                            string xxx = variable.Address.Split('.')[0].Substring(2).ToLower();
-                            if (!xxx.ToLower().Contains("61c"))
+                            string idText = variable.Address.Split('.')[0].Substring(2).ToLower();
+                            if (!idText.ToLower().Contains("61c"))
                             {
                                 byte bit = 0;
                                 int byteindex = 0;
@@ -586,7 +586,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                 }
                                 if (variable.Drive == "DBC")
                                 {
-                                    xxx = xxx.Substring(5);
+                                    idText = idText.Substring(5);
                                     byteindex = int.Parse(variable.Address.Split('.')[1].Replace("(", "").Replace(")", "").Split(',')[0]);
                                     length = int.Parse(variable.Address.Split('.')[1].Replace("(", "").Replace(")", "").Split(',')[1]);
                                 }
@@ -594,12 +594,12 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
 
                                 lock (dtDicMessage)
                                 {
-                                    xxx = xxx.Replace("##", Models.GlobalData.selectBMSAddress.ToString("x2"));
+                                    idText = idText.Replace("##", Models.GlobalData.selectBMSAddress.ToString("x2"));
                                     Dictionary<uint, ZLGCANMessage> newdict = new Dictionary<uint, ZLGCANMessage>(dtDicMessage);
                                     foreach (KeyValuePair<uint, ZLGCANMessage> item in newdict)
                                     {
                                         string key = Convert.ToString((int)item.Key, 16);
-                                        if (key == xxx)
+                                        if (key == idText)
                                         {
                                             ZLGCANMessage zlgCANMessage = item.Value;
                                             // The new array is replaced at once by a reference to
@@ -692,7 +692,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                     }
                                 }
                             }
-                            if (xxx.ToLower().Contains("61c"))
+                            if (idText.ToLower().Contains("61c"))
                             {
                                 lock (list_box_data_)
                                 {
@@ -869,9 +869,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                             Console.WriteLine("---------------->Read value:" + valuename);
                             // Drops the two-character prefix and lowercases the ID text, so it
                             // matches keys from Convert.ToString(..., 16).
-                            string xxx = variable.Address.Split('.')[0].Substring(2).ToLower();
+                            string idText = variable.Address.Split('.')[0].Substring(2).ToLower();
                             
-                            if (!xxx.ToLower().Contains("61c"))
+                            if (!idText.ToLower().Contains("61c"))
                             {
                                 byte bit = 0;
                                 int byteindex = 0;
@@ -889,14 +889,14 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                     // For DBC entries, five more leading characters are dropped
                                     // from the ID, and the spec is "(start,length)" with no bit
                                     // digit.
-                                    xxx = xxx.Substring(5);
+                                    idText = idText.Substring(5);
                                     byteindex = int.Parse(variable.Address.Split('.')[1].Replace("(", "").Replace(")", "").Split(',')[0]);
                                     length = int.Parse(variable.Address.Split('.')[1].Replace("(", "").Replace(")", "").Split(',')[1]);
                                 }
                                 // The "##" placeholder becomes the address as two lowercase hex
                                 // digits, matching the lowercase keys. For example, 10 becomes
                                 // "0a".
-                                xxx= xxx.Replace("##", bmsAddr.ToString("x2"));
+                                idText= idText.Replace("##", bmsAddr.ToString("x2"));
                                 object dd = null;
 
                                 lock (dtDicMessage)
@@ -911,7 +911,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                         // padding. Because of this, the address must be written
                                         // the same way to match.
                                         string key = Convert.ToString((int)item.Key, 16);
-                                        if (key == xxx)
+                                        if (key == idText)
                                         {
                                             ZLGCANMessage zlgCANMessage = item.Value;
                                             byte[] Datas = new byte[zlgCANMessage.lenData];
@@ -1004,7 +1004,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                     }
                                 }
                             }
-                            if (xxx.ToLower().Contains("61c"))//通过发20 读19  ， 通过发20命令读19 四种
+                            if (idText.ToLower().Contains("61c"))//通过发20 读19  ， 通过发20命令读19 四种
                             {
                                 lock (list_box_data_)
                                 {
@@ -1598,7 +1598,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                     for (uint j = 0; j < receive_data.frame.can_dlc; ++j)
                     {
                         // Stops if the DLC claims more bytes than the data array holds.
-                        if ((ulong)(j) > (ulong)receive_data.frame.data.Count())
+                        if (j > receive_data.frame.data.Count())
                         {
                             break;
                         }
