@@ -116,43 +116,43 @@ namespace HightVoltageBmsUpperComputer.Views
         {
             List<hisEventVariables> hisVariables = new List<hisEventVariables>();
             hisVariables = GlobalData.hisVariables;
-            Dictionary<int, ControlCANMessage> constbaseTestingStatusList = null;
+            Dictionary<int, ControlCANMessage> messages = null;
             string CANID = "184580##";
-            int constbasenumber1 = 0;
-            int constbasenumber3 = 0;
+            int messageCount = 0;
+            int recordCount = 0;
             int hisnum = 0;
             int j = 0;
             int i1 = 0;
             int step = 100;
-            List<ListViewItem> itemsnew = new List<ListViewItem>();
+            List<ListViewItem> listViewItems = new List<ListViewItem>();
             try
             {      
                 // Re-reads the whole message list on each pass and keeps going until the record
                 // count (messages / 3) reaches totalnumber. i1 is not reset, so already decoded
                 // messages are not decoded again, as long as the list keeps its order between
                 // passes.
-                while (constbasenumber3 < totalnumber&& !_cancellationTokenSource.IsCancellationRequested)
+                while (recordCount < totalnumber&& !_cancellationTokenSource.IsCancellationRequested)
                 {
                     List<Drivers> driverList = GlobalData.DriverRoot.DriverList.Where(d => d.Name == "BMS").ToList();
                     driverList.ForEach(d => {
                         CanType type = CanType.BmsAddress;
                         // With several drivers named "BMS", only the last driver's result is kept,
                         // because each call overwrites the list.
-                        constbaseTestingStatusList = GetMessages(d, CANID, currdt, type);
+                        messages = GetMessages(d, CANID, currdt, type);
                     });
-                    // If no driver matches, constbaseTestingStatusList is still null here and the
+                    // If no driver matches, messages is still null here and the
                     // NullReferenceException is caught by the general handler below.
-                    constbasenumber1 = constbaseTestingStatusList.Count;
+                    messageCount = messages.Count;
                     // Example: 302 messages give 100 records, since the remainder of the integer
                     // division is dropped.
-                    constbasenumber3 = constbasenumber1 / 3;
+                    recordCount = messageCount / 3;
                     j++;
-                    LogConfig.WriteTestLog("第" + j.ToString() + "次获取到" + constbasenumber1.ToString() + "记录折合步进是" + constbasenumber3.ToString());
+                    LogConfig.WriteTestLog("第" + j.ToString() + "次获取到" + messageCount.ToString() + "记录折合步进是" + recordCount.ToString());
                     if (_cancellationTokenSource.IsCancellationRequested)
                     {
                         break;
                     }
-                    while (i1 < constbasenumber1)
+                    while (i1 < messageCount)
                     {
                         if(_cancellationTokenSource.IsCancellationRequested)
                         { break; }
@@ -160,15 +160,15 @@ namespace HightVoltageBmsUpperComputer.Views
                         // Only decodes a record once all three messages of the triple are there.
                         // An incomplete triple is left for a later pass, and the inner loop exits
                         // so the outer loop can fetch again after a 10 ms pause.
-                        if (!(i1+3 <= constbasenumber1) )
+                        if (!(i1+3 <= messageCount) )
                         {
                             if (!_cancellationTokenSource.IsCancellationRequested)
                             Thread.Sleep(10);
                             break;
                         }
 
-                        byte[] can1Data = constbaseTestingStatusList[i1].Data;
-                        byte[] can2Data = constbaseTestingStatusList[i1+1].Data;
+                        byte[] can1Data = messages[i1].Data;
+                        byte[] can2Data = messages[i1+1].Data;
 
                         byte[] data = can1Data;
                         // A frame shorter than 8 bytes would make data[7] throw, so the whole
@@ -182,33 +182,33 @@ namespace HightVoltageBmsUpperComputer.Views
                         // triple is passed over but still advances i1.
                         if (data[0] == 0)
                         {
-                            hisEventRecord hisdatarecord = new hisEventRecord();
-                            hisdatarecord.id = data[1].ToString();
+                            hisEventRecord eventRecord = new hisEventRecord();
+                            eventRecord.id = data[1].ToString();
                             // Looks up the event definition by its id, taken as the decimal text
                             // of data[1]. Ids that are not found skip the record and are never
                             // numbered or shown.
-                            hisEventVariables variable = hisVariables.Find(x => x.Id == hisdatarecord.id);
+                            hisEventVariables variable = hisVariables.Find(x => x.Id == eventRecord.id);
                             if (variable != null)
                             {
                                 // A LanguageID other than the two known ones leaves Name null, and
                                 // Name.ToString() below then throws into the general handler.
                                 if (LanguageID == "chinname")
                                 {
-                                    hisdatarecord.Name = variable.Chinname;
+                                    eventRecord.Name = variable.Chinname;
                                 }
                                 else if (LanguageID == "englisname")
                                 {
-                                    hisdatarecord.Name = variable.Englisname;
+                                    eventRecord.Name = variable.Englisname;
                                 }
                             }
                             else
                             {
-                                hisdatarecord.Name = LanguageID == "chinname" ? "未知" : "Unknown";
+                                eventRecord.Name = LanguageID == "chinname" ? "未知" : "Unknown";
                                 i1 += 3;
                                 continue;
                             }
                             //根据flag位确定是什么值
-                            hisdatarecord.Flag = GetFlag(variable.SingalFlag, data[2]);
+                            eventRecord.Flag = GetFlag(variable.SingalFlag, data[2]);
 
                             if (variable.AssociatedValue == 1)
                             {
@@ -220,11 +220,11 @@ namespace HightVoltageBmsUpperComputer.Views
                                 // followed by Unit. The float keeps about 7 significant digits, so
                                 // large raw values lose precision.
                                 obj = variable.Reso * ((float)ulong.Parse(obj.ToString()) + variable.Offset);
-                                hisdatarecord.Value = obj.ToString() + variable.Unit;
+                                eventRecord.Value = obj.ToString() + variable.Unit;
                             }
                             else
                             { 
-                                hisdatarecord.Value = "";
+                                eventRecord.Value = "";
                             }
 
                             // The year is stored as an offset from 2000, e.g. byte 24 gives
@@ -241,37 +241,37 @@ namespace HightVoltageBmsUpperComputer.Views
                             string month = hisTimedata[1].ToString("D2");
                             string day = hisTimedata[2].ToString("D2");
                             string date = year + "-" + month + "-" + day;
-                            hisdatarecord.Date = date;
+                            eventRecord.Date = date;
 
                             string hour = hisTimedata[3].ToString("D2");
                             string minute = hisTimedata[4].ToString("D2");
                             string second = hisTimedata[5].ToString("D2");
                             string time = hour + ":" + minute + ":" + second;
-                            hisdatarecord.Time = time;
+                            eventRecord.Time = time;
 
-                            hisdatarecord.BmuId = hisTimedata[6].ToString();
-                            hisdatarecord.CellPos = hisTimedata[7].ToString();
+                            eventRecord.BmuId = hisTimedata[6].ToString();
+                            eventRecord.CellPos = hisTimedata[7].ToString();
 
 
                             // hisnum counts only the records actually shown, so it can lag behind
                             // the message index.
                             hisnum++;
                             var item = new ListViewItem(hisnum.ToString());
-                            item.SubItems.Add(hisdatarecord.Date.ToString());
-                            item.SubItems.Add(hisdatarecord.Time.ToString());
-                            item.SubItems.Add(hisdatarecord.Name.ToString());
-                            item.SubItems.Add(hisdatarecord.Flag.ToString());
-                            item.SubItems.Add(hisdatarecord.Value.ToString());
-                            item.SubItems.Add(hisdatarecord.BmuId.ToString());
-                            item.SubItems.Add(hisdatarecord.CellPos.ToString());
-                            itemsnew.Add(item);
+                            item.SubItems.Add(eventRecord.Date.ToString());
+                            item.SubItems.Add(eventRecord.Time.ToString());
+                            item.SubItems.Add(eventRecord.Name.ToString());
+                            item.SubItems.Add(eventRecord.Flag.ToString());
+                            item.SubItems.Add(eventRecord.Value.ToString());
+                            item.SubItems.Add(eventRecord.BmuId.ToString());
+                            item.SubItems.Add(eventRecord.CellPos.ToString());
+                            listViewItems.Add(item);
                             // Pushes rows to the UI every 100 records. This cuts the number of
                             // Invoke calls and repaints during long reads.
-                            if (itemsnew.Count >= step)
+                            if (listViewItems.Count >= step)
                             {
                                 // 分批更新ListView          
-                                UpdateListViewAndProgressEvents(itemsnew, i1/3);
-                                itemsnew.Clear();
+                                UpdateListViewAndProgressEvents(listViewItems, i1/3);
+                                listViewItems.Clear();
                             }
                         }
 
@@ -281,10 +281,10 @@ namespace HightVoltageBmsUpperComputer.Views
 
                 // Flushes the last partial batch, also when the loop stops at totalnumber or on
                 // cancellation; i1 is already past the last record.
-                if (itemsnew.Count > 0)
+                if (listViewItems.Count > 0)
                 {
                     // 分批更新ListView          
-                    UpdateListViewAndProgressEvents(itemsnew, i1 / 3 - 1);        
+                    UpdateListViewAndProgressEvents(listViewItems, i1 / 3 - 1);        
                 }
             }
             catch (OperationCanceledException)
