@@ -459,17 +459,16 @@ namespace HightVoltageBmsUpperComputer
             string comboBox_PCS_CAN_str = this.comboBox_PCS_CAN.Text;
 
             /*3 USBCAN-2A/C ,   4  CANalyst-II*/
-            int select_dbc = this.comboBox_BMS_CAN.SelectedIndex + 2;
+            int select_bms = this.comboBox_BMS_CAN.SelectedIndex + 2;
             // Index plus 2 plus 1 below maps item 0 to code 3 and item 1 to code 4, the reverse of
             // the mapping used in the constructor. With no selection (index -1) the stored code
-            // becomes 2. The variable names are swapped against the boxes they read, but each
-            // value goes to the driver of the box it was read from.
-            int select_bms = this.comboBox_PCS_CAN.SelectedIndex + 2;
+            // becomes 2.
+            int select_pcs = this.comboBox_PCS_CAN.SelectedIndex + 2;
 
             foreach (Drivers driver in driverRoot.DriverList)
             {
-                if (driver.Name.Equals("BMS", StringComparison.OrdinalIgnoreCase)) driver.Cantype = (uint)select_dbc+1;
-                if (driver.Name.Equals("PCS", StringComparison.OrdinalIgnoreCase)) driver.Cantype = (uint)select_bms+1;
+                if (driver.Name.Equals("BMS", StringComparison.OrdinalIgnoreCase)) driver.Cantype = (uint)select_bms+1;
+                if (driver.Name.Equals("PCS", StringComparison.OrdinalIgnoreCase)) driver.Cantype = (uint)select_pcs+1;
             }
             //当BMS与PCS的CAN固件描述，表示均为同一设备时，且一个设备只能打开一个通道
             if (comboBox_BMS_CAN_str == comboBox_PCS_CAN_str)

@@ -287,8 +287,8 @@ namespace HightVoltageBmsUpperComputer.Views
             foreach (var Variable in bmsVariables)
             {                
                 string controlName = "textBox_" + Variable.Name;
-                float max = Variable.Scope_min;
-                float min = Variable.Scope_max;
+                float min = Variable.Scope_min;
+                float max = Variable.Scope_max;
                 float tempV = 0;
                 string VariableName = Variable.Name;
                 // 使用 Controls.Find 方法查找控件
@@ -301,10 +301,10 @@ namespace HightVoltageBmsUpperComputer.Views
                     {
                         // A value is out of range when it lies outside Scope_min to Scope_max
                         // inclusive. The bounds themselves are accepted.
-                        if (tempV < max || tempV > min)
+                        if (tempV < min || tempV > max)
                         {
                             // Flag out-of-range value
-                            result += $"{VariableName}: {tempV} (Range: {max} - {min})\n";
+                            result += $"{VariableName}: {tempV} (Range: {min} - {max})\n";
                             IsTrue = false;
                         }
                     }
@@ -322,8 +322,8 @@ namespace HightVoltageBmsUpperComputer.Views
             if (Variable != null)
             {
                 string controlName = "textBox_" + Variable.Name;
-                float max = Variable.Scope_min;
-                float min = Variable.Scope_max;
+                float min = Variable.Scope_min;
+                float max = Variable.Scope_max;
                 float tempV = 0;
                 string VariableName = Variable.Name;
                 // 使用 Controls.Find 方法查找控件
@@ -332,10 +332,10 @@ namespace HightVoltageBmsUpperComputer.Views
                 {
                     if (float.TryParse(textBox.Text, out tempV))
                     {
-                        if (tempV < max || tempV > min)
+                        if (tempV < min || tempV > max)
                         {
                             // Flag out-of-range value
-                            result += $"{VariableName}: {tempV} (Range: {max} - {min})\n";
+                            result += $"{VariableName}: {tempV} (Range: {min} - {max})\n";
                             IsTrue = false;
                         }
                     }
