@@ -40,8 +40,8 @@ namespace HightVoltageBmsUpperComputer
             label_TYPE1.Text = LanguageManager.GetText("TYPE");
             // The connect buttons take the "Open…" or "Close…" text of their bus's state, so a
             // language switch while a bus is open keeps the caption the next click acts on.
-            CanStatas("BMS");
-            CanStatas("PCS");
+            CanStatus("BMS");
+            CanStatus("PCS");
         }
     }
 }

@@ -217,7 +217,7 @@ namespace HightVoltageBmsUpperComputer
                 this.toolTip1.SetToolTip(this.comboBox_PCS_CAN, Tip);
         }
  
-        private void CanStatas(string obj)
+        private void CanStatus(string obj)
         {
             LanguageManager Lang = AppManager.GetLanguageManager();
 

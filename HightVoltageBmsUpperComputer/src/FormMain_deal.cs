@@ -156,23 +156,23 @@ namespace HightVoltageBmsUpperComputer
             {
                 case "打开内网CAN":
                     OpenCAN("BMS");
-                    CanStatas("BMS");
+                    CanStatus("BMS");
                     // Debug setup is sent only after opening the BMS link. Closing it, or either
                     // action on the inverter link, sends none.
                     SetDebug("set_Operation", "BMS");
                     break;
                 case "关闭内网CAN":
                     StopCAN("BMS");
-                    CanStatas("BMS");
+                    CanStatus("BMS");
                     break;
                 case "Open inter-Can Bus":
                     OpenCAN("BMS");
-                    CanStatas("BMS");
+                    CanStatus("BMS");
                     SetDebug("set_Operation", "BMS");
                     break;
                 case "Close inter-Can Bus":
                     StopCAN("BMS");
-                    CanStatas("BMS");
+                    CanStatus("BMS");
                     break;
             }
         }
@@ -185,19 +185,19 @@ namespace HightVoltageBmsUpperComputer
             {
                 case "打开逆变器CAN":
                     OpenCAN("PCS");
-                    CanStatas("PCS");
+                    CanStatus("PCS");
                     break;
                 case "关闭逆变器CAN":
                     StopCAN("PCS");
-                    CanStatas("PCS");
+                    CanStatus("PCS");
                     break;
                 case "Open PCS Can Bus":
                     OpenCAN("PCS");
-                    CanStatas("PCS");
+                    CanStatus("PCS");
                     break;
                 case "Close PCS Can Bus":
                     StopCAN("PCS");
-                    CanStatas("PCS");
+                    CanStatus("PCS");
                     break;
             }
         }

@@ -20,7 +20,7 @@ namespace HightVoltageBmsUpperComputer.Views
     public partial class Form_BMS_parameter : Form
     {
 
-        private void JudegeValue(bool finish, string VariableName,DateTime currdt)
+        private void JudgeValue(bool finish, string VariableName,DateTime currdt)
         {
             // Waits for the device's acknowledgement of one written parameter and colours its
             // field green on success or red on rejection.

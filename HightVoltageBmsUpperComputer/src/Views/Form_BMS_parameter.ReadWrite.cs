@@ -391,7 +391,7 @@ namespace HightVoltageBmsUpperComputer.Views
                                                 else
                                                 {
                                                     // 发送命令失败
-                                                    JudegeFail(finish, Variable.Name, Variable.DefaultValue);
+                                                    JudgeFail(finish, Variable.Name, Variable.DefaultValue);
                                                 }
                                             }
                                             break;
@@ -453,7 +453,7 @@ namespace HightVoltageBmsUpperComputer.Views
                                                     else
                                                     {
                                                         // 发送命令失败
-                                                        JudegeFail(finish, Variable.Name, Variable.DefaultValue);
+                                                        JudgeFail(finish, Variable.Name, Variable.DefaultValue);
                                                     }
                                                 }
                                                 break;
@@ -610,7 +610,7 @@ namespace HightVoltageBmsUpperComputer.Views
 
                                                     // The result of each write is reported per variable
                                                     // and timestamped by when it was sent.
-                                                    JudegeValue(finish, Variable.Name, currdt);
+                                                    JudgeValue(finish, Variable.Name, currdt);
                                                 }
                                                 break;
                                         }
@@ -664,7 +664,7 @@ namespace HightVoltageBmsUpperComputer.Views
                                                     DateTime currdt = DateTime.Now;
                                                     bool finish = d.SubControl.Writes(valuePairs, ref canType, ref Canid);
 
-                                                    JudegeValue(finish, Variable.Name, currdt);
+                                                    JudgeValue(finish, Variable.Name, currdt);
                                                 }
                                                 break;
                                         }
@@ -682,7 +682,7 @@ namespace HightVoltageBmsUpperComputer.Views
         }
 
         //根据返回结果处理显示
-        private void JudegeValue1(bool finish, StateSwitchButton button)
+        private void JudgeValue1(bool finish, StateSwitchButton button)
         {
             // Green border for success, red for failure. Flat style is needed for FlatAppearance
             // to have any effect.
@@ -701,7 +701,7 @@ namespace HightVoltageBmsUpperComputer.Views
         }
 
         //根据返回结果处理显示
-        private void JudegeFail(bool finish, string VariableName, float VariableDefaultValue)
+        private void JudgeFail(bool finish, string VariableName, float VariableDefaultValue)
         {
             // Colours the matching text box or combo box red, whichever exists. The finish flag is
             // not used.
