@@ -287,8 +287,7 @@ namespace HightVoltageBmsUpperComputer
             lock (readobj)
             {
                 Console.WriteLine(("---------->start read:" + valuename));
-                string tem = null;
-                tem = d.SubControl.ReadbmsSn(valuename).ToString();
+                string tem = d.SubControl.ReadbmsSn(valuename).ToString();
                 Console.WriteLine(("<----------read result:" + tem));
                 return tem;
             }

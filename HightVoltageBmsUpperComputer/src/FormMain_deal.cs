@@ -148,8 +148,7 @@ namespace HightVoltageBmsUpperComputer
 
         private void Bt_interCanBus_Click(object sender, EventArgs e)
         {
-            var text = "";
-            text = Bt_interCanBus.DisplayText;
+            var text = Bt_interCanBus.DisplayText;
             // The action is chosen from the button's current caption in either supported language.
             // A caption outside these four strings does nothing.
             switch (text)
@@ -179,8 +178,7 @@ namespace HightVoltageBmsUpperComputer
 
         private void Bt_PCSCanBus_Click(object sender, EventArgs e)
         {
-            var text = "";
-            text = Bt_PCSCanBus.DisplayText;
+            var text = Bt_PCSCanBus.DisplayText;
             switch (text)
             {
                 case "打开逆变器CAN":

@@ -68,24 +68,19 @@ namespace HightVoltageBmsUpperComputer
         private static void GetVariableRoot()
         {
             //his    历史告警、故障
-            hisEventVariableRoot hisVariableRoot = new hisEventVariableRoot();
-            // The object created above is immediately replaced by the service result, so a null
-            // result makes the next line throw into Main's catch.
-            hisVariableRoot = Biz.AlarmsService.GethisVariable();
+            // A null result makes the next line throw into Main's catch.
+            hisEventVariableRoot hisVariableRoot = Biz.AlarmsService.GethisVariable();
             GlobalData.hisVariables = hisVariableRoot.hisVariablesList;
 
             //实时数据
-            hisDataVariableRoot hisDataVariableRoot = new hisDataVariableRoot();
-            hisDataVariableRoot = Biz.AlarmsService.GethisDataVariable();
+            hisDataVariableRoot hisDataVariableRoot = Biz.AlarmsService.GethisDataVariable();
             GlobalData.hisDataVariables = hisDataVariableRoot.hisVariablesList;
 
             //BMS
-            bmsVariableRoot bmsVariableRoot = new bmsVariableRoot();
-            bmsVariableRoot = Biz.AlarmsService.GetBmsVariable();
+            bmsVariableRoot bmsVariableRoot = Biz.AlarmsService.GetBmsVariable();
             GlobalData.BmsVariables = bmsVariableRoot.bmsVariablesList;
 
-            VariableRoot root = new VariableRoot();
-            root = Biz.AlarmsService.GetAlarms();
+            VariableRoot root = Biz.AlarmsService.GetAlarms();
             GlobalData.Alarms = root.VariablesList;
 
             //获取指令库

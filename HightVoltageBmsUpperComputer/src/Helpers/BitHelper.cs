@@ -218,10 +218,7 @@ namespace HightVoltageBmsUpperComputer.Helpers
                 // The largest magnitude is 0x8000 (from raw 0x8000), and it still fits in a
                 // ushort, so the lowest result is -32768.
                 ushort magnitude = (ushort)(inverted + 1);
-                // The magnitude is widened to int before negation. Negating a ushort directly
-                // would also promote it to int, but the widening makes the signed result explicit.
-                int magnitude2 = magnitude;
-                result = -magnitude2;
+                result = -magnitude;
             }
             else if (length == 1)
             {
@@ -284,9 +281,7 @@ namespace HightVoltageBmsUpperComputer.Helpers
             // Example: raw 0xFFFF inverts to 0x0000, plus one is 1, so the result is -1.
             ushort inverted = (ushort)(~raw & 0xFFFF);
             ushort magnitude = (ushort)(inverted + 1);
-            int magnitude2 = magnitude;
-            int result = -magnitude2;
-            return result;
+            return -magnitude;
         }
 
 

@@ -472,8 +472,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                         {
                                             ControlCANMessage zlgMsg = pair.Value;
 
-                                            byte[] rawdata = new byte[zlgMsg.lenData];
-                                            rawdata = zlgMsg.Data;
+                                            byte[] rawdata = zlgMsg.Data;
                                             switch (variable.Datatype.ToLower())
                                             {
                                                 case "bit":
@@ -884,8 +883,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                                             ControlCANMessage zlgMsg = pair.Value;
 
-                                            byte[] rawdata = new byte[zlgMsg.lenData];
-                                            rawdata = zlgMsg.Data;
+                                            byte[] rawdata = zlgMsg.Data;
                                             switch (variable.Datatype.ToLower())
                                             {
                                                 case "bit":
@@ -1205,8 +1203,8 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             init_config.Timing0 = timing0;
             init_config.Timing1 = timing1;
 
-            init_config.Filter = (byte)1;//0or1接收所有帧。2标准帧滤波，3是扩展帧滤波。
-            init_config.Mode = (byte)0;//模式，0表示正常模式，1表示只听模式,2自发自收模式。
+            init_config.Filter = 1;//0or1接收所有帧。2标准帧滤波，3是扩展帧滤波。
+            init_config.Mode = 0;//模式，0表示正常模式，1表示只听模式,2自发自收模式。
 
             uint ret = Device.VCI_InitCAN(m_device_type, m_device_index, m_channel_index, ref init_config);
             //ret = 1表示成功，ret = 0表示失败

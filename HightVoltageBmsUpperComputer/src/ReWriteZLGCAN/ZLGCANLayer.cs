@@ -604,8 +604,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             ZLGCANMessage zlgCANMessage = item.Value;
                                             // The new array is replaced at once by a reference to
                                             // the stored frame's data, so nothing is copied.
-                                            byte[] Datas = new byte[zlgCANMessage.lenData];
-                                            Datas = zlgCANMessage.Data;
+                                            byte[] Datas = zlgCANMessage.Data;
 
                                             if (variable.Datatype.ToLower() == "bit")
                                             {
@@ -914,8 +913,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                         if (key == idText)
                                         {
                                             ZLGCANMessage zlgCANMessage = item.Value;
-                                            byte[] Datas = new byte[zlgCANMessage.lenData];
-                                            Datas = zlgCANMessage.Data;
+                                            byte[] Datas = zlgCANMessage.Data;
 
                                             if (variable.Datatype.ToLower() == "bit")
                                             {
@@ -2059,7 +2057,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                     transData[i] = Convert.ToByte(sArray[i].Substring(0, 2), 16);
                 }
                 else
-                transData[i] = (byte)(0);
+                transData[i] = 0;
             }
             return sArray.Length;
         }

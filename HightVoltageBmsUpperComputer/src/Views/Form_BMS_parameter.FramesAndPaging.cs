@@ -49,10 +49,9 @@ namespace HightVoltageBmsUpperComputer.Views
                     if (message.Data != null && message.Data.Length > 1)
                     {
                         byte[] data = message.Data;
-                        float values = (float)data[1];
                         // finish is a value parameter, so the outcome is visible to the user only
                         // through the field colour.
-                        finish = values == 1;
+                        finish = data[1] == 1;
                         if (finish)
                         {
                             var controlIdName = "textBox_" + VariableName;
@@ -156,10 +155,9 @@ namespace HightVoltageBmsUpperComputer.Views
             {
                 throw new ArgumentException("data must be a valid integer.");
             }
-            int NewData = 0;
             // Raw value = Reso × (value − Offset), truncated toward zero. Example: Reso 10, Offset
             // −40, input 25 gives 650.
-            NewData = (int)(Reso*(data - Offset));
+            int NewData = (int)(Reso*(data - Offset));
                          
             // With that example and id 0x12, the frame text is "12 00 00 02 8A 00 00 00".
             byte[] canFrame = ConvertToCanFrame(NewData, para_id);

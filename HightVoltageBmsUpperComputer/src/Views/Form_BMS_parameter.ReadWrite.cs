@@ -563,8 +563,7 @@ namespace HightVoltageBmsUpperComputer.Views
             lock (readobj)
             {
                 Console.WriteLine("---------->start read:number");
-                ControlCANMessage message = new ControlCANMessage();
-                message = d.SubControl.GetControlCANMessage(CANID, CanType, currdt);
+                ControlCANMessage message = d.SubControl.GetControlCANMessage(CANID, CanType, currdt);
                 Console.WriteLine("<----------read result:" + message.ToString());
                 return message;
             }

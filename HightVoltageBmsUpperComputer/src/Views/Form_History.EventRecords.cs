@@ -114,8 +114,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// </summary>
         private void getEventrecords(DateTime currdt,int totalnumber,string LanguageID)
         {
-            List<hisEventVariables> hisVariables = new List<hisEventVariables>();
-            hisVariables = GlobalData.hisVariables;
+            List<hisEventVariables> hisVariables = GlobalData.hisVariables;
             Dictionary<int, ControlCANMessage> messages = null;
             string CANID = "184580##";
             int messageCount = 0;

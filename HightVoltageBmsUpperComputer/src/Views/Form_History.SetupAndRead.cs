@@ -304,10 +304,9 @@ namespace HightVoltageBmsUpperComputer.Views
             lock (readobj)
             {
                 Console.WriteLine("---------->start read:" + valuename);
-                string res = null;
                 // If ReadSingle returns null, ToString throws here; the exception reaches the
                 // catch in aloneRead.
-                res = d.SubControl.ReadSingle(valuename).ToString();
+                string res = d.SubControl.ReadSingle(valuename).ToString();
                 //设备通迅
                 Console.WriteLine("<----------read result:" + res);
                 return res;
@@ -321,8 +320,7 @@ namespace HightVoltageBmsUpperComputer.Views
             lock (readobj)
             {
                 Console.WriteLine("---------->start read:number");
-                Dictionary<int, ControlCANMessage> res = null;
-                res = d.SubControl.GetControlCANMessages(CANID, currdt, CanType);
+                Dictionary<int, ControlCANMessage> res = d.SubControl.GetControlCANMessages(CANID, currdt, CanType);
                 //设备通迅
                 Console.WriteLine("<----------read result:" + res);
                 return res;

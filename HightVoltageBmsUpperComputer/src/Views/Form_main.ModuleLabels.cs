@@ -400,7 +400,7 @@ namespace HightVoltageBmsUpperComputer.Views
             DateTime now = DateTime.Now;
             // For example, clicks at 0, 400 and 900 ms count 1, 2, 3 and toggle the view. A gap
             // longer than 600 ms starts the count again at 1.
-            if ((now - _batTypeLastClickTime).TotalMilliseconds <= 600)
+            if ((now - _batTypeLastClickTime).TotalMilliseconds <= BatTypeTripleClickIntervalMs)
                 _batTypeClickCount++;
             else
                 _batTypeClickCount = 1;
