@@ -1489,9 +1489,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
         /// <param name="len"></param>
         public void AddData(Control_Receive_Data[] data, uint len)
         {
-            String id = "";
-            string IsEFF = "";
-            string IsRTR = "";
+            String receiveStr = "";
+            string frameFormat = "";
+            string frameKind = "";
             try
             {
                 for (UInt32 i = 0; i < len; i++)
@@ -1505,24 +1505,24 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                     str = str + "  帧ID:0x" + Convert.ToString(receive_data.frame.ID, 16);
                     str += "  帧格式:";
 
-                    if (receive_data.frame.RemoteFlag == 0) { str += "数据帧 "; IsRTR = "数据帧"; }
-                    else { str += "远程帧 "; IsRTR = "远程帧"; }
-                    if (receive_data.frame.ExternFlag == 0) { str += "标准帧 "; IsEFF = "标准帧"; }
+                    if (receive_data.frame.RemoteFlag == 0) { str += "数据帧 "; frameKind = "数据帧"; }
+                    else { str += "远程帧 "; frameKind = "远程帧"; }
+                    if (receive_data.frame.ExternFlag == 0) { str += "标准帧 "; frameFormat = "标准帧"; }
                     else
                     {
                         str += "扩展帧 ";
-                        IsEFF = "扩展帧";
+                        frameFormat = "扩展帧";
                     }
-                    // id collects text across all frames in this batch, so each stored log line
+                    // receiveStr collects text across all frames in this batch, so each stored log line
                     // and the raised event carry every frame received before it in the same batch.
-                    id += str;
+                    receiveStr += str;
                     for (UInt32 j = 0; j < receive_data.frame.DataLen; j++)
                     {
                         // This guard stops the copy at the end of the received buffer when DataLen
                         // is larger than the array. Each byte is appended to the shared text as
                         // two uppercase hex digits followed by a space.
                         if (j > receive_data.frame.Data.Count()) { break; }
-                        id = string.Format("{0:G}{1:X2} ", id, receive_data.frame.Data[j]);
+                        receiveStr = string.Format("{0:G}{1:X2} ", receiveStr, receive_data.frame.Data[j]);
                     }
 
                     lock (lock_obj)
@@ -1583,14 +1583,14 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                             list_box_data_.RemoveRange(0, 100000);
                         }
 
-                        list_box_data_.Add(id);//临时的数据，用作数据是否已接收
-                        LogConfig.WriteLogCANpath(channel_handle_.ToString(), id);
+                        list_box_data_.Add(receiveStr);//临时的数据，用作数据是否已接收
+                        LogConfig.WriteLogCANpath(channel_handle_.ToString(), receiveStr);
 
                         ControlCANMessage controlCANMessage = new ControlCANMessage()
                         {
                             CANID = GetId(lId),
-                            externFlag = IsEFF == "标准帧" ? (byte)0 : (byte)(1),
-                            remoteFlag = IsRTR == "数据帧" ? (byte)(0) : (byte)(1),
+                            externFlag = frameFormat == "标准帧" ? (byte)0 : (byte)(1),
+                            remoteFlag = frameKind == "数据帧" ? (byte)(0) : (byte)(1),
                             Data = data[i].frame.Data,
                             lenData = data[i].frame.DataLen,
                             CANDatetime = DateTime.Now
@@ -1634,7 +1634,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
             // The event is raised once per batch, after all frames are stored, even if storing a
             // frame threw an exception.
-            DataReceivedEvent?.Invoke(this, id);
+            DataReceivedEvent?.Invoke(this, receiveStr);
 
         }
 

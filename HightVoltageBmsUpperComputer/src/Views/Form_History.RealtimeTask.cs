@@ -204,7 +204,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             //BMU_N%d地址最高电压位置
                             //BMU_N%d地址最低电压位置
                             nBmuSize = BMUInfoCopy.Count;
-                            int nTemp4size = 64;
+                            int nVoltExtSize = 64;
                             for (int j = 0; j < nBmuSize; j++)
                             {
                                 KeyValuePair<BmsBmuKey, BaseInfoBMU> kvpBMU = BMUInfoCopy.ElementAt(j);
@@ -215,8 +215,8 @@ namespace HightVoltageBmsUpperComputer.Views
                             }
                             // Same fixed-width rule for per-module voltage extremes: 64 cells, or
                             // 16 modules × 4. With 5 modules, 64 - 20 = 44 blanks.
-                            int nTemp4Rem = nTemp4size - nBmuSize * 4;
-                            for (int j = 0; j < nTemp4Rem; j++)
+                            int nVoltExtRem = nVoltExtSize - nBmuSize * 4;
+                            for (int j = 0; j < nVoltExtRem; j++)
                             {
                                 itemRealTime.SubItems.Add("");
                             }
@@ -225,7 +225,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             //BMU_N%d地址最高温度位置
                             //BMU_N%d地址最低温度位置
                             nBmuSize = BMUInfoCopy.Count;
-                            int nTempVolt4size = 64;
+                            int nTempExtSize = 64;
                             for (int j = 0; j < nBmuSize; j++)
                             {
                                 KeyValuePair<BmsBmuKey, BaseInfoBMU> kvpBMU = BMUInfoCopy.ElementAt(j);
@@ -236,8 +236,8 @@ namespace HightVoltageBmsUpperComputer.Views
                             }
                             // Same fixed-width rule for per-module temperature extremes: 64 cells,
                             // or 16 modules × 4.
-                            int nTempVolt4Rem = nTempVolt4size - nBmuSize * 4;
-                            for (int j = 0; j < nTempVolt4Rem; j++)
+                            int nTempExtRem = nTempExtSize - nBmuSize * 4;
+                            for (int j = 0; j < nTempExtRem; j++)
                             {
                                 itemRealTime.SubItems.Add("");
                             }

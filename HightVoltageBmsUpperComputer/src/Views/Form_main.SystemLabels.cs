@@ -16,16 +16,16 @@ namespace HightVoltageBmsUpperComputer.Views
 
         private void UpdateBMSLabels()
         {
-            Dictionary<int, BaseInfoBMS> waringTypeBMU;
+            Dictionary<int, BaseInfoBMS> baseInfoCopy;
             // Copy the shared dictionary under its lock and read only the copy, so the label
             // updates never hold the lock while other threads write to it.
             lock (GlobalData.dtDicbaseinfoBMS)
             {
-                waringTypeBMU = new Dictionary<int, BaseInfoBMS>(GlobalData.dtDicbaseinfoBMS);
+                baseInfoCopy = new Dictionary<int, BaseInfoBMS>(GlobalData.dtDicbaseinfoBMS);
             }
             // If the selected address is missing, nothing is cleared and the labels keep their
             // last values.
-            if (waringTypeBMU.TryGetValue(GlobalData.selectBMSAddress, out BaseInfoBMS item))
+            if (baseInfoCopy.TryGetValue(GlobalData.selectBMSAddress, out BaseInfoBMS item))
             {
                 // This must run before the check below, because the check compares against the
                 // label text set here.
@@ -126,10 +126,10 @@ namespace HightVoltageBmsUpperComputer.Views
                 double powerWatts = voltage * current;
 
                 // 转换为千瓦
-                double kWh = powerWatts * 0.001;
+                double kilowatts = powerWatts * 0.001;
                 // The value is not rounded. For example, "400" and "-50" give 400 × 50 × 0.001 =
                 // "20".
-                return $"{kWh}";
+                return $"{kilowatts}";
             }
             catch (Exception ex)
             {
