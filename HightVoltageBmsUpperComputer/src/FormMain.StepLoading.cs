@@ -119,11 +119,11 @@ namespace HightVoltageBmsUpperComputer
                     VariablesBMS1 = VariableRootBMS1.VariablesList;
                     // This check runs the same way as the BMS one. Every BMS1 step command needs a
                     // variable of the same name.
-                    foreach (CmdLibs v in CmdsublistBMS1)
+                    foreach (CmdLibs cmd in CmdsublistBMS1)
                     {
-                        if (!VariablesBMS1.Any(x => x.Name == v.Name) && ConfigurationManager.AppSettings["Debug"] != "true")
+                        if (!VariablesBMS1.Any(x => x.Name == cmd.Name) && ConfigurationManager.AppSettings["Debug"] != "true")
                         {
-                            MessageBox.Show("BMS1工步指令对应变量表未对应，无法正常启动！变量名：" + v.Name);
+                            MessageBox.Show("BMS1工步指令对应变量表未对应，无法正常启动！变量名：" + cmd.Name);
                             return;
                         }
                     }
@@ -194,8 +194,8 @@ namespace HightVoltageBmsUpperComputer
                     VariablesBMU1 = VariableRootBMU1.VariablesList;
                     foreach (CmdLibs cmd in CmdsublistBMU1)
                     {
-                        Variables db = VariablesBMU1.Find(x => x.Name == cmd.Name);
-                        if (db == null && ConfigurationManager.AppSettings["Debug"] != "true")
+                        Variables v = VariablesBMU1.Find(x => x.Name == cmd.Name);
+                        if (v == null && ConfigurationManager.AppSettings["Debug"] != "true")
                         {
                             MessageBox.Show("工步指令对应变量表未对应，无法正常启动！变量名：" + cmd.Name);
                             return;

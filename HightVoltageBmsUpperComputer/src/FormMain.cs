@@ -325,7 +325,7 @@ namespace HightVoltageBmsUpperComputer
             UpdateComboBoxBMSAddress();
         }
 
-        private void SetDebug(string singlename,  string diverName)
+        private void SetDebug(string singlename,  string driverName)
         {
             try
             {
@@ -333,7 +333,7 @@ namespace HightVoltageBmsUpperComputer
 
                 if (cmdlib != null)
                 {
-                    List<Models.Drivers> list = GlobalData.DriverRoot.DriverList.Where(d => d.Name == (diverName)).ToList();
+                    List<Models.Drivers> list = GlobalData.DriverRoot.DriverList.Where(d => d.Name == (driverName)).ToList();
                     list.ForEach(d =>
                     {
                         // Locking on the command library object serialises writes of the same

@@ -87,7 +87,7 @@ namespace HightVoltageBmsUpperComputer.Biz
 		{
 			try
 			{
-				hisEventVariableRoot cmdLibRoot = null;
+				hisEventVariableRoot root = null;
 				string xmlString = GethisvariableXmlString();
 				if (xmlString != null && xmlString != "")
 				{
@@ -96,10 +96,10 @@ namespace HightVoltageBmsUpperComputer.Biz
 					using (var reader = XmlReader.Create(mstream))
 					{
 						object obj = xs.Deserialize(reader);
-						cmdLibRoot = (hisEventVariableRoot)obj;
+						root = (hisEventVariableRoot)obj;
 					}
 				}
-				return cmdLibRoot;
+				return root;
 			}
 			catch (Exception ex)
 			{
@@ -112,7 +112,7 @@ namespace HightVoltageBmsUpperComputer.Biz
 		{
 			try
 			{
-				hisDataVariableRoot cmdLibRoot = null;
+				hisDataVariableRoot root = null;
 				string xmlString = GethisDatavariableXmlString();
 				if (xmlString != null && xmlString != "")
 				{
@@ -121,10 +121,10 @@ namespace HightVoltageBmsUpperComputer.Biz
 					using (var reader = XmlReader.Create(mstream))
 					{
 						object obj = xs.Deserialize(reader);
-						cmdLibRoot = (hisDataVariableRoot)obj;
+						root = (hisDataVariableRoot)obj;
 					}
 				}
-				return cmdLibRoot;
+				return root;
 			}
 			catch (Exception ex)
 			{
@@ -137,7 +137,7 @@ namespace HightVoltageBmsUpperComputer.Biz
 		{
 			try
 			{
-				bmsVariableRoot cmdLibRoot = null;
+				bmsVariableRoot root = null;
 				string xmlString = GetBmsvariableXmlString();
 				if (xmlString != null && xmlString != "")
 				{
@@ -146,10 +146,10 @@ namespace HightVoltageBmsUpperComputer.Biz
 					using (var reader = XmlReader.Create(mstream))
 					{
 						object obj = xs.Deserialize(reader);
-						cmdLibRoot = (bmsVariableRoot)obj;
+						root = (bmsVariableRoot)obj;
 					}
 				}
-				return cmdLibRoot;
+				return root;
 			}
 			catch (Exception ex)
 			{
@@ -161,7 +161,7 @@ namespace HightVoltageBmsUpperComputer.Biz
 		{
 			try
 			{
-				VariableRoot cmdLibRoot = null;
+				VariableRoot root = null;
 				string xmlString = GetXmlString();
 				if (xmlString != null && xmlString != "")
 				{
@@ -170,10 +170,10 @@ namespace HightVoltageBmsUpperComputer.Biz
 					using (var reader = XmlReader.Create(mstream))
 					{
 						object obj = xs.Deserialize(reader);
-						cmdLibRoot = (VariableRoot)obj;
+						root = (VariableRoot)obj;
 					}
 				}
-				return cmdLibRoot;
+				return root;
 			}
 			catch (Exception ex)
 			{

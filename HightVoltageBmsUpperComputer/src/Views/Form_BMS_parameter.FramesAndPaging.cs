@@ -29,7 +29,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // and leaves the field colour unchanged.
             int count = 6; //接收反馈多少次
             int i = 0;                                           //接收次数
-            string name = "18F080##"; //接收反馈帧
+            string CANID = "18F080##"; //接收反馈帧
 
             try
             {
@@ -39,8 +39,8 @@ namespace HightVoltageBmsUpperComputer.Views
                     {
                         if (driver.Name == "BMS")
                         {
-                            CanType id = CanType.BmsAddress;
-                            message = GetMessage(driver, name,id, currdt);
+                            CanType canType = CanType.BmsAddress;
+                            message = GetMessage(driver, CANID,canType, currdt);
                             break;
                         }
                     }

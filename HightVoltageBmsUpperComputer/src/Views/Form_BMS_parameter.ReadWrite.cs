@@ -257,12 +257,12 @@ namespace HightVoltageBmsUpperComputer.Views
                                         valuePairs.Add(cmdlib.Name, readData);
                                         if (valuePairs != null)
                                         {
-                                            string Canid = "";
+                                            string canLog = "";
                                             CanType CanType = CanType.BmsAddress;
                                             // The write result is not checked, so a failed relay
                                             // write leaves only the toggled switch state until the
                                             // next poll.
-                                            bool finish = d.SubControl.Writes(valuePairs, ref CanType, ref Canid);
+                                            bool finish = d.SubControl.Writes(valuePairs, ref CanType, ref canLog);
                                         }
                                         break;
                                 }
@@ -375,9 +375,9 @@ namespace HightVoltageBmsUpperComputer.Views
                                             if (valuePairs != null)
                                             {
                                                 CanType canType = CanType.BmsAddress;
-                                                string Canid = "";
+                                                string canLog = "";
                                                 DateTime currdt = DateTime.Now;
-                                                bool finish = d.SubControl.Writes(valuePairs, ref canType, ref Canid);
+                                                bool finish = d.SubControl.Writes(valuePairs, ref canType, ref canLog);
 
                                                 // A reply is awaited only when the request was sent.
                                                 // A send failure marks the field red straight away.
@@ -442,9 +442,9 @@ namespace HightVoltageBmsUpperComputer.Views
                                                 if (valuePairs != null)
                                                 {
                                                     CanType canType = CanType.BmsAddress;
-                                                    string Canid = "";
+                                                    string canLog = "";
                                                     DateTime currdt = DateTime.Now;
-                                                    bool finish = d.SubControl.Writes(valuePairs, ref canType, ref Canid);
+                                                    bool finish = d.SubControl.Writes(valuePairs, ref canType, ref canLog);
 
                                                     if (finish)
                                                     {
@@ -603,9 +603,9 @@ namespace HightVoltageBmsUpperComputer.Views
                                                 if (valuePairs != null)
                                                 {
                                                     CanType canType = CanType.BmsAddress;
-                                                    string Canid = "";
+                                                    string canLog = "";
                                                     DateTime currdt = DateTime.Now;
-                                                    bool finish = d.SubControl.Writes(valuePairs, ref canType, ref Canid);
+                                                    bool finish = d.SubControl.Writes(valuePairs, ref canType, ref canLog);
 
                                                     // The result of each write is reported per variable
                                                     // and timestamped by when it was sent.
@@ -659,9 +659,9 @@ namespace HightVoltageBmsUpperComputer.Views
                                                 if (valuePairs != null)
                                                 {
                                                     CanType canType = CanType.BmsAddress;
-                                                    string Canid = "";
+                                                    string canLog = "";
                                                     DateTime currdt = DateTime.Now;
-                                                    bool finish = d.SubControl.Writes(valuePairs, ref canType, ref Canid);
+                                                    bool finish = d.SubControl.Writes(valuePairs, ref canType, ref canLog);
 
                                                     JudgeValue(finish, Variable.Name, currdt);
                                                 }
