@@ -21,16 +21,15 @@ namespace HightVoltageBmsUpperComputer.Helpers
             var now = DateTime.Now;
             // Only the last two digits of the year are kept, so the value is 0 to 99 and always
             // fits in two hex digits.
-            var a = (now.Year % 100).ToString("X2");
-            var b = now.Month.ToString("X2");
-            var c = now.Day.ToString("X2");
+            var year = (now.Year % 100).ToString("X2");
+            var month = now.Month.ToString("X2");
+            var day = now.Day.ToString("X2");
             // Each field is written in hex, not decimal. Example: hour 23 becomes "17" and minute
             // 59 becomes "3B".
-            var d = now.Hour.ToString("X2");
-            var e = now.Minute.ToString("X2");
-            var f = now.Second.ToString("X2");
-            var res = a + " " + b + " " + c + " " + d + " " + e + " " + f;
-            return res;
+            var hour = now.Hour.ToString("X2");
+            var minute = now.Minute.ToString("X2");
+            var second = now.Second.ToString("X2");
+            return year + " " + month + " " + day + " " + hour + " " + minute + " " + second;
         }
 
         /// <summary>

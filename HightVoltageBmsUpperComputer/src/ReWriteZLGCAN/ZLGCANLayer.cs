@@ -436,9 +436,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                     zlgCANMessage.protocol = 0;
 
                     DateTime dateTime = DateTime.Now;
-                    string hour = dateTime.ToString("HH:mm:ss:fff");
+                    string time = dateTime.ToString("HH:mm:ss:fff");
 
-                    CANLog = hour + " 发送 ：id:0x" + zlgCANMessage.CANID.ToString("X") + ";数据:" + zlgCANMessage.DataString;
+                    CANLog = time + " 发送 ：id:0x" + zlgCANMessage.CANID.ToString("X") + ";数据:" + zlgCANMessage.DataString;
                     Console.WriteLine(CANLog);
 
                     if (1 == this.Send(zlgCANMessage))
@@ -635,8 +635,8 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             }
                                             if (variable.Datatype.ToLower() == "asciiversion")
                                             {
-                                                Encoding utf8 = Encoding.ASCII;
-                                                string asciiStr = utf8.GetString(Datas);
+                                                Encoding ascii = Encoding.ASCII;
+                                                string asciiStr = ascii.GetString(Datas);
                                                 // Takes characters 0, 2-3 and 5-6. For example,
                                                 // "1.02.03" gives "V1.02.03". Fewer than 7
                                                 // characters throw.
@@ -659,8 +659,8 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                                     bytesArray[i] = Datas[i];
                                                 }
 
-                                                Encoding utf8 = Encoding.ASCII;
-                                                string str = utf8.GetString(bytesArray);
+                                                Encoding ascii = Encoding.ASCII;
+                                                string str = ascii.GetString(bytesArray);
                                                 dd = str;
                                                 variable.Currvalue = str;
                                             }
@@ -949,8 +949,8 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             }
                                             if (variable.Datatype.ToLower() == "asciiversion")
                                             {
-                                                Encoding utf8 = Encoding.ASCII;
-                                                string asciiStr = utf8.GetString(Datas);
+                                                Encoding ascii = Encoding.ASCII;
+                                                string asciiStr = ascii.GetString(Datas);
                                                 dd = asciiStr;
                                                 variable.Currvalue = asciiStr;
                                             }
@@ -967,8 +967,8 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                                     bytesArray[i] = Datas[i];
                                                 }
 
-                                                Encoding utf8 = Encoding.ASCII;
-                                                string str = utf8.GetString(bytesArray);
+                                                Encoding ascii = Encoding.ASCII;
+                                                string str = ascii.GetString(bytesArray);
                                                 dd = str;
                                                 variable.Currvalue = str;
                                             }

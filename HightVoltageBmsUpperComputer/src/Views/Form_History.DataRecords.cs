@@ -147,8 +147,8 @@ namespace HightVoltageBmsUpperComputer.Views
                             // are zero-padded to two digits.
                             string year = (2000 + timeArray[1]).ToString();
                             string month = timeArray[2].ToString("D2");
-                            string date = timeArray[3].ToString("D2");
-                            string dateparm = year + "-" + month + "-" + date;
+                            string day = timeArray[3].ToString("D2");
+                            string dateparm = year + "-" + month + "-" + day;
                             model.Date = dateparm;
                             string hour = timeArray[4].ToString("D2");
                             string mins = timeArray[5].ToString("D2");

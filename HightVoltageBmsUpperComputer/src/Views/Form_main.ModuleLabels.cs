@@ -319,9 +319,9 @@ namespace HightVoltageBmsUpperComputer.Views
         private void RefreshLifeBMU()
         {
             var dic = GlobalData.dtDicbaseinfoBMU;
-            for (int selectBMU = 1; selectBMU <= 32; selectBMU++)
+            for (int bmu = 1; bmu <= 32; bmu++)
             {
-                string buttonName = $"button_BMU{selectBMU}";
+                string buttonName = $"button_BMU{bmu}";
 
                 // Passing true searches nested containers too, so buttons placed inside panels are
                 // still found.
@@ -331,24 +331,24 @@ namespace HightVoltageBmsUpperComputer.Views
                 // type with the same name is treated as not found.
                 if (ctrls.Length > 0 && ctrls[0] is Button btn)
                 {
-                    var key = new BmsBmuKey(GlobalData.selectBMSAddress, selectBMU);
+                    var key = new BmsBmuKey(GlobalData.selectBMSAddress, bmu);
                     // A module with no data entry keeps whatever text its button already had.
                     if (dic.TryGetValue(key, out var info))
                     {
                         // This reads the BMS entry for the selected address directly, unlike the
                         // TryGetValue lookups elsewhere. Modules numbered above that BMS's
                         // BMUNumber show a zero counter even when data exists for them.
-                        if(selectBMU <= GlobalData.dtDicbaseinfoBMS[GlobalData.selectBMSAddress].BMUNumber)
+                        if(bmu <= GlobalData.dtDicbaseinfoBMS[GlobalData.selectBMSAddress].BMUNumber)
                         {
                             // Gives a two-digit module number plus a three-character counter. For
                             // example, module 7 with BMULife "5" reads "07[005]", and a null
                             // counter reads "07[000]". PadLeft never truncates, so "1234" shows as
                             // "07[1234]".
-                            btn.Text = selectBMU.ToString("D2") + "[" + (info.BMULife ?? "").PadLeft(3, '0') + "]";
+                            btn.Text = bmu.ToString("D2") + "[" + (info.BMULife ?? "").PadLeft(3, '0') + "]";
                         }
                         else
                         {
-                            btn.Text = selectBMU.ToString("D2") + "[" + "000"+"]";
+                            btn.Text = bmu.ToString("D2") + "[" + "000"+"]";
                         }
 
                     }
