@@ -184,7 +184,7 @@ namespace HightVoltageBmsUpperComputer
                                                                                 detail.Value = cmds;
                                                                                 variable.Currvalue = cmds;
                                                                                 cmdsublist.Result = "OK";
-                                                                                CanFrameParser.ParseCommand(cmdlib.Name, cmds, variable.Unit, bmsaddnum, bunNum: bmunumber);
+                                                                                CanFrameParser.ParseCommand(cmdlib.Name, cmds, variable.Unit, bmsaddnum, bmuNum: bmunumber);
                                                                             }
                                                                             else
                                                                             {

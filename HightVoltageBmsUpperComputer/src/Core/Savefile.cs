@@ -18,16 +18,16 @@ namespace HightVoltageBmsUpperComputer.Core
 
         /// <summary>
         /// 保存列表到 程序目录\HistoryData\ 下以列表与时间命名的 .xlsx 文件，并告诉用户文件位置。
-        /// flagCounter：0 数据记录，1 事件记录，2 实时记录。返回文件全名，失败时返回 null。
+        /// listKind：0 数据记录，1 事件记录，2 实时记录。返回文件全名，失败时返回 null。
         /// </summary>
-        public static string SaveListViewToExcel(ListView listView, int flagCounter)
+        public static string SaveListViewToExcel(ListView listView, int listKind)
         {
             LanguageManager languageManager = AppManager.GetLanguageManager();
             try
             {
                 string folder = Path.Combine(Application.StartupPath, "HistoryData");
                 Directory.CreateDirectory(folder);
-                string filePath = Path.Combine(folder, FilePrefixes[flagCounter] + "_" + DateTime.Now.ToString("yyyy.MM.dd HH.mm.ss") + ".xlsx");
+                string filePath = Path.Combine(folder, FilePrefixes[listKind] + "_" + DateTime.Now.ToString("yyyy.MM.dd HH.mm.ss") + ".xlsx");
                 WriteListViewToExcel(listView, filePath);
                 MessageBox.Show(languageManager.GetText("saved_to_file") + filePath, languageManager.GetText("SAVE"));
                 return filePath;

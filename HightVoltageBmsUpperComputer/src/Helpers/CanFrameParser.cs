@@ -12,19 +12,19 @@ namespace HightVoltageBmsUpperComputer.Helpers
     public static class CanFrameParser
     {
         /// <summary>
-        /// 解析一条读指令的结果。bunNum 为 0 时存入 BMS（按 BMS 地址），否则存入该 BMS 下编号为 bunNum 的 BMU。
+        /// 解析一条读指令的结果。bmuNum 为 0 时存入 BMS（按 BMS 地址），否则存入该 BMS 下编号为 bmuNum 的 BMU。
         /// </summary>
         /// <param name="cmd">指令名，即属性名</param>
         /// <param name="value">读到的值</param>
         /// <param name="unit">变量单位</param>
         /// <param name="bmsAddr">BMS 地址</param>
-        /// <param name="bunNum">BMU 编号，0 表示 BMS 本身</param>
-        public static void ParseCommand(string cmd, string value, string unit, int bmsAddr, int bunNum)
+        /// <param name="bmuNum">BMU 编号，0 表示 BMS 本身</param>
+        public static void ParseCommand(string cmd, string value, string unit, int bmsAddr, int bmuNum)
         {
             object target;
             List<Variables> table;
             List<Variables> table1;
-            if (bunNum == 0)
+            if (bmuNum == 0)
             {
                 lock (GlobalData.dtDicbaseinfoBMS)
                 {
@@ -40,7 +40,7 @@ namespace HightVoltageBmsUpperComputer.Helpers
             }
             else
             {
-                var key = new BmsBmuKey(bmsAddr, bunNum);
+                var key = new BmsBmuKey(bmsAddr, bmuNum);
                 lock (GlobalData.dtDicbaseinfoBMU)
                 {
                     if (!GlobalData.dtDicbaseinfoBMU.TryGetValue(key, out BaseInfoBMU bmu))

@@ -587,30 +587,30 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                         {
                                             // Received lines are stored as "...数据..." text. The
                                             // payload is the text after that marker, and its hex
-                                            // bytes are split on spaces. strk[0] is treated as a
+                                            // bytes are split on spaces. itemstr[0] is treated as a
                                             // frame sequence number.
-                                            string strkk = str.Substring(str.LastIndexOf("数据") + 3).Trim();
-                                            string[] strk = strkk.Split(' ');
+                                            string datastr = str.Substring(str.LastIndexOf("数据") + 3).Trim();
+                                            string[] itemstr = datastr.Split(' ');
                                             string result = null;
 
-                                            if (strk[1] == "6F")
+                                            if (itemstr[1] == "6F")
                                             {
                                                 // A single-frame reply has a sequence below 10, a
                                                 // 0x6F command byte in position 1, and matching
                                                 // selector bytes. Function 03 yields a 1- or 2-byte
                                                 // value at positions 5 and 6, while function 06
                                                 // returns byte 4 as raw text.
-                                                if ((Byte.Parse(strk[0]) < 10) && (strk[0] == bmu_all_num_array[0]) && (strk[2] == bmu_all_num_array[2]) && (strk[3] == bmu_all_num_array[3]))
+                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]))
                                                 {
-                                                    if (strk[2] == "03")
+                                                    if (itemstr[2] == "03")
                                                     {
                                                         switch (Length)
                                                         {
                                                             case 1:
-                                                                result = strk[5];
+                                                                result = itemstr[5];
                                                                 break;
                                                             case 2:
-                                                                result = strk[5] + strk[6];
+                                                                result = itemstr[5] + itemstr[6];
                                                                 break;
                                                         }
                                                         value = Convert.ToInt32("0x" + result, 16).ToString();
@@ -626,27 +626,27 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                                         Console.WriteLine("<----------------I/O03:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
                                                         return value;
                                                     }
-                                                    if (strk[2] == "06")
+                                                    if (itemstr[2] == "06")
                                                     {
                                                         list_box_data_.Remove(str);
                                                         Console.WriteLine("<----------------I/O06:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
-                                                        return strk[4];
+                                                        return itemstr[4];
                                                     }
                                                 }
                                             }
 
-                                            if (strk[2] == "6F")
+                                            if (itemstr[2] == "6F")
                                             {
-                                                if (Byte.Parse(strk[0]) < 10) { }
+                                                if (Byte.Parse(itemstr[0]) < 10) { }
                                                 else
                                                 {
                                                     // A long reply starts with sequence 10 and keeps its
                                                     // first two value bytes in buf. A later line with
                                                     // sequence 20 supplies the next two bytes to make a
                                                     // 4-byte big-endian value.
-                                                    if (Byte.Parse(strk[0]) == 10 && (strk[2] == bmu_all_num_array[2]) && (strk[3] == bmu_all_num_array[3]) && (strk[4] == bmu_all_num_array[4]))
+                                                    if (Byte.Parse(itemstr[0]) == 10 && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]) && (itemstr[4] == bmu_all_num_array[4]))
                                                         //长帧判断
-                                                        if (strk[3] == "03")
+                                                        if (itemstr[3] == "03")
                                                         {
                                                             switch (Length)
                                                             {
@@ -656,16 +656,16 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                                                 case 2:
                                                                     break;
                                                                 case 4:
-                                                                    buf = strk[6] + strk[7];
+                                                                    buf = itemstr[6] + itemstr[7];
                                                                     m = true;
                                                                     break;
                                                             }
                                                         }
                                                 }
                                             }
-                                            if ((Byte.Parse(strk[0]) == 20) && m == true)
+                                            if ((Byte.Parse(itemstr[0]) == 20) && m == true)
                                             {
-                                                result = buf + strk[1] + strk[2];
+                                                result = buf + itemstr[1] + itemstr[2];
 
                                                 value = Convert.ToInt32("0x" + result, 16).ToString();
                                                 value = variable.Reso * (int.Parse(value.ToString()));
@@ -679,15 +679,15 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                             }
 
                                             /*透传指令**/
-                                            if (strk[1] == "5F")
+                                            if (itemstr[1] == "5F")
                                             {
                                                 // In a pass-through reply, command 0x5F returns byte
                                                 // 3 as raw hex text with no scaling.
-                                                if ((Byte.Parse(strk[0]) < 10) && (strk[0] == bmu_all_num_array[0]) && (strk[2] == bmu_all_num_array[2]))
+                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]))
                                                 {
                                                     list_box_data_.Remove(str);
                                                     Console.WriteLine("<----------------Fun:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
-                                                    return strk[3];
+                                                    return itemstr[3];
                                                 }
                                             }
 
@@ -977,23 +977,23 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                     {
                                         foreach (string str in list_box_data_)
                                         {
-                                            string strkk = str.Substring(str.LastIndexOf("数据") + 3).Trim();
-                                            string[] strk = strkk.Split(' ');
+                                            string datastr = str.Substring(str.LastIndexOf("数据") + 3).Trim();
+                                            string[] itemstr = datastr.Split(' ');
                                             string result = null;
 
-                                            if (strk[1] == "6F")
+                                            if (itemstr[1] == "6F")
                                             {
-                                                if ((Byte.Parse(strk[0]) < 10) && (strk[0] == bmu_all_num_array[0]) && (strk[2] == bmu_all_num_array[2]) && (strk[3] == bmu_all_num_array[3]))
+                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]))
                                                 {
-                                                    if (strk[2] == "03")
+                                                    if (itemstr[2] == "03")
                                                     {
                                                         switch (Length)
                                                         {
                                                             case 1:
-                                                                result = strk[5];
+                                                                result = itemstr[5];
                                                                 break;
                                                             case 2:
-                                                                result = strk[5] + strk[6];
+                                                                result = itemstr[5] + itemstr[6];
                                                                 break;
                                                         }
                                                         value = Convert.ToInt32("0x" + result, 16).ToString();
@@ -1006,23 +1006,23 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                                         Console.WriteLine("<----------------I/O03:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
                                                         return value;
                                                     }
-                                                    if (strk[2] == "06")
+                                                    if (itemstr[2] == "06")
                                                     {
                                                         list_box_data_.Remove(str);
                                                         Console.WriteLine("<----------------I/O06:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
-                                                        return strk[4];
+                                                        return itemstr[4];
                                                     }
                                                 }
                                             }
 
-                                            if (strk[2] == "6F")
+                                            if (itemstr[2] == "6F")
                                             {
-                                                if (Byte.Parse(strk[0]) < 10) { }
+                                                if (Byte.Parse(itemstr[0]) < 10) { }
                                                 else
                                                 {
-                                                    if (Byte.Parse(strk[0]) == 10 && (strk[2] == bmu_all_num_array[2]) && (strk[3] == bmu_all_num_array[3]) && (strk[4] == bmu_all_num_array[4]))
+                                                    if (Byte.Parse(itemstr[0]) == 10 && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]) && (itemstr[4] == bmu_all_num_array[4]))
                                                         //长帧判断
-                                                        if (strk[3] == "03")
+                                                        if (itemstr[3] == "03")
                                                         {
                                                             switch (Length)
                                                             {
@@ -1032,16 +1032,16 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                                                 case 2:
                                                                     break;
                                                                 case 4:
-                                                                    buf = strk[6] + strk[7];
+                                                                    buf = itemstr[6] + itemstr[7];
                                                                     m = true;
                                                                     break;
                                                             }
                                                         }
                                                 }
                                             }
-                                            if ((Byte.Parse(strk[0]) == 20) && m == true)
+                                            if ((Byte.Parse(itemstr[0]) == 20) && m == true)
                                             {
-                                                result = buf + strk[1] + strk[2];
+                                                result = buf + itemstr[1] + itemstr[2];
 
                                                 value = Convert.ToInt32("0x" + result, 16).ToString();
                                                 value = variable.Reso * (int.Parse(value.ToString()));
@@ -1052,13 +1052,13 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                             }
 
                                             /*透传指令**/
-                                            if (strk[1] == "5F")
+                                            if (itemstr[1] == "5F")
                                             {
-                                                if ((Byte.Parse(strk[0]) < 10) && (strk[0] == bmu_all_num_array[0]) && (strk[2] == bmu_all_num_array[2]))
+                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]))
                                                 {
                                                     list_box_data_.Remove(str);
                                                     Console.WriteLine("<----------------Fun:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
-                                                    return strk[3];
+                                                    return itemstr[3];
                                                 }
                                             }
 

@@ -53,7 +53,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // set again from GlobalData.currentPage near the end of the constructor, and that
             // later call decides which page is finally visible.
             int v = pageturningcontrol1.SerialNumber;
-            Getpageturningcontrol(v);
+            ShowPage(v);
             ResumeLayout(true);
 
             // Always true on a new form, because the field starts as an empty list. The form
@@ -68,12 +68,12 @@ namespace HightVoltageBmsUpperComputer.Views
             button_RECOVERDEFAULT.Click += new EventHandler(buttonrecoveryvalue_Click);
             button_WRITEALL.Click += new EventHandler(buttonwritevalue_Click);
 
-            // The battery type combo box must be set up before GetDefaultValue runs, so that
+            // The battery type combo box must be set up before RestoreDefaultValues runs, so that
             // default values have their items ready to select.
             InitializeBatteryTypeComboBox();
             // Loads default values into the boxes before any TextChanged handler is attached. As a
             // result, filling in defaults does not fire txtboxTextChanged.
-            GetDefaultValue();
+            RestoreDefaultValues();
 
             // All relay buttons share one handler, so SetRelayStatus_Click must work out which
             // relay to switch from the sender. A new relay button needs both a subscription here
@@ -370,7 +370,7 @@ namespace HightVoltageBmsUpperComputer.Views
             button_BMUFANTYPEW.Click += SingleWrite;
 
             // Every editable value box shares txtboxTextChanged. These are attached after
-            // GetDefaultValue, so only later edits and later reads fire the handler, not the first
+            // RestoreDefaultValues, so only later edits and later reads fire the handler, not the first
             // fill.
             textBox_ALARM10.TextChanged += new EventHandler(txtboxTextChanged);
             textBox_ALMRecover10.TextChanged += new EventHandler(txtboxTextChanged);
@@ -519,7 +519,7 @@ namespace HightVoltageBmsUpperComputer.Views
             // Shows the page stored in GlobalData.currentPage, so reopening the form returns to
             // the page last viewed. This replaces the page chosen from SerialNumber earlier, and
             // it runs outside the suspended layout block.
-            Getpageturningcontrol(GlobalData.currentPage);
+            ShowPage(GlobalData.currentPage);
 
             // Applies the current language last, so that every control created and configured
             // above gets translated text.

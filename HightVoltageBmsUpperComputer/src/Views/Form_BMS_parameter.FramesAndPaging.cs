@@ -112,7 +112,7 @@ namespace HightVoltageBmsUpperComputer.Views
                 throw new ArgumentException("para_id must be a single character.");
 
 
-            byte[] canFrame = ConvertToCanFrame1(para_id);
+            byte[] canFrame = ConvertToReadFrame(para_id);
             string resultString = ByteArrayToHexString(canFrame);
 
 
@@ -175,7 +175,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// </summary>
         /// <param name="id"></param>
         /// <returns></returns>
-        private string GetRelayStatus(int id,int Flg)
+        private string GetRelayCommandData(int id,int Flg)
         {
             byte[] canFrame = ConvertToRelayStatus(id, Flg);
             string resultString = ByteArrayToHexString(canFrame);
@@ -190,7 +190,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// <summary>
         /// Only byte 0 is set; a read request sends no payload.
         /// </summary>
-        private byte[] ConvertToCanFrame1(int paraId)
+        private byte[] ConvertToReadFrame(int paraId)
         {
             byte[] canFrame = new byte[8];
 
@@ -267,7 +267,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// Restores every field to its variable's default and clears any green or red
         /// acknowledgement colour.
         /// </summary>
-        private void GetDefaultValue()
+        private void RestoreDefaultValues()
         {
             foreach (var variable in bmsVariables)
             {
@@ -309,7 +309,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// </summary>
         private void buttonrecoveryvalue_Click(object sender, EventArgs e)
         {           
-            GetDefaultValue();
+            RestoreDefaultValues();
             HighlightButton(button_RECOVERDEFAULT);
         } 
         /// <summary>
@@ -339,7 +339,7 @@ namespace HightVoltageBmsUpperComputer.Views
         /// Shows only the requested panel (1 to 6) and fills the view with it; any other index
         /// changes nothing.
         /// </summary>
-        private void Getpageturningcontrol(int index)
+        private void ShowPage(int index)
         {
             switch (index)
             {
@@ -408,7 +408,7 @@ namespace HightVoltageBmsUpperComputer.Views
             {
                 currentpage++;
                 pageturningcontrol1.SerialNumber= currentpage;
-                Getpageturningcontrol(currentpage);
+                ShowPage(currentpage);
                 // The shared page index is updated together with the control so both always name
                 // the same panel.
                 GlobalData.currentPage = currentpage;
@@ -423,7 +423,7 @@ namespace HightVoltageBmsUpperComputer.Views
             {
                 currentpage--;
                 pageturningcontrol1.SerialNumber = currentpage;
-                Getpageturningcontrol(currentpage);
+                ShowPage(currentpage);
                 GlobalData.currentPage = currentpage;
             } 
         }

@@ -157,7 +157,7 @@ namespace HightVoltageBmsUpperComputer.Views
             LanguageManager languageManager = AppManager.GetLanguageManager();
 
             //将文本设置为相应语言
-            // Read the selection before Items.Clear, so the default GetDefaultValue selected stays.
+            // Read the selection before Items.Clear, so the default RestoreDefaultValues selected stays.
             int hallIndex = comboBox_HALLType.SelectedIndex;
             comboBox_HALLType.Items.Clear();
             // The item index is the sensor type code. Entry 0 means not configured, 1 and 2 are

@@ -253,7 +253,7 @@ namespace HightVoltageBmsUpperComputer.Views
                                     case "001":
                                         //写BMS信息： 继电器控制
                                         Dictionary<string, string> valuePairs = new Dictionary<string, string>();
-                                        string readData = GetRelayStatus(id, Flg);
+                                        string readData = GetRelayCommandData(id, Flg);
                                         valuePairs.Add(cmdlib.Name, readData);
                                         if (valuePairs != null)
                                         {

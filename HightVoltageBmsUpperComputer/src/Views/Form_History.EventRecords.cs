@@ -533,30 +533,30 @@ namespace HightVoltageBmsUpperComputer.Views
         }
 
         /// <summary>
-        /// The flagCounter passed to SaveListViewToExcel is 0 for data records, 1 for event records
+        /// The listKind passed to SaveListViewToExcel is 0 for data records, 1 for event records
         /// and 2 for real-time records.
         /// </summary>
         private void button_save_Click(object sender, EventArgs e)
         {
             LanguageManager languageManager = AppManager.GetLanguageManager();
-            int flagCounter = 0;
+            int listKind = 0;
             if (label_History.Text == languageManager.GetText("History"))
             {
                 if (comboBox_his_selet.SelectedIndex == 0)
                 {
-                    flagCounter = 0;
-                    Savefile.SaveListViewToExcel(LVRecords, flagCounter);
+                    listKind = 0;
+                    Savefile.SaveListViewToExcel(LVRecords, listKind);
                 }
                 else if (comboBox_his_selet.SelectedIndex == 1)
                 {
-                    flagCounter = 1;
-                    Savefile.SaveListViewToExcel(LVevent, flagCounter);
+                    listKind = 1;
+                    Savefile.SaveListViewToExcel(LVevent, listKind);
                 }
             }
             else if (label_History.Text == languageManager.GetText("RealTimeRecording"))
             {
-                flagCounter = 2;
-                Savefile.SaveListViewToExcel(LVRealtime, flagCounter);
+                listKind = 2;
+                Savefile.SaveListViewToExcel(LVRealtime, listKind);
             }
         }
 

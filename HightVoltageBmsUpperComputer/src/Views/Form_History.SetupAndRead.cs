@@ -230,11 +230,11 @@ namespace HightVoltageBmsUpperComputer.Views
                                         case "000":
                                             string msg = GetRead(d, cmdlib.Name);                                            //执行指令
                                             Console.WriteLine(DateTime.Now.ToString() + mess + "结果：" + msg);                                            //执行结果
-                                            // AnalyseAlarmCode is reached whenever the reply is
+                                            // StoreReply is reached whenever the reply is
                                             // not empty, so a zero count is stored as "0".
                                             if (d.Name == "BMS" && msg != "")
                                             {
-                                                AnalyseAlarmCode(cmdlib.Name, ref msg); //匹配具体报警内容
+                                                StoreReply(cmdlib.Name, ref msg); //匹配具体报警内容
                                                 string logmess = "报警变量：" + cmdlib.Name + "报警内容为：" + msg;
                                                 LogConfig.WriteAlarmLog(logmess);
 
@@ -270,7 +270,7 @@ namespace HightVoltageBmsUpperComputer.Views
 
             Console.WriteLine(DateTime.Now.ToString() + "++++++++++++++++++++++++++查询警报完毕");
         }
-        private void AnalyseAlarmCode(string valuename, ref string msg)    //报警信息分析
+        private void StoreReply(string valuename, ref string msg)    //报警信息分析
         {
             string message = "";
             switch (valuename)
@@ -410,7 +410,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             CmdLEx("RequestStophistoryDataRecords");
                             CmdLEx("RequestStophistoryeventsRecords");
                             CmdLEx("RequestreadhistoryDataNumber");
-                            // The reply is stored by AnalyseAlarmCode into
+                            // The reply is stored by StoreReply into
                             // returnhistoryDataNumber, not returned; the parse below reads that
                             // field, so this read must finish before the TryParse.
                             aloneRead("returnhistoryDataNumber");
@@ -460,7 +460,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             CmdLEx("RequestStophistoryDataRecords");
                             CmdLEx("RequestStophistoryeventsRecords");
                             CmdLEx("RequestreadhistoryeventsNumber");
-                            // Fills ReturnsHistoryEventsNumber through AnalyseAlarmCode; the count
+                            // Fills ReturnsHistoryEventsNumber through StoreReply; the count
                             // check below depends on that side effect having run first.
                             aloneRead("returnhistoryeventsNumber");
 
