@@ -40,7 +40,7 @@ namespace HightVoltageBmsUpperComputer
             comboBox_PCS_CAN = new ComboBox();
             Bt_PCSCanBus = new ConnButton();
             tableLayoutPanel3 = new TableLayoutPanel();
-            pictureBox_Bebug = new PictureBox();
+            pictureBox_Debug = new PictureBox();
             pictureBox_main = new PictureBox();
             pictureBox_user = new PictureBox();
             label_Group = new Label();
@@ -60,7 +60,7 @@ namespace HightVoltageBmsUpperComputer
             tableLayoutPanel1.SuspendLayout();
             tableLayoutPanel2.SuspendLayout();
             tableLayoutPanel3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)pictureBox_Bebug).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pictureBox_Debug).BeginInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox_main).BeginInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox_user).BeginInit();
             flowLayoutPanel1.SuspendLayout();
@@ -436,7 +436,7 @@ namespace HightVoltageBmsUpperComputer
             tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 10.05372F));  // labelRTCYearMonthDay
             tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 6.819591F));
             tableLayoutPanel3.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 13.88717F));
-            tableLayoutPanel3.Controls.Add(pictureBox_Bebug, 0, 0);
+            tableLayoutPanel3.Controls.Add(pictureBox_Debug, 0, 0);
             tableLayoutPanel3.Controls.Add(pictureBox_main, 1, 0);
             tableLayoutPanel3.Controls.Add(pictureBox_user, 2, 0);
             tableLayoutPanel3.Controls.Add(label_Group, 3, 0);
@@ -461,18 +461,18 @@ namespace HightVoltageBmsUpperComputer
             tableLayoutPanel3.Size = new Size(1590, 82);
             tableLayoutPanel3.TabIndex = 8;
             // 
-            // pictureBox_Bebug
+            // pictureBox_Debug
             // 
-            pictureBox_Bebug.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
-            pictureBox_Bebug.Image = Properties.Resources.debugF;
-            pictureBox_Bebug.Location = new Point(20, 6);
-            pictureBox_Bebug.Margin = new Padding(20, 6, 7, 6);
-            pictureBox_Bebug.Name = "pictureBox_Bebug";
-            tableLayoutPanel3.SetRowSpan(pictureBox_Bebug, 2);
-            pictureBox_Bebug.Size = new Size(64, 70);
-            pictureBox_Bebug.SizeMode = PictureBoxSizeMode.AutoSize;
-            pictureBox_Bebug.TabIndex = 0;
-            pictureBox_Bebug.TabStop = false;
+            pictureBox_Debug.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
+            pictureBox_Debug.Image = Properties.Resources.debugF;
+            pictureBox_Debug.Location = new Point(20, 6);
+            pictureBox_Debug.Margin = new Padding(20, 6, 7, 6);
+            pictureBox_Debug.Name = "pictureBox_Debug";
+            tableLayoutPanel3.SetRowSpan(pictureBox_Debug, 2);
+            pictureBox_Debug.Size = new Size(64, 70);
+            pictureBox_Debug.SizeMode = PictureBoxSizeMode.AutoSize;
+            pictureBox_Debug.TabIndex = 0;
+            pictureBox_Debug.TabStop = false;
             // 
             // pictureBox_main
             // 
@@ -677,7 +677,7 @@ namespace HightVoltageBmsUpperComputer
             tableLayoutPanel2.PerformLayout();
             tableLayoutPanel3.ResumeLayout(false);
             tableLayoutPanel3.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)pictureBox_Bebug).EndInit();
+            ((System.ComponentModel.ISupportInitialize)pictureBox_Debug).EndInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox_main).EndInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox_user).EndInit();
             flowLayoutPanel1.ResumeLayout(false);

@@ -1529,10 +1529,10 @@ namespace HightVoltageBmsUpperComputer
             }
 
             //报文界面
-            if (objFrm_Bebug != null)
+            if (objFrm_Debug != null)
             {
                 // The "Clear" key is shared with the factory window, so both show the same word.
-                Models.LanguageBebug ui = new Models.LanguageBebug
+                Models.LanguageDebug ui = new Models.LanguageDebug
                 {
                     EnableLog = AppManager.GetLanguageManager().GetText("EnableLog"),
                     InterCAN = AppManager.GetLanguageManager().GetText("InterCAN"),
@@ -1545,7 +1545,7 @@ namespace HightVoltageBmsUpperComputer
                 };
                 // Only labels are replaced; messages already listed in the log window are not
                 // translated or cleared.
-                objFrm_Bebug.SetUIText(ui);
+                objFrm_Debug.SetUIText(ui);
             }
 
             #endregion

@@ -53,7 +53,7 @@ namespace HightVoltageBmsUpperComputer
         private Label label_Group;
         private PictureBox pictureBox_user;
         private PictureBox pictureBox_main;
-        private PictureBox pictureBox_Bebug;
+        private PictureBox pictureBox_Debug;
         private TableLayoutPanel tableLayoutPanel3;
         private Label Label_FIRMWARE;
         private ui.ConnButton Bt_interCanBus;
@@ -92,7 +92,7 @@ namespace HightVoltageBmsUpperComputer
         private List<string> Logs = new List<string>();
         Form ChildfrmPnl = null;
 
-        Form_Bebug objFrm_Bebug = new Form_Bebug();
+        Form_Debug objFrm_Debug = new Form_Debug();
         Form_Manufacture objFrm_Manufacture = new Form_Manufacture();
         Form_Updata objFrm_Updata = new Form_Updata();
         Form_History objFrm_History = new Form_History();
@@ -138,7 +138,7 @@ namespace HightVoltageBmsUpperComputer
             circleIconControlProtected.InnerBackgroundColor = Color.LightCoral;
             InitializeDisplayText();
 
-            this.pictureBox_Bebug.Click += PictureBox_Click;
+            this.pictureBox_Debug.Click += PictureBox_Click;
             this.pictureBox_main.Click += PictureBox_Click;
             this.pictureBox_user.Click += PictureBox_Click;
 
@@ -613,8 +613,8 @@ namespace HightVoltageBmsUpperComputer
             {
                 switch (pic.Name)
                 {
-                    case "pictureBox_Bebug":
-                        FormPnlShow(objFrm_Bebug);
+                    case "pictureBox_Debug":
+                        FormPnlShow(objFrm_Debug);
                         break;
 
                     case "pictureBox_main":
@@ -721,7 +721,7 @@ namespace HightVoltageBmsUpperComputer
 
         private void ClearBorders()
         {
-            PictureBox[] pics = { pictureBox_Bebug, pictureBox_main, pictureBox_user };
+            PictureBox[] pics = { pictureBox_Debug, pictureBox_main, pictureBox_user };
 
             foreach (var pic in pics)
             {

@@ -23,8 +23,8 @@ namespace HightVoltageBmsUpperComputer.Tests
         [Fact]
         public void The_debug_page_lists_the_received_frames_whose_ID_matches_the_filter_under_the_mask()
         {
-            program.On(() => program.Call("PictureBox_Click", LiveProgram.Get<PictureBox>(program.Main, "pictureBox_Bebug")));
-            Form_Bebug page = LiveProgram.Get<Form_Bebug>(program.Main, "objFrm_Bebug");
+            program.On(() => program.Call("PictureBox_Click", LiveProgram.Get<PictureBox>(program.Main, "pictureBox_Debug")));
+            Form_Debug page = LiveProgram.Get<Form_Debug>(program.Main, "objFrm_Debug");
             T Control<T>(string name) => LiveProgram.Get<T>(page, name);
             List<string> Lines() => program.On(() => Control<ListBox>("listBox_Data").Items.Cast<string>().ToList());
             program.On(() =>

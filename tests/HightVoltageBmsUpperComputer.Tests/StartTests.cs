@@ -50,7 +50,7 @@ namespace HightVoltageBmsUpperComputer.Tests
                 ("Label_FIRMWARE", "Label_Click", typeof(Form_Updata)),
                 ("Label_MANUFACTURE", "Label_Click", typeof(Form_Manufacture)),
                 ("Label_BASEINFO", "Label_Click", typeof(Form_main)),
-                ("pictureBox_Bebug", "PictureBox_Click", typeof(Form_Bebug)),
+                ("pictureBox_Debug", "PictureBox_Click", typeof(Form_Debug)),
                 ("pictureBox_main", "PictureBox_Click", typeof(Form_main)),
                 ("pictureBox_user", "PictureBox_Click", typeof(Form_user_rights)),
             };

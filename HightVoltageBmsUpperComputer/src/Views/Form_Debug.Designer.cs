@@ -1,6 +1,6 @@
 namespace HightVoltageBmsUpperComputer.Views
 {
-    partial class Form_Bebug
+    partial class Form_Debug
     {
         /// <summary>
         /// Required designer variable.
@@ -184,16 +184,16 @@ namespace HightVoltageBmsUpperComputer.Views
             this.listBox_Data.Size = new System.Drawing.Size(1150, 600);
             this.listBox_Data.TabIndex = 11;
             // 
-            // Form_Bebug
+            // Form_Debug
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1200, 800);
             this.Controls.Add(this.flowLayoutPanel1);
-            this.Name = "Form_Bebug";
-            this.Text = "Form_Bebug";
-            this.Load += new System.EventHandler(this.Form_Bebug_Load);
+            this.Name = "Form_Debug";
+            this.Text = "Form_Debug";
+            this.Load += new System.EventHandler(this.Form_Debug_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_Maxdisplayline)).EndInit();
             this.flowLayoutPanel1.ResumeLayout(false);
             this.flowLayoutPanel1.PerformLayout();

@@ -13,13 +13,13 @@ namespace HightVoltageBmsUpperComputer.Views
     /// <summary>
     /// 报文界面: lists the lines the CAN layer receives, shown in the main window's panel.
     /// </summary>
-    public partial class Form_Bebug : Form
+    public partial class Form_Debug : Form
     {
         // 过滤ID与屏蔽码，点击Apply后生效（0/0：全部显示）
         private uint filter = 0;
         private uint mask = 0;
 
-        public Form_Bebug()
+        public Form_Debug()
         {
             InitializeComponent();
             // The layer raises the event on its receive thread; the page takes it only while it
@@ -69,7 +69,7 @@ namespace HightVoltageBmsUpperComputer.Views
             listBox_Data.Items.Clear();
         }
 
-        private void Form_Bebug_Load(object sender, EventArgs e)
+        private void Form_Debug_Load(object sender, EventArgs e)
         {
             // FormMain passes the texts only when the language changes, so the page takes
             // the current language's texts itself when it is first shown.
@@ -83,7 +83,7 @@ namespace HightVoltageBmsUpperComputer.Views
         {
             // The keys are the ones FormMain uses for this page on a language change.
             LanguageManager languageManager = AppManager.GetLanguageManager();
-            LanguageBebug ui = new LanguageBebug
+            LanguageDebug ui = new LanguageDebug
             {
                 EnableLog = languageManager.GetText("EnableLog"),
                 InterCAN = languageManager.GetText("InterCAN"),
@@ -98,18 +98,18 @@ namespace HightVoltageBmsUpperComputer.Views
         }
 
         /// <summary>
-        /// 从 Models.LanguageBebug 读取语言文本并设置所有 UI 控件的文本
+        /// 从 Models.LanguageDebug 读取语言文本并设置所有 UI 控件的文本
         /// </summary>
-        public void SetUIText(LanguageBebug _LanguageBebug)
+        public void SetUIText(LanguageDebug _LanguageDebug)
         {
-            this.checkBox_EnableLog.Text = _LanguageBebug.EnableLog;
-            this.label_InterCAN.Text = _LanguageBebug.InterCAN;
-            this.checkBox_Enabledisplay.Text = _LanguageBebug.Enabledisplay;
-            this.label_Maxdisplayline.Text = _LanguageBebug.Maxdisplayline;
-            this.label_Filter.Text = _LanguageBebug.Filter;
-            this.label_Mask.Text = _LanguageBebug.Mask;
-            this.button_Apply.Text = _LanguageBebug.Apply;
-            this.button_Clear.Text = _LanguageBebug.Clear;
+            this.checkBox_EnableLog.Text = _LanguageDebug.EnableLog;
+            this.label_InterCAN.Text = _LanguageDebug.InterCAN;
+            this.checkBox_Enabledisplay.Text = _LanguageDebug.Enabledisplay;
+            this.label_Maxdisplayline.Text = _LanguageDebug.Maxdisplayline;
+            this.label_Filter.Text = _LanguageDebug.Filter;
+            this.label_Mask.Text = _LanguageDebug.Mask;
+            this.button_Apply.Text = _LanguageDebug.Apply;
+            this.button_Clear.Text = _LanguageDebug.Clear;
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace HightVoltageBmsUpperComputer.Models
 {
-    public struct LanguageBebug
+    public struct LanguageDebug
     {
         public string EnableLog;
         public string InterCAN;
