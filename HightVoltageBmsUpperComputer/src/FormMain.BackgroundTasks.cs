@@ -31,7 +31,7 @@ namespace HightVoltageBmsUpperComputer
         /// step list in order. It does nothing unless the form is Ready and the BMS link is
         /// connected.
         /// </summary>
-        public void ExcuteexnewBMU1()
+        public void ExecuteStepsBMU1()
         {
             if (Ready)
             {
@@ -248,7 +248,7 @@ namespace HightVoltageBmsUpperComputer
                             Console.WriteLine("d.Cantype:" + d.Cantype + "d.Canindex:" + d.Canindex + "d.Canchannel" + d.Canchannel + "d.Canbaudrate" + d.Canbaudrate);
                             d.SubSystem.Init(d);
                             d.SubSystem.Start();
-                            // A failed "ZLGCAN" driver marks the BMS link down. ExcuteexnewBMU1
+                            // A failed "ZLGCAN" driver marks the BMS link down. ExecuteStepsBMU1
                             // checks this flag, and returns at once while it is false.
                             if (!d.SubSystem.IsConnected())
                             {
@@ -292,8 +292,8 @@ namespace HightVoltageBmsUpperComputer
                     // logged.
                     while (!_cts.Token.IsCancellationRequested)
                     {
-                        ExcuteexnewBMS1();
-                        ExcuteexnewBMU1();
+                        ExecuteStepsBMS1();
+                        ExecuteStepsBMU1();
                         await Task.Delay(300, _cts.Token); // 替换Thread.Sleep(300)
                     }
                 }
@@ -317,8 +317,8 @@ namespace HightVoltageBmsUpperComputer
                 {
                     while (!_cts.Token.IsCancellationRequested)
                     {
-                        ExcuteexnewBMS();
-                        ExcuteexnewBMU();
+                        ExecuteStepsBMS();
+                        ExecuteStepsBMU();
                         RefreshAlarmProtectionCount();
                         await Task.Delay(300, _cts.Token); // 替换Thread.Sleep(300)
                     }

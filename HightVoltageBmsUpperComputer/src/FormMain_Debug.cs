@@ -18,7 +18,7 @@ namespace HightVoltageBmsUpperComputer
         /// "000" reads are carried out, and any other code is skipped. The loop exits early as soon
         /// as Run goes false.
         /// </summary>
-        public void ExcuteexnewBMS()
+        public void ExecuteStepsBMS()
         {
             // Does nothing when no addresses are configured, so the loop below can assume index
             // j-1 is valid.
@@ -160,10 +160,10 @@ namespace HightVoltageBmsUpperComputer
             AutoResult.ProjectName = PjName;
         }
         /// <summary>
-        /// Same flow as ExcuteexnewBMS, but it uses Bms1Step and VariablesBMS1. It also saves run
+        /// Same flow as ExecuteStepsBMS, but it uses Bms1Step and VariablesBMS1. It also saves run
         /// data once after each address finishes.
         /// </summary>
-        public void ExcuteexnewBMS1()
+        public void ExecuteStepsBMS1()
         {
             if (!Ready || !GlobalData.ConnectBMS || GlobalData.BmsAdss.Count <= 0)
             {
@@ -280,7 +280,7 @@ namespace HightVoltageBmsUpperComputer
         /// the BMS runs, it has no early return when BmsAdss is empty, and the loops simply do not
         /// execute.
         /// </summary>
-        public void ExcuteexnewBMU() 
+        public void ExecuteStepsBMU() 
         {
             if (!Ready)
             {
