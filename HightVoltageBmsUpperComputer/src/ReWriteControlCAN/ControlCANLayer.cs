@@ -220,8 +220,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
         public bool Start()
         {
             if (!m_connect) return false;
-            InitCAN();
-            return true;
+            return InitCAN();
         }
 
         public void Stop()
@@ -311,8 +310,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                     zlgMsg.DataString = value.ToString();
                     zlgMsg.sendType = 0;
                     // Characters 2–3 of "0x..." are the top byte of the id. "00" marks a standard
-                    // frame; anything else marks an extended frame. This flag is not used when the
-                    // classic frame is transmitted.
+                    // frame; anything else marks an extended frame.
                     zlgMsg.externFlag = (byte)(address.Substring(2, 2) == "00" ? 0 : 1);
                     zlgMsg.protocol = 0;
                     DateTime t = DateTime.Now;
@@ -348,7 +346,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             {
                 try
                 {
-                    if (Variables == null) Variables = GlobalData.variablesBMS;
+                    Variables = GlobalData.variablesBMS;
                     foreach (Variables variable in Variables)
                     {
                         if (valuename == variable.Name)
@@ -395,11 +393,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                 {
                                     // Keys are formatted as lowercase hex with no leading zeros,
                                     // so they are compared as text against the configured address.
-                                    // Every key must be at least 4 hex digits long, or Substring
-                                    // throws and the call returns "".
                                     string firstStr = Convert.ToString(pair.Key, 16);
 
-                                    if (firstStr.Substring(0, 4) == address.Substring(0, 4))
+                                    if (firstStr.StartsWith(address.Substring(0, 4)))
                                     {
                                         string prefix = firstStr.Substring(0, 4);
                                         //统计同一前缀的帧数量
@@ -595,12 +591,12 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                                             if (itemstr[1] == "6F")
                                             {
-                                                // A single-frame reply has a sequence below 10, a
+                                                // A single-frame reply has a sequence below 0x10, a
                                                 // 0x6F command byte in position 1, and matching
                                                 // selector bytes. Function 03 yields a 1- or 2-byte
                                                 // value at positions 5 and 6, while function 06
                                                 // returns byte 4 as raw text.
-                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]))
+                                                if ((Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]))
                                                 {
                                                     if (itemstr[2] == "03")
                                                     {
@@ -637,14 +633,14 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                                             if (itemstr[2] == "6F")
                                             {
-                                                if (Byte.Parse(itemstr[0]) < 10) { }
+                                                if (Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10) { }
                                                 else
                                                 {
-                                                    // A long reply starts with sequence 10 and keeps its
+                                                    // A long reply starts with sequence 0x10 and keeps its
                                                     // first two value bytes in buf. A later line with
-                                                    // sequence 20 supplies the next two bytes to make a
+                                                    // sequence 0x20 supplies the next two bytes to make a
                                                     // 4-byte big-endian value.
-                                                    if (Byte.Parse(itemstr[0]) == 10 && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]) && (itemstr[4] == bmu_all_num_array[4]))
+                                                    if (Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x10 && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]) && (itemstr[4] == bmu_all_num_array[4]))
                                                         //长帧判断
                                                         if (itemstr[3] == "03")
                                                         {
@@ -663,7 +659,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                                         }
                                                 }
                                             }
-                                            if ((Byte.Parse(itemstr[0]) == 20) && m == true)
+                                            if ((Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x20) && m == true)
                                             {
                                                 result = buf + itemstr[1] + itemstr[2];
 
@@ -683,7 +679,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                             {
                                                 // In a pass-through reply, command 0x5F returns byte
                                                 // 3 as raw hex text with no scaling.
-                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]))
+                                                if ((Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]))
                                                 {
                                                     list_box_data_.Remove(str);
                                                     Console.WriteLine("<----------------Fun:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
@@ -760,7 +756,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             }
 
             // 维护按CAN ID聚合的历史消息列表
-            lock (dtDicMessageControl)
+            lock (dtDicMessagesControl)
             {
                 if (!dtDicMessagesControl.TryGetValue(canId, out var list))
                 {
@@ -983,7 +979,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                                             if (itemstr[1] == "6F")
                                             {
-                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]))
+                                                if ((Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]))
                                                 {
                                                     if (itemstr[2] == "03")
                                                     {
@@ -1017,10 +1013,10 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
                                             if (itemstr[2] == "6F")
                                             {
-                                                if (Byte.Parse(itemstr[0]) < 10) { }
+                                                if (Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10) { }
                                                 else
                                                 {
-                                                    if (Byte.Parse(itemstr[0]) == 10 && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]) && (itemstr[4] == bmu_all_num_array[4]))
+                                                    if (Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x10 && (itemstr[2] == bmu_all_num_array[2]) && (itemstr[3] == bmu_all_num_array[3]) && (itemstr[4] == bmu_all_num_array[4]))
                                                         //长帧判断
                                                         if (itemstr[3] == "03")
                                                         {
@@ -1039,7 +1035,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                                         }
                                                 }
                                             }
-                                            if ((Byte.Parse(itemstr[0]) == 20) && m == true)
+                                            if ((Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x20) && m == true)
                                             {
                                                 result = buf + itemstr[1] + itemstr[2];
 
@@ -1054,7 +1050,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                                             /*透传指令**/
                                             if (itemstr[1] == "5F")
                                             {
-                                                if ((Byte.Parse(itemstr[0]) < 10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]))
+                                                if ((Byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10) && (itemstr[0] == bmu_all_num_array[0]) && (itemstr[2] == bmu_all_num_array[2]))
                                                 {
                                                     list_box_data_.Remove(str);
                                                     Console.WriteLine("<----------------Fun:Read value result:" + valuename + ":" + (value != null ? value.ToString() : null));
@@ -1133,7 +1129,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
             Console.WriteLine($"[ControlCAN] m_canBaudrate(raw)={canBaudrate}");
 
             // 若上位机传入的是以bps为单位的数值，也做兜底转换
-            uint canBaudrateInKbps = canBaudrate >= 1000 ? canBaudrate / 1000 : canBaudrate;
+            uint canBaudrateInKbps = canBaudrate > 1000 ? canBaudrate / 1000 : canBaudrate;
 
             byte timing0;
             byte timing1;
@@ -1306,13 +1302,12 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                 Console.WriteLine($"frame.DataLen: {transmit.frame.DataLen}");
                 Console.WriteLine($"transmit_type: {transmit.transmit_type}");
                 VCI_CAN_OBJ[] zcanobj = new VCI_CAN_OBJ[1];
-                // The transmitted object always sets ExternFlag to 1, so every frame goes out with
-                // an extended id regardless of the message's externFlag.
+                // The transmitted object takes ExternFlag from the message's externFlag.
                 zcanobj[0] = new VCI_CAN_OBJ()
                 {
                     SendType = 0,
                     RemoteFlag = 0,
-                    ExternFlag = 1,
+                    ExternFlag = (byte)eff,
                     ID = transmit.frame.ID,
                     DataLen = transmit.frame.DataLen,
                     Data = transmit.frame.Data
@@ -1525,7 +1520,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                         receiveStr = string.Format("{0:G}{1:X2} ", receiveStr, receive_data.frame.Data[j]);
                     }
 
-                    lock (lock_obj)
+                    lock (list_box_data_)
                     {
                         // The address scan runs only once the log holds more than 100 lines, so it
                         // does not run until enough traffic has arrived.
@@ -1753,7 +1748,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
                 {
                     Console.WriteLine("转换失败: 无效的十六进制字符串");
                 }
-                lock (dtDicMessagesControl)
+                lock (dtDicMessageControl)
                 {
 
 
@@ -1850,7 +1845,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
         public void SetListBox(object sender, EventArgs e)
         {
-            lock (lock_obj)
+            lock (list_box_data_)
             {
                 //将list_box_data改为集合,每次执行点击的时候将数据清空
                 list_box_data_.Clear();

@@ -299,6 +299,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
             m_device_index = Drivers.Canindex;
             m_channel_index = Drivers.Canchannel;
             m_canBaudrate = Drivers.Canbaudrate;
+            m_baudrateAr = m_baudrateData = Drivers.Canbaudrate;
             m_connect = OpenCAN();
             // Channel 1 on a device index already opened shares that device's handle. Connection
             // state then depends only on whether that shared handle is nonzero.
@@ -321,13 +322,11 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
         /// <returns></returns>
         public bool Start()
         {
-            // Start works only after Init reported a connection, and it returns true even if
-            // channel setup fails.
+            // Start works only after Init reported a connection, and returns whether the channel
+            // setup succeeded.
             if (!m_connect)
                 return false;
-            InitCAN();
-
-            return true;
+            return InitCAN();
         }
 
         /// <summary>
@@ -476,8 +475,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
             {
                 try
                 {
-                    if (Variables == null)
-                        Variables = HightVoltageBmsUpperComputer.Models.GlobalData.variablesBMS;
+                    Variables = HightVoltageBmsUpperComputer.Models.GlobalData.variablesBMS;
                     foreach (Variables variable in Variables)
                     {
 
@@ -526,11 +524,11 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                     // example, 0x0123 gives "123". That is why the address text is
                                     // lowercased before it is compared.
                                     string key = Convert.ToString((int)item.Key, 16);
-                                    if (key.Substring(0, 4) == idText.Substring(0, 4))
+                                    if (key.StartsWith(idText.Substring(0, 4)))
                                     {
                                         string hexstr = key.Substring(0, 4);
                                         // 主要逻辑：BCU心跳帧，用于获取BMU数量
-                                        dd = newdict.Values.Count(zlgMsg => zlgMsg.CANID.ToString("X").StartsWith(hexstr));
+                                        dd = newdict.Values.Count(zlgMsg => zlgMsg.CANID.ToString("x").StartsWith(hexstr));
 
                                         return dd;
                                     }
@@ -713,12 +711,10 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             string strs = null;
                                             if (itemstr[1] == "6F")
                                             {
-                                                // byte.Parse reads the first token as decimal, so a
-                                                // token such as "0A" throws and the read returns ""
-                                                // from the catch. A single-frame reply needs a first
-                                                // byte below 10 and bytes 0, 2 and 3 equal to the
-                                                // signal's default pattern.
-                                                if (byte.Parse(itemstr[0]) < 10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3])
+                                                // The first token is read as hex. A single-frame
+                                                // reply needs a first byte below 0x10 and bytes 0, 2
+                                                // and 3 equal to the signal's default pattern.
+                                                if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3])
                                                 {
                                                     if (itemstr[2] == "03")
                                                     {
@@ -758,15 +754,14 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                                 }
                                             }
                                             // This is the multi-frame form. The first frame must
-                                            // start with "10", and byte.Parse reads it as decimal
-                                            // 10. With length 4 it holds the first two value
-                                            // bytes, at indexes 6 and 7. A later frame starting
-                                            // with "20" (decimal 20) adds two more bytes.
+                                            // start with "10" (0x10). With length 4 it holds the
+                                            // first two value bytes, at indexes 6 and 7. A later
+                                            // frame starting with "20" (0x20) adds two more bytes.
                                             if (itemstr[2] == "6F")
                                             {
-                                                if (byte.Parse(itemstr[0]) >= 10)
+                                                if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) >= 0x10)
                                                 {
-                                                    if ((byte.Parse(itemstr[0]) == 10) && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3] && itemstr[4] == defaultvaluearr[4])
+                                                    if ((byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x10) && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3] && itemstr[4] == defaultvaluearr[4])
                                                         if (itemstr[3] == "03")
                                                         {
                                                             int n = length;
@@ -780,7 +775,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                                         }
                                                 }
                                             }
-                                            if (byte.Parse(itemstr[0]) == 20 && isfind)
+                                            if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x20 && isfind)
                                             {
                                                 // The four bytes are joined as hex, most significant
                                                 // first. For example, "12" "34" "56" "78" give
@@ -796,7 +791,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             }
                                             if (itemstr[1] == "5F")
                                             {
-                                                if (byte.Parse(itemstr[0]) < 10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2])
+                                                if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2])
                                                 {
                                                     list_box_data_.Remove(item);
                                                     Console.WriteLine("<----------------Fun:Read value result:" + valuename + ":" + dd);
@@ -1027,11 +1022,10 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             string rdata = null;
                                             if (itemstr[1] == "6F")
                                             {
-                                                // byte.Parse reads the first token as decimal, so a
-                                                // hex token such as "0A" throws and the read ends
-                                                // with "". A single-frame reply must match the
-                                                // default pattern at bytes 0, 2 and 3.
-                                                if (byte.Parse(itemstr[0]) < 10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3])
+                                                // The first token is read as hex. A single-frame
+                                                // reply must match the default pattern at bytes 0, 2
+                                                // and 3.
+                                                if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3])
                                                 {
                                                     if (itemstr[2] == "03")
                                                     {
@@ -1071,9 +1065,9 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             }
                                             if (itemstr[2] == "6F")
                                             {
-                                                if (byte.Parse(itemstr[0]) >= 10)
+                                                if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) >= 0x10)
                                                 {
-                                                    if ((byte.Parse(itemstr[0]) == 10) && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3] && itemstr[4] == defaultvaluearr[4])
+                                                    if ((byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x10) && itemstr[2] == defaultvaluearr[2] && itemstr[3] == defaultvaluearr[3] && itemstr[4] == defaultvaluearr[4])
                                                         if (itemstr[3] == "03")
                                                         {
                                                             int n = length;
@@ -1087,7 +1081,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                                         }
                                                 }
                                             }
-                                            if (byte.Parse(itemstr[0]) == 20 && isfind)
+                                            if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) == 0x20 && isfind)
                                             {
                                                 // The four bytes are joined as hex, most significant
                                                 // first. For example, "12" "34" "56" "78" give
@@ -1103,7 +1097,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                                             }
                                             if (itemstr[1] == "5F")
                                             {
-                                                if (byte.Parse(itemstr[0]) < 10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2])
+                                                if (byte.Parse(itemstr[0], System.Globalization.NumberStyles.HexNumber) < 0x10 && itemstr[0] == defaultvaluearr[0] && itemstr[2] == defaultvaluearr[2])
                                                 {
                                                     list_box_data_.Remove(item);
                                                     Console.WriteLine("<----------------Fun:Read value result:" + valuename + ":" + dd);
@@ -1602,7 +1596,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                         }
                         receiveStr = string.Format("{0:G}{1:X2} ", receiveStr, receive_data.frame.data[j]);
                     }
-                    lock (lock_obj)
+                    lock (list_box_data_)
                     {
                         // Once more than 100 text lines are buffered, the list of controller
                         // addresses is rebuilt on every received frame. Stored frames whose hex ID
@@ -1954,7 +1948,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                 {
                     receiveStr = string.Format("{0:G}{1:X2} ", receiveStr, receive_data.frame.data[j]);
                 }
-                lock (lock_obj)
+                lock (list_box_data_)
                 {
                     if (list_box_data_.Count > 1000000)
                     {
@@ -1964,31 +1958,39 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
                     list_box_data_.Add(receiveStr);
                     ZLGCANMessage zLGCANMessage = new ZLGCANMessage
                     {
+                        CANID = GetId(can_id),
                         externFlag = type == "标准帧" ? (byte)0 : (byte)1,
                         remoteFlag = rtr == "数据帧" ? (byte)0 : (byte)1,
                         Data = receive_data.frame.data,
-                        lenData = receive_data.frame.len
+                        lenData = receive_data.frame.len,
+                        CANDatetime = DateTime.Now
                     };
 
 
 
-                    if (dtDicMessage.ContainsKey(GetId(can_id)))
+                    lock (dtDicMessage)
                     {
-                        dtDicMessage[GetId(can_id)] = zLGCANMessage;
-                    }
-                    else
-                    {
-                        dtDicMessage.Add(GetId(can_id), zLGCANMessage);
+                        if (dtDicMessage.ContainsKey(GetId(can_id)))
+                        {
+                            dtDicMessage[GetId(can_id)] = zLGCANMessage;
+                        }
+                        else
+                        {
+                            dtDicMessage.Add(GetId(can_id), zLGCANMessage);
+                        }
                     }
 
-                    if (dtDicMessages.ContainsKey(GetId(can_id)))
+                    lock (dtDicMessages)
                     {
-                        dtDicMessages[GetId(can_id)].Add(zLGCANMessage);
-                    }
-                    else
-                    {
-                        dtDicMessages.Add(GetId(can_id), new List<ZLGCANMessage>());
-                        dtDicMessages[GetId(can_id)].Add(zLGCANMessage);
+                        if (dtDicMessages.ContainsKey(GetId(can_id)))
+                        {
+                            dtDicMessages[GetId(can_id)].Add(zLGCANMessage);
+                        }
+                        else
+                        {
+                            dtDicMessages.Add(GetId(can_id), new List<ZLGCANMessage>());
+                            dtDicMessages[GetId(can_id)].Add(zLGCANMessage);
+                        }
                     }
                 }
             }
@@ -2019,7 +2021,7 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
         public void SetListBox(object sender, EventArgs e)
         {
             int time = 0;
-            lock (lock_obj)
+            lock (list_box_data_)
             {
                 foreach (string str in list_box_data_)
                 {
