@@ -258,6 +258,13 @@ namespace HightVoltageBmsUpperComputer.Tests
             Assert.True(ProgramStart.WaitFor(() => p.Sent().Contains("18450A80#0100000000000000")));
             Assert.Equal(new[] { "18480A80#0100000000000000", "18490A80#0100000000000000", "18460A80#0100000000000000", "18450A80#0100000000000000" },
                 p.Downloaded("LVRecords", 3, sent));
+
+            // BMS 0B gives no count: the count of 0A is not taken for it, nothing is requested and the list keeps its rows.
+            GlobalData.selectBMSAddress = 0x0B;
+            sent = p.Sent().Length;
+            p.Click("button_READALL");
+            Assert.DoesNotContain("18450B80#0100000000000000", p.Sent().Skip(sent));
+            Assert.Equal(3, p.Count("LVRecords"));
         }
 
         [Fact]

@@ -258,8 +258,8 @@ namespace HightVoltageBmsUpperComputer.Views
                                 }
                                 catch (Exception ex)
                                 {
-                                    // Read and write failures are logged and not rethrown, so the
-                                    // caller continues with any count it stored earlier.
+                                    // Read and write failures are logged and not rethrown; a
+                                    // failed count read leaves the caller's emptied field empty.
                                     LogConfig.WriteErrLog("程序停止复位发送断电指令异常！：" + ex);
                                 }
                             }
@@ -412,7 +412,9 @@ namespace HightVoltageBmsUpperComputer.Views
                             CmdLEx("RequestreadhistoryDataNumber");
                             // The reply is stored by StoreReply into
                             // returnhistoryDataNumber, not returned; the parse below reads that
-                            // field, so this read must finish before the TryParse.
+                            // field, so this read must finish before the TryParse. The field is
+                            // emptied first so a failed read leaves no earlier count to parse.
+                            returnhistoryDataNumber = null;
                             aloneRead("returnhistoryDataNumber");
 
                             // 尝试将字符串转换为整数
@@ -437,6 +439,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             else
                             {
                                 Console.WriteLine("输入的字符串不是一个有效的整数");
+                                return;
                             }
                             DateTime currdt = DateTime.Now;
 
@@ -462,6 +465,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             CmdLEx("RequestreadhistoryeventsNumber");
                             // Fills ReturnsHistoryEventsNumber through StoreReply; the count
                             // check below depends on that side effect having run first.
+                            ReturnsHistoryEventsNumber = null;
                             aloneRead("returnhistoryeventsNumber");
 
 
@@ -487,6 +491,7 @@ namespace HightVoltageBmsUpperComputer.Views
                             else
                             {
                                 Console.WriteLine("输入的字符串不是一个有效的整数");
+                                return;
                             }
 
 
