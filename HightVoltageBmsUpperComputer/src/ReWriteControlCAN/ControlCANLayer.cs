@@ -111,7 +111,6 @@ namespace HightVoltageBmsUpperComputer.ReWriteControlCAN
 
         public Dictionary<uint, ControlCANMessage> dtDicMessageControl = new Dictionary<uint, ControlCANMessage>();
         public Dictionary<uint, List<ControlCANMessage>> dtDicMessagesControl = new Dictionary<uint, List<ControlCANMessage>>();
-        object lock_obj = new object();
         object lock_list = new object();
         object lock_write = new object();
         Mutex mutex = new Mutex();

@@ -165,7 +165,6 @@ namespace HightVoltageBmsUpperComputer.ReWriteZLGCAN
         public List<string> list_box_data_ = new List<string>();
         public System.Collections.Generic.Dictionary<uint, ZLGCANMessage> dtDicMessage = new System.Collections.Generic.Dictionary<uint, ZLGCANMessage>();
         public System.Collections.Generic.Dictionary<uint, System.Collections.Generic.List<ZLGCANMessage>> dtDicMessages = new System.Collections.Generic.Dictionary<uint, System.Collections.Generic.List<ZLGCANMessage>>();
-        private readonly object lock_obj = new object(); // 创建一个锁对象
         private readonly object lock_list = new object();
         private readonly object lock_write =new object();
         private System.Threading.Mutex mutex=new Mutex();
